@@ -1,0 +1,61 @@
+namespace Brisalin.LANLEVO.PRD.Client.Shell
+{
+    partial class F_MainWindow
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.mnuMain = new System.Windows.Forms.MenuStrip();
+            this.tsmiGrouting = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMain.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // mnuMain
+            // 
+            this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiGrouting});
+            this.mnuMain.Location = new System.Drawing.Point(0, 0);
+            this.mnuMain.Name = "mnuMain";
+            this.mnuMain.Size = new System.Drawing.Size(1024, 25);
+            this.mnuMain.TabIndex = 0;
+            // 
+            // tsmiGrouting
+            // 
+            this.tsmiGrouting.Name = "tsmiGrouting";
+            this.tsmiGrouting.Text = "注浆管理(&G)";
+            // 
+            // F_MainWindow
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1024, 720);
+            this.Controls.Add(this.mnuMain);
+            this.IsMdiContainer = true;
+            this.MainMenuStrip = this.mnuMain;
+            this.Name = "F_MainWindow";
+            this.Text = "生产管理";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.mnuMain.ResumeLayout(false);
+            this.mnuMain.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip mnuMain;
+        private System.Windows.Forms.ToolStripMenuItem tsmiGrouting;
+    }
+}

@@ -1,0 +1,96 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
+{
+    /// <summary>
+    /// 工具栏
+    /// </summary>
+    public class C_ToolStrip : ToolStrip
+    {
+    }
+
+    /// <summary>
+    /// 按钮
+    /// </summary>
+    public class C_Button : Button
+    {
+    }
+
+    /// <summary>
+    /// 复选框
+    /// </summary>
+    public class C_CheckBox : CheckBox
+    {
+    }
+
+    /// <summary>
+    /// 日期选择框
+    /// </summary>
+    public class C_DateTimePicker : DateTimePicker
+    {
+    }
+
+    /// <summary>
+    /// 标签
+    /// </summary>
+    public class C_Label : Label
+    {
+        /// <summary>
+        /// 是否必须输入
+        /// </summary>
+        [DefaultValue(false)]
+        public bool IsMustInput { get; set; }
+    }
+
+    /// <summary>
+    /// 分组框
+    /// </summary>
+    public class C_GroupBox : GroupBox
+    {
+        /// <summary>
+        /// 是否必须输入
+        /// </summary>
+        [DefaultValue(false)]
+        public bool IsMustInput { get; set; }
+
+        /// <summary>
+        /// 原始高度
+        /// </summary>
+        [DefaultValue(-1)]
+        public int OriginalHeight { get; set; } = -1;
+    }
+
+    /// <summary>
+    /// 文本框
+    /// </summary>
+    public class C_TextBox : TextBox
+    {
+        /// <summary>
+        /// 错误信息
+        /// </summary>
+        public string ErrorMessage { get; set; }
+
+        /// <summary>
+        /// 背景色
+        /// </summary>
+        public Color BackgroundColor { get; set; } = SystemColors.Window;
+
+        /// <summary>
+        /// 文本值
+        /// </summary>
+        public string TextValue
+        {
+            get { return this.Text; }
+            set { this.Text = value; }
+        }
+    }
+
+    /// <summary>
+    /// 编码输入框
+    /// </summary>
+    public class C_TXT_Code : C_TextBox
+    {
+    }
+}

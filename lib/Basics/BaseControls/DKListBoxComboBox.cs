@@ -1,0 +1,40 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
+{
+    /// <summary>
+    /// 下拉列表框
+    /// </summary>
+    public class DKListBoxComboBox : ComboBox
+    {
+        /// <summary>
+        /// 下拉部分的列表
+        /// </summary>
+        public ListBox ListBox { get; } = new ListBox();
+
+        /// <summary>
+        /// 背景色
+        /// </summary>
+        public Color BackgroundColor { get; set; } = SystemColors.Window;
+
+        /// <summary>
+        /// 选中项目的值，设为null时清除选择
+        /// </summary>
+        public new object SelectedValue
+        {
+            get { return this.SelectedIndex < 0 ? null : base.SelectedValue; }
+            set
+            {
+                if (value == null)
+                {
+                    this.SelectedIndex = -1;
+                }
+                else
+                {
+                    base.SelectedValue = value;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Brisalin.LANLEVO.PRD.Client.DataModels
+{
+    /// <summary>
+    /// 登录用户信息
+    /// </summary>
+    public class LogInUserInfo
+    {
+        /// <summary>
+        /// 当前登录用户
+        /// </summary>
+        public static LogInUserInfo CurrentUser { get; set; }
+
+        /// <summary>
+        /// 用户实体
+        /// </summary>
+        public UserEntity CurrentUserEntity { get; set; }
+    }
+
+    /// <summary>
+    /// 用户实体
+    /// </summary>
+    public class UserEntity
+    {
+        public int UserID { get; set; }
+        public string UserCode { get; set; }
+        public string UserName { get; set; }
+    }
+}
