@@ -17,6 +17,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.Text += " - " + LogInUserInfo.CurrentUser.CurrentUserEntity.UserName;
 
             #region 菜单
+            AddScreen(this.tsmiGrouting, FormTitles.F_PM_0101, () => F_PM_0101.Instance);
             AddScreen(this.tsmiGrouting, FormTitles.F_PM_0202, () => F_PM_0202.Instance);
             #endregion
         }

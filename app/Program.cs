@@ -39,6 +39,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         public static void Connect(DataStore store)
         {
             PMModuleProxyNew.Service = new PMModuleServiceNew(store);
+            SystemModuleProxy.Service = new SystemModuleService(store);
         }
 
         /// <summary>
@@ -54,6 +55,11 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             {
                 return false;
             }
+            DataTable rights = store["UserRight"].Clone();
+            foreach (DataRow right in store["UserRight"].Select("UserID = " + user["UserID"]))
+            {
+                rights.ImportRow(right);
+            }
             LogInUserInfo.CurrentUser = new LogInUserInfo
             {
                 CurrentUserEntity = new UserEntity
@@ -61,6 +67,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                     UserID = (int)user["UserID"],
                     UserCode = (string)user["UserCode"],
                     UserName = (string)user["UserName"],
+                    UserRightData = rights,
+                    FunctionData = store["Function"].Copy(),
                 },
             };
             return true;

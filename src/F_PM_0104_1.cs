@@ -132,6 +132,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                 // in the earlier result.
                 dgvGroutingLine.Columns["NoGroutingRreason"].ReadOnly = false;
                 _groutinguser = null;
+                _groutinglineid = -1;
                 dgvGroutingUser.DataSource = null;
                 // 查询
                 ServiceResultEntity result = DoAsync<ServiceResultEntity>(() =>

@@ -61,11 +61,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 string[] cells = line.Split('|').Select(c => c.Trim()).ToArray();
                 if (header)
                 {
-                    foreach (string cell in cells)
-                    {
-                        string[] parts = cell.Split(':');
-                        table.Columns.Add(parts[0], ColumnType(parts.Length > 1 ? parts[1] : "string"));
-                    }
+                    AddColumns(table, line);
                     header = false;
                     continue;
                 }
@@ -82,6 +78,18 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             store.ShiftDates();
             store.Data.AcceptChanges();
             return store;
+        }
+
+        /// <summary>
+        /// 按“列名:类型 | 列名 | …”加入列（类型为int、decimal、datetime、string，省略时为string）
+        /// </summary>
+        private static void AddColumns(DataTable table, string columns)
+        {
+            foreach (string cell in columns.Split('|'))
+            {
+                string[] parts = cell.Trim().Split(':');
+                table.Columns.Add(parts[0], ColumnType(parts.Length > 1 ? parts[1] : "string"));
+            }
         }
 
         private static Type ColumnType(string name)
@@ -127,6 +135,32 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         #endregion
 
         #region 查询用的共通方法
+
+        /// <summary>
+        /// 新的结果表（列的写法同种子数据的表头）
+        /// </summary>
+        public static DataTable NewTable(string name, string columns)
+        {
+            DataTable table = new DataTable(name);
+            AddColumns(table, columns);
+            return table;
+        }
+
+        /// <summary>
+        /// 新的ID（现有最大值加1）
+        /// </summary>
+        public int NextID(string tableName, string keyColumn)
+        {
+            return this[tableName].Rows.Cast<DataRow>().Select(r => (int)r[keyColumn]).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>
+        /// 按列的值查找全部行
+        /// </summary>
+        public DataRow[] Rows(string tableName, string column, object value)
+        {
+            return this[tableName].Rows.Cast<DataRow>().Where(r => value != null && value.Equals(r[column])).ToArray();
+        }
 
         /// <summary>
         /// 条件为空或值包含条件文本（不区分大小写）

@@ -22,12 +22,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void SearchesBarcodesByEachConditionFromTheMenu()
         {
-            F_MainWindow main = new F_MainWindow();
+            F_MainWindow main = Ui.OpenFromMenu(FormTitles.F_PM_0202);
             try
             {
-                main.Show();
-                Ui.Get<ToolStripMenuItem>(main, "tsmiGrouting").DropDownItems.Cast<ToolStripItem>()
-                    .Single(i => i.Text == FormTitles.F_PM_0202).PerformClick();
                 F_PM_0202 form = F_PM_0202.Instance;
                 Assert.Same(main, form.MdiParent);
                 DataGridView grid = Ui.Get<DataGridView>(form, "dgvBarCode");
@@ -86,14 +83,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             form.BarCode = "10000000002";
             DataGridView grid = Ui.Get<DataGridView>(form, "dgvBarCode");
             int rows = -1;
-            Ui.WhenShown(() =>
+            Ui.Answer(f =>
             {
                 rows = grid.Rows.Count;
-                Ui.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-                if (form.Visible)
-                {
-                    form.Close();
-                }
+                Ui.DoubleClick(grid, 0, "colBarCode");
             });
 
             Assert.Equal(DialogResult.OK, form.ShowDialog());

@@ -1,6 +1,8 @@
 using Brisalin.LANLEVO.PRD.Client.Shell;
 using Brisalin.LANLEVO.PRD.Stubs;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -15,14 +17,33 @@ namespace Brisalin.LANLEVO.PRD.Tests
     public static class Ui
     {
         /// <summary>
-        /// Fresh seed data, every proxy handed its service, the first seeded user signed in.
+        /// The texts of the message boxes answered since Start, and the errors of the steps.
         /// </summary>
-        public static DataStore Start()
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>
+        /// Fresh seed data, every proxy handed its service, a seeded user signed in (the first when null).
+        /// </summary>
+        public static DataStore Start(string userCode = null)
         {
+            Messages.Clear();
             DataStore store = DataStore.Load();
             Program.Connect(store);
-            Assert.True(Program.SignIn(store, null));
+            Assert.True(Program.SignIn(store, userCode));
             return store;
+        }
+
+        /// <summary>
+        /// The main window, shown, with the screen of the given menu title opened from its menu.
+        /// </summary>
+        public static F_MainWindow OpenFromMenu(string title)
+        {
+            F_MainWindow main = new F_MainWindow();
+            main.Show();
+            Get<MenuStrip>(main, "mnuMain").Items.Cast<ToolStripMenuItem>()
+                .SelectMany(menu => menu.DropDownItems.Cast<ToolStripItem>())
+                .Single(item => item.Text == title).PerformClick();
+            return main;
         }
 
         /// <summary>
@@ -42,6 +63,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
+        /// Clicks a button or a tool strip button of a form by its designer name.
+        /// </summary>
+        public static void Click(object form, string name)
+        {
+            object button = Get<object>(form, name);
+            if (button is ToolStripItem item)
+            {
+                item.PerformClick();
+            }
+            else
+            {
+                ((Button)button).PerformClick();
+            }
+        }
+
+        /// <summary>
         /// Raises a protected On... event method of a control, as the user's action would.
         /// </summary>
         public static void Raise(Control control, string method, EventArgs e)
@@ -51,18 +88,69 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
-        /// Runs the action on the UI thread once the next modal window is up (from a timer).
+        /// Double-clicks a cell of a grid: makes it current, then raises the double-click.
         /// </summary>
-        public static void WhenShown(Action action)
+        public static void DoubleClick(DataGridView grid, int row, string column)
         {
-            Timer timer = new Timer { Interval = 200 };
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+        }
+
+        /// <summary>
+        /// Clicks a check box cell of a grid, as the user's click on it.
+        /// </summary>
+        public static void Tick(DataGridView grid, int row, string column)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+        }
+
+        /// <summary>
+        /// Answers the modal windows that open from now on, in order, each by its step, as a user
+        /// would (from a timer on the UI thread). A step that fails closes its window and leaves
+        /// its error in Messages.
+        /// </summary>
+        public static void Answer(params Action<Form>[] steps)
+        {
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            int next = 0;
+            Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                timer.Stop();
-                timer.Dispose();
-                action();
+                Form modal = Application.OpenForms.Cast<Form>().ToList().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                if (modal == null)
+                {
+                    return;
+                }
+                seen.Add(modal);
+                Action<Form> step = steps[next++];
+                if (next == steps.Length)
+                {
+                    timer.Stop();
+                }
+                modal.BeginInvoke((Action)(() =>
+                {
+                    try
+                    {
+                        step(modal);
+                    }
+                    catch (Exception ex)
+                    {
+                        Messages.Add("step failed: " + ex);
+                        modal.Close();
+                    }
+                }));
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// The step that reads a message box into Messages and presses its button.
+        /// </summary>
+        public static void Ok(Form messageBox)
+        {
+            Messages.Add((string)messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(messageBox));
+            messageBox.Close();
         }
     }
 }

@@ -78,6 +78,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public Color BackgroundColor { get; set; } = SystemColors.Window;
 
         /// <summary>
+        /// 是否必须输入
+        /// </summary>
+        [DefaultValue(false)]
+        public bool IsMustInput { get; set; }
+
+        /// <summary>
         /// 文本值
         /// </summary>
         public string TextValue
@@ -92,5 +98,35 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     /// </summary>
     public class C_TXT_Code : C_TextBox
     {
+    }
+
+    /// <summary>
+    /// 条码输入框
+    /// </summary>
+    public class C_TXT_BarCode : C_TextBox
+    {
+    }
+
+    /// <summary>
+    /// 下拉框
+    /// </summary>
+    public class C_ComboBox : ComboBox
+    {
+        /// <summary>
+        /// 背景色
+        /// </summary>
+        public Color BackgroundColor { get; set; } = SystemColors.Window;
+    }
+
+    /// <summary>
+    /// 表格的数字列
+    /// </summary>
+    public class C_DGV_Column_Digital : DataGridViewTextBoxColumn
+    {
+        public bool AllowNegative { get; set; }
+        public bool AllowZero { get; set; }
+        public decimal MaxValue { get; set; } = decimal.MaxValue;
+        public decimal MinValue { get; set; } = decimal.MinValue;
+        public Point Number { get; set; }
     }
 }

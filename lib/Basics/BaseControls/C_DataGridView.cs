@@ -44,6 +44,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public bool IsAutoResizeColumns { get; set; }
         public bool IsClickF12 { get; set; }
         public bool IsOpenMergeCellFlag { get; set; }
+        public bool IsSetInputColumnsColor { get; set; }
         public bool IsSubTotalFlag { get; set; }
         public bool IsTopDeep { get; set; }
         public string[] MergeColumnNames { get; set; }
@@ -54,6 +55,43 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public string SortOrderColumnName { get; set; }
         public string[] TotalSumColumns { get; set; }
         public string ViewRowFilter { get; set; }
+
+        #endregion
+
+        #region 标识列（值为"1"/"0"等的复选框列）
+
+        /// <summary>
+        /// 复选框的值不是bool时（如"1"/"0"），单击时在TrueValue和FalseValue之间切换
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                DataGridViewCheckBoxCell cell = this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
+                if (IsFlagCell(cell) && !cell.ReadOnly)
+                {
+                    cell.Value = Convert.ToString(cell.Value) == Convert.ToString(cell.TrueValue) ? cell.FalseValue : cell.TrueValue;
+                }
+            }
+            base.OnCellContentClick(e);
+        }
+
+        /// <summary>
+        /// 标识列的单元格不进入编辑状态，其值只由单击切换
+        /// </summary>
+        public override bool BeginEdit(bool selectAll)
+        {
+            if (IsFlagCell(this.CurrentCell as DataGridViewCheckBoxCell))
+            {
+                return false;
+            }
+            return base.BeginEdit(selectAll);
+        }
+
+        private static bool IsFlagCell(DataGridViewCheckBoxCell cell)
+        {
+            return cell != null && !cell.ThreeState && cell.TrueValue != null && !(cell.TrueValue is bool);
+        }
 
         #endregion
     }

@@ -28,6 +28,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 if (value == null)
                 {
+                    // A bound list moves to its first item on the first -1 while an item is
+                    // selected; the second -1 clears the selection.
+                    this.SelectedIndex = -1;
                     this.SelectedIndex = -1;
                 }
                 else

@@ -5,9 +5,21 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
     /// </summary>
     public static class ButtonText
     {
+        public const string TSBTN_ADD = "新建(&N)";
+        public const string TSBTN_EDIT = "编辑(&E)";
         public const string TSBTN_ADAPTIVE = "自适应列宽(&A)";
         public const string TSBTN_CLOSE = "关闭(&X)";
+        public const string TSBTN_ALLGROUTING = "全线注浆(&G)";
+        public const string TSBTN_GROUTING = "部分注浆(&Q)";
+        public const string TSBTN_CLEARDETAIL = "清空明细(&C)";
+        public const string TSBTN_CHANGEGROUTINGUSER = "更换成型工(&R)";
         public const string BTN_SEARCH = "查询(&Q)";
         public const string BTN_CLEARCONDITION = "清空条件(&C)";
+        public const string BTN_SAVE = "保存(&S)";
+        public const string BTN_CLOSE = "关闭";
+        public const string BTN_OK = "确定";
+        public const string BTN_CANCEL = "取消";
+        public const string BTN_BINDBARCODE = "绑定条码(&B)";
+        public const string BTN_CLEARBARCODE = "清空条码(&C)";
     }
 }

@@ -14,7 +14,40 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 成功
             /// </summary>
             Success = 0,
+            Seccess = Success,
+            Successful = Success,
             Normal = Success,
+
+            /// <summary>
+            /// 失败
+            /// </summary>
+            Fail = 1,
+
+            /// <summary>
+            /// 警告
+            /// </summary>
+            Warning = 2,
+
+            /// <summary>
+            /// 错误
+            /// </summary>
+            Fault = 3,
+        }
+
+        /// <summary>
+        /// 画面模式
+        /// </summary>
+        public enum FormMode
+        {
+            /// <summary>
+            /// 新建
+            /// </summary>
+            Add = 0,
+
+            /// <summary>
+            /// 编辑
+            /// </summary>
+            Edit = 1,
         }
     }
 }

@@ -5,6 +5,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
     /// </summary>
     public static class FormTitles
     {
+        public const string F_PM_0101 = "注浆登记一览";
+        public const string F_PM_0102_ADD = "注浆登记（新建）";
+        public const string F_PM_0102_EDIT = "注浆登记（编辑）";
+        public const string F_PM_0103 = "绑定条码";
+        public const string F_PM_0104 = "选择成型线";
+        public const string F_PM_0105 = "选择注浆登记";
         public const string F_PM_0202 = "选择条码";
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Brisalin.LANLEVO.PRD.Client.Controls
@@ -9,20 +10,26 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
     public class DKFormBase : Form
     {
         /// <summary>
+        /// 画面的数据
+        /// </summary>
+        public DataSet DataSource { get; set; }
+
+        /// <summary>
+        /// 是否保存画面大小
+        /// </summary>
+        public bool IsSaveFormSize { get; set; }
+
+        /// <summary>
+        /// 是否显示状态栏的大小调整手柄
+        /// </summary>
+        public bool StatusSizingGrip { get; set; }
+
+        /// <summary>
         /// 执行服务调用，执行中显示等待光标。异常由调用方处理。
         /// </summary>
         protected T DoAsync<T>(Func<T> method)
         {
-            Cursor cursor = this.Cursor;
-            this.Cursor = Cursors.WaitCursor;
-            try
-            {
-                return method();
-            }
-            finally
-            {
-                this.Cursor = cursor;
-            }
+            return AsyncRunner.Run(this, method);
         }
     }
 }

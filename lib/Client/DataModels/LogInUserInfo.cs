@@ -1,3 +1,5 @@
+using System.Data;
+
 namespace Brisalin.LANLEVO.PRD.Client.DataModels
 {
     /// <summary>
@@ -24,5 +26,15 @@ namespace Brisalin.LANLEVO.PRD.Client.DataModels
         public int UserID { get; set; }
         public string UserCode { get; set; }
         public string UserName { get; set; }
+
+        /// <summary>
+        /// 用户的权限（FunctionCode）
+        /// </summary>
+        public DataTable UserRightData { get; set; }
+
+        /// <summary>
+        /// 各画面的功能按钮（FunctionCode、FormName、ControlName）
+        /// </summary>
+        public DataTable FunctionData { get; set; }
     }
 }
