@@ -130,6 +130,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     DataGridViewRow l01 = lines.Rows.Cast<DataGridViewRow>().Single(r => "L01".Equals(r.Cells["GroutingLineCode"].Value));
                     Ui.Tick(lines, l01.Index, "sel");
                     l01.Cells["GroutingNum"].Value = 2;
+                    Ui.Pick(lines, 2, "NoGroutingRreason", "模具维修");
+                    lines.CurrentCell = l01.Cells["GroutingLineCode"];
                     Ui.Click(picker, "btnOK");
                     DataGridView users = Ui.Get<DataGridView>(picker, "dgvGroutingUser");
                     Ui.DoubleClick(users, users.Rows.Cast<DataGridViewRow>().Single(r => "ZJ002".Equals(r.Cells["GUUserCode"].Value)).Index, "GUUserCode");
@@ -141,8 +143,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(_list, "tsbtnAdd");
 
             Assert.Equal(new[] { "没有选择任何数据。", "成型线【L01】没有选择成型工号。", "保存成功。" }, Ui.Messages);
-            Assert.Equal("L01/3/ZJ002 L01/3/ZJ002 L01/4/ZJ002 L01/4/ZJ002", string.Join(" ", Enumerable.Range(0, _grid.Rows.Count)
-                .Select(i => ListedRow(i)["GroutingLineCode"] + "/" + ListedRow(i)["GroutingBatchNo"] + "/" + ListedRow(i)["UserCode"])));
+            Assert.Equal("L01/3/ZJ002/ L01/3/ZJ002/ L01/4/ZJ002/ L01/4/ZJ002/ L03/1/ZJ003/模具维修 L03/1/ZJ003/模具维修", string.Join(" ", Enumerable.Range(0, _grid.Rows.Count)
+                .Select(i => ListedRow(i)["GroutingLineCode"] + "/" + ListedRow(i)["GroutingBatchNo"] + "/" + ListedRow(i)["UserCode"] + "/" + ListedRow(i)["NoGroutingRreason"])));
         }
 
         [Fact]

@@ -27,6 +27,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         public static DataStore Start(string userCode = null)
         {
             Messages.Clear();
+            Steps.Clear();
             DataStore store = DataStore.Load();
             Program.Connect(store);
             Assert.True(Program.SignIn(store, userCode));
@@ -105,33 +106,58 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
         }
 
+        private static readonly Queue<Action<Form>> Steps = new Queue<Action<Form>>();
+        private static readonly HashSet<Form> Seen = new HashSet<Form>();
+        private static Timer _watch;
+
+        /// <summary>
+        /// Picks an item of a list cell of a grid, as the user's click on the cell and on the item.
+        /// </summary>
+        public static void Pick(DataGridView grid, int row, string column, string item)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+            ContextMenuStrip list = Get<ContextMenuStrip>(grid, "_dropDown");
+            list.Items.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
+            list.Close();
+        }
+
         /// <summary>
         /// Answers the modal windows that open from now on, in order, each by its step, as a user
-        /// would (from a timer on the UI thread). A step that fails closes its window and leaves
-        /// its error in Messages.
+        /// would (from a timer on the UI thread). A step that fails closes its window, and a window
+        /// that no step expects is closed; both leave a line in Messages.
         /// </summary>
         public static void Answer(params Action<Form>[] steps)
         {
-            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            int next = 0;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
+            foreach (Action<Form> step in steps)
             {
-                Form modal = Application.OpenForms.Cast<Form>().ToList().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                Steps.Enqueue(step);
+            }
+            if (_watch != null)
+            {
+                return;
+            }
+            Seen.UnionWith(Application.OpenForms.Cast<Form>());
+            _watch = new Timer { Interval = 100 };
+            _watch.Tick += (sender, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().ToList().LastOrDefault(f => f.Modal && f.Visible && !Seen.Contains(f));
                 if (modal == null)
                 {
                     return;
                 }
-                seen.Add(modal);
-                Action<Form> step = steps[next++];
-                if (next == steps.Length)
-                {
-                    timer.Stop();
-                }
+                Seen.Add(modal);
+                Action<Form> step = Steps.Count > 0 ? Steps.Dequeue() : null;
                 modal.BeginInvoke((Action)(() =>
                 {
                     try
                     {
+                        if (step == null)
+                        {
+                            Messages.Add("unexpected window: " + modal.GetType().Name + " " + MessageText(modal));
+                            modal.Close();
+                            return;
+                        }
                         step(modal);
                     }
                     catch (Exception ex)
@@ -141,7 +167,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     }
                 }));
             };
-            timer.Start();
+            _watch.Start();
+        }
+
+        private static string MessageText(Form messageBox)
+        {
+            FieldInfo text = messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text == null ? messageBox.Text : (string)text.GetValue(messageBox);
         }
 
         /// <summary>
@@ -149,7 +181,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// </summary>
         public static void Ok(Form messageBox)
         {
-            Messages.Add((string)messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(messageBox));
+            Messages.Add(MessageText(messageBox));
             messageBox.Close();
         }
     }
