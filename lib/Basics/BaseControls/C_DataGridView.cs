@@ -25,7 +25,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             Visible = 1,
             Enabled = 2,
             Export = 4,
-            All = Visible | Enabled | Export
+            DesignAndView = 8,
+            All = Visible | Enabled | Export | DesignAndView
         }
 
         #endregion
@@ -61,6 +62,22 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public string ViewRowFilter { get; set; }
 
         #endregion
+
+        /// <summary>
+        /// 开始初始化
+        /// </summary>
+        public void BeginInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).BeginInit();
+        }
+
+        /// <summary>
+        /// 结束初始化
+        /// </summary>
+        public void EndInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).EndInit();
+        }
 
         #region 标识列（值为"1"/"0"等的复选框列）
 

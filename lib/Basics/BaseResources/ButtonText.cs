@@ -7,6 +7,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
     {
         public const string TSBTN_ADD = "新建(&N)";
         public const string TSBTN_EDIT = "编辑(&E)";
+        public const string TSBTN_UNDOLOADING = "撤销装车(&E)";
         public const string TSBTN_ADAPTIVE = "自适应列宽(&A)";
         public const string TSBTN_CLOSE = "关闭(&X)";
         public const string TSBTN_ALLGROUTING = "全线注浆(&G)";

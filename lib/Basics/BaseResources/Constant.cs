@@ -6,6 +6,34 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
     public class Constant
     {
         /// <summary>
+        /// 数据字典类别：窑车位置
+        /// </summary>
+        public const string TPC_TPC003 = "TPC003";
+
+        /// <summary>
+        /// 有效标识（同一值的多个名称互为别名）
+        /// </summary>
+        public enum ValueFlag
+        {
+            /// <summary>
+            /// 有效
+            /// </summary>
+            True = 1,
+            TrueValue = True,
+        }
+
+        /// <summary>
+        /// 条码检查结果表的列
+        /// </summary>
+        public enum BarCodeResultTableColumns
+        {
+            WarningMSG,
+            GoodsID,
+            GoodsCode,
+            GoodsName,
+        }
+
+        /// <summary>
         /// 服务处理结果状态（同一值的多个名称互为别名）
         /// </summary>
         public enum ServiceResultStatus

@@ -6,7 +6,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
     /// <summary>
     /// 画面基类共用的服务调用执行
     /// </summary>
-    internal static class AsyncRunner
+    public static class AsyncRunner
     {
         /// <summary>
         /// 在界面线程上执行，执行中显示等待光标。异常由调用方处理。

@@ -11,6 +11,21 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         /// 有效的商标（LogoID、LogoNameCode）
         /// </summary>
         DataSet GetLogoInfo();
+
+        /// <summary>
+        /// 窑炉（KilnID、KilnCode、KilnName），参数为有效标识
+        /// </summary>
+        DataSet GetKilnData(byte valueFlag);
+
+        /// <summary>
+        /// 有效的组织（OrganizationID、OrganizationCode、OrganizationName），供查询框使用
+        /// </summary>
+        DataSet GetOrganizationData();
+
+        /// <summary>
+        /// 有效的产品类别（GoodsTypeID、GoodsTypeCode、GoodsTypeName），供查询框使用
+        /// </summary>
+        DataSet GetGoodsTypeData();
     }
 
     /// <summary>

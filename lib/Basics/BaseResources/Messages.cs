@@ -1,0 +1,13 @@
+namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
+{
+    /// <summary>
+    /// 消息文本
+    /// </summary>
+    public static class Messages
+    {
+        /// <summary>
+        /// 没有查询到数据
+        /// </summary>
+        public const string MSG_CMN_I002 = "没有符合条件的数据。";
+    }
+}
