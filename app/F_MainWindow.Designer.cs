@@ -19,13 +19,15 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         {
             this.mnuMain = new System.Windows.Forms.MenuStrip();
             this.tsmiGrouting = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiKilnCar = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
             // mnuMain
             // 
             this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tsmiGrouting});
+            this.tsmiGrouting,
+            this.tsmiKilnCar});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1024, 25);
@@ -35,6 +37,11 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.tsmiGrouting.Name = "tsmiGrouting";
             this.tsmiGrouting.Text = "注浆管理(&G)";
+            // 
+            // tsmiKilnCar
+            // 
+            this.tsmiKilnCar.Name = "tsmiKilnCar";
+            this.tsmiKilnCar.Text = "窑车计件(&K)";
             // 
             // F_MainWindow
             // 
@@ -57,5 +64,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
 
         private System.Windows.Forms.MenuStrip mnuMain;
         private System.Windows.Forms.ToolStripMenuItem tsmiGrouting;
+        private System.Windows.Forms.ToolStripMenuItem tsmiKilnCar;
     }
 }

@@ -2,6 +2,7 @@ using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.Client.PMModule;
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Brisalin.LANLEVO.PRD.Client.Shell
@@ -19,6 +20,23 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             #region 菜单
             AddScreen(this.tsmiGrouting, FormTitles.F_PM_0101, () => F_PM_0101.Instance);
             AddScreen(this.tsmiGrouting, FormTitles.F_PM_0202, () => F_PM_0202.Instance);
+            foreach (DataRow procedure in Program.Store["Procedure"].Select("ValueFlag = '1'", "ProcedureID"))
+            {
+                int procedureID = (int)procedure["ProcedureID"];
+                string title = (string)procedure["ProcedureName"];
+                switch ((int)procedure["ModelType"])
+                {
+                    case 1:
+                    case 6:
+                        AddScreen(this.tsmiKilnCar, title, () => F_PM_0501.Instance(procedureID, title));
+                        break;
+                    case 2:
+                    case 3:
+                    case 4:
+                        AddScreen(this.tsmiKilnCar, title, () => F_PM_0601.Instance(procedureID, title));
+                        break;
+                }
+            }
             #endregion
         }
 

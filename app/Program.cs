@@ -14,6 +14,11 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
     public static class Program
     {
         /// <summary>
+        /// 替代服务端的数据（主画面按其中的工序编排菜单）
+        /// </summary>
+        public static DataStore Store { get; private set; }
+
+        /// <summary>
         /// 读取种子数据，连接服务，登录，打开主画面。参数：登录的用户编码（省略时为第一个用户）
         /// </summary>
         [STAThread]
@@ -38,7 +43,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         /// </summary>
         public static void Connect(DataStore store)
         {
+            Store = store;
+            PMModuleProxy.Service = new PMModuleService(store);
             PMModuleProxyNew.Service = new PMModuleServiceNew(store);
+            CommonModuleProxy.Service = new CommonModuleService(store);
             SystemModuleProxy.Service = new SystemModuleService(store);
         }
 

@@ -161,7 +161,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             {
                 // The row index is read before the grid is rebound so the same position can be
                 // reselected afterwards.
-                int selecedRow = _selecedRow;
+                int selecedRow = dgvProduction.CurrentRow == null ? _selecedRow : dgvProduction.CurrentRow.Index;
                 btnSearch.Enabled = false;
                 btnClearCondition.Enabled = false;
 

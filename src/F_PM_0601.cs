@@ -142,7 +142,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             {
                 // Captured before rebinding, because the new data source resets the grid's
                 // selection.
-                int selecedRow = this._selecedRow;
+                int selecedRow = this.dgvProduction.CurrentRow == null ? this._selecedRow : this.dgvProduction.CurrentRow.Index;
                 // Disabled while DoAsync runs so a second search cannot start. Both the success
                 // path and the catch re-enable them.
                 this.btnSearch.Enabled = false;
@@ -220,6 +220,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                 // Permissions are applied first so that any button they hide or disable is set
                 // before the rest of setup runs.
                 FormPermissionManager.FormPermissionControl(base.Name, this, LogInUserInfo.CurrentUser.CurrentUserEntity.UserRightData, LogInUserInfo.CurrentUser.CurrentUserEntity.FunctionData);
+                this.dgvProduction.AutoGenerateColumns = false;
                 // The kiln and position lists both begin with a -99 "all" row. Clearing conditions
                 // and building the request depend on that row being at index 0.
                 this.cobKilnName.DataSource = this.GetMSTKilnInfo();

@@ -2,6 +2,7 @@
 // in-memory store.
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 using System.Data;
+using System.Linq;
 
 namespace Brisalin.LANLEVO.PRD.Stubs
 {
@@ -31,6 +32,43 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             DataSet data = new DataSet();
             data.Tables.Add(table);
             return data;
+        }
+    
+        /// <summary>
+        /// 有效标识为参数值的窑炉
+        /// </summary>
+        public DataSet GetKilnData(byte valueFlag)
+        {
+            return Copy("Kiln", "KilnID:int | KilnCode | KilnName", "ValueFlag = '" + valueFlag + "'", "KilnID");
+        }
+
+        /// <summary>
+        /// 全部组织
+        /// </summary>
+        public DataSet GetOrganizationData()
+        {
+            return Copy("Organization", "OrganizationID:int | OrganizationCode | OrganizationName", "", "OrganizationCode");
+        }
+
+        /// <summary>
+        /// 全部产品类别
+        /// </summary>
+        public DataSet GetGoodsTypeData()
+        {
+            return Copy("GoodsType", "GoodsTypeID:int | GoodsTypeCode | GoodsTypeName", "", "GoodsTypeCode");
+        }
+
+        /// <summary>
+        /// 表中符合条件的行的指定列（独立的副本）
+        /// </summary>
+        private DataSet Copy(string tableName, string columns, string filter, string sort)
+        {
+            DataTable table = DataStore.NewTable(tableName, columns);
+            foreach (DataRow row in _store[tableName].Select(filter, sort))
+            {
+                table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => row[c.ColumnName]).ToArray());
+            }
+            return new DataSet { Tables = { table } };
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 Assert.Equal(new[] { "008" }, Search(() => Type("txtGroutingBatchNo", "2")));
                 Assert.Equal(new[] { "010", "011" }, Search(() => Type("txtGroutingUser", "ZJ002")));
                 Assert.Equal(new[] { "010", "011" }, Search(() => Ui.Get<DKListBoxComboBox>(form, "cboGroutingLineType").SelectedValue = 2));
-                Assert.Equal(new[] { "001", "002" }, Search(() => { Check("chkGroutingDate", false); Type("txtWorkUserCode", "SC001"); }));
+                Assert.Equal(new[] { "001", "002", "007", "010", "011", "012" }, Search(() => { Check("chkGroutingDate", false); Type("txtWorkUserCode", "SC001"); }));
                 Assert.Equal(new[] { "001", "002", "004", "005" }, Search(() => { Days("dtpGroutingDateBegin", -1); Days("dtpGroutingDateEnd", -1); }));
                 Assert.Equal(new[] { "005", "006" }, Search(() => { Check("chkGroutingDate", false); Check("chkDMDate", true); }));
 

@@ -177,6 +177,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
+        /// The step that reads a question box into Messages and answers it with its first button (Yes).
+        /// </summary>
+        public static void Yes(Form messageBox)
+        {
+            Messages.Add(MessageText(messageBox));
+            messageBox.Controls.OfType<Button>().First().PerformClick();
+        }
+
+        /// <summary>
         /// The step that reads a message box into Messages and presses its button.
         /// </summary>
         public static void Ok(Form messageBox)
