@@ -112,6 +112,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     /// </summary>
     public class C_ComboBox : ComboBox
     {
+        public C_ComboBox()
+        {
+            ListItemPainter.Attach(this);
+        }
+
         /// <summary>
         /// 背景色
         /// </summary>

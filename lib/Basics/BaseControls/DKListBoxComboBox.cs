@@ -8,6 +8,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     /// </summary>
     public class DKListBoxComboBox : ComboBox
     {
+        public DKListBoxComboBox()
+        {
+            ListItemPainter.Attach(this);
+        }
+
         /// <summary>
         /// 下拉部分的列表
         /// </summary>
