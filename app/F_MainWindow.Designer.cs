@@ -20,6 +20,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.mnuMain = new System.Windows.Forms.MenuStrip();
             this.tsmiGrouting = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKilnCar = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiInspection = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -27,7 +28,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiGrouting,
-            this.tsmiKilnCar});
+            this.tsmiKilnCar,
+            this.tsmiInspection});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1024, 25);
@@ -42,6 +44,11 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.tsmiKilnCar.Name = "tsmiKilnCar";
             this.tsmiKilnCar.Text = "窑车计件(&K)";
+            // 
+            // tsmiInspection
+            // 
+            this.tsmiInspection.Name = "tsmiInspection";
+            this.tsmiInspection.Text = "检验(&I)";
             // 
             // F_MainWindow
             // 
@@ -65,5 +72,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         private System.Windows.Forms.MenuStrip mnuMain;
         private System.Windows.Forms.ToolStripMenuItem tsmiGrouting;
         private System.Windows.Forms.ToolStripMenuItem tsmiKilnCar;
+        private System.Windows.Forms.ToolStripMenuItem tsmiInspection;
     }
 }

@@ -35,6 +35,12 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                     case 4:
                         AddScreen(this.tsmiKilnCar, title, () => F_PM_0601.Instance(procedureID, title));
                         break;
+                    case 5:
+                        AddScreen(this.tsmiInspection, title, () => F_PM_0901.Instance(procedureID, title));
+                        break;
+                    case 7:
+                        AddScreen(this.tsmiInspection, title, () => F_PM_1301.Instance(procedureID, title));
+                        break;
                 }
             }
             #endregion

@@ -269,7 +269,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         {
             try
             {
-                F_PM_0903 frm = new F_PM_0903(_currentProcedureID, _fromTitle);
+                F_PM_0902 frm = new F_PM_0902(_currentProcedureID, _fromTitle);
                 DialogResult result = frm.ShowDialog();
                 if (result == DialogResult.OK)
                 {
@@ -348,7 +348,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                         int ProductionDataID = Convert.ToInt32(dgvProduction.CurrentRow.Cells["ProductionDataID"].Value);
                         // Passing the selected ProductionDataID opens the dialog on that record,
                         // while the add path passes no ID.
-                        F_PM_0903 frm = new F_PM_0903(_currentProcedureID, _fromTitle,ProductionDataID);
+                        F_PM_0902 frm = new F_PM_0902(_currentProcedureID, _fromTitle,ProductionDataID);
                         DialogResult result = frm.ShowDialog();
                         if (result == DialogResult.OK)
                         {

@@ -57,6 +57,11 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         /// Thumbnails of the selected defect row, in the order shown in lvPic.
         /// </summary>
         private List<byte[]> _smallByte = new List<byte[]>();
+
+        /// <summary>
+        /// 编辑的生产数据ID（新建时为0）
+        /// </summary>
+        private int _productionDataID = 0;
         #endregion
 
         #region 属性
@@ -230,6 +235,15 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             _procedureID = procedureID;
             this.Text = fromTitle;
         }
+
+        /// <summary>
+        /// 编辑：打开生产数据的检验结果
+        /// </summary>
+        public F_PM_0902(int procedureID, string fromTitle, int productionDataID)
+            : this(procedureID, fromTitle)
+        {
+            _productionDataID = productionDataID;
+        }
         #endregion 
         #region 画面级事件
 
@@ -277,6 +291,10 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
 
                  DefectFlag.DataSource = CreateDataSource.GetDefectFlagTable();
 
+                 if (_productionDataID > 0)
+                 {
+                     LoadInspection();
+                 }
             }
             catch (Exception ex)
             {
@@ -571,6 +589,112 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             DataTable dtMaster = TableProductionData;
             DataTable dtReworkProcedure = TableProductionDefectData;
             DataSet dsDetail = DSTable;
+            try
+            {
+                if (UserID <= 0)
+                {
+                    MessageBox.Show("请输入工号。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtUserCode.Focus();
+                    return;
+                }
+                if (dtMaster.Rows.Count == 0)
+                {
+                    MessageBox.Show("请扫描产品条码。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtBarCode.Focus();
+                    return;
+                }
+                this.dgvProductionData.EndEdit();
+                this.dgvDefect.EndEdit();
+                this.dgvDefectStaff.EndEdit();
+
+                // 产品、各条码的缺陷、各缺陷的责任员工和图片
+                DataSet inspection = new DataSet();
+                inspection.Tables.Add(dtMaster.Copy());
+                AddInspectionTables(inspection, "Defect:", dsDetail);
+                AddInspectionTables(inspection, "Staff:", DSTableStaff);
+                AddInspectionTables(inspection, "Image:", DSTableImage);
+                ServiceResultEntity result = (ServiceResultEntity)this.DoAsync(new BaseAsyncMethod(delegate()
+                {
+                    return PMModuleProxy.Service.SaveProcedureInspection(_procedureID, _productionDataID, inspection);
+                }));
+                if (result.Status == Constant.ServiceResultStatus.Success)
+                {
+                    MessageBox.Show("保存成功。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.DialogResult = DialogResult.OK;
+                    this.Close();
+                }
+                else
+                {
+                    MessageBox.Show(result.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name,
+                                                      this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 把数据集的各表以前缀加表名的名称复制到检验数据中
+        /// </summary>
+        private static void AddInspectionTables(DataSet inspection, string prefix, DataSet tables)
+        {
+            foreach (DataTable table in tables.Tables)
+            {
+                DataTable copy = table.Copy();
+                copy.TableName = prefix + table.TableName;
+                inspection.Tables.Add(copy);
+            }
+        }
+
+        /// <summary>
+        /// 编辑：读入生产数据、其缺陷、责任员工和图片
+        /// </summary>
+        private void LoadInspection()
+        {
+            DataSet data = (DataSet)this.DoAsync(new BaseAsyncMethod(delegate()
+            {
+                return PMModuleProxy.Service.GetProcedureInspectionByID(_productionDataID);
+            }));
+            DataRow production = data.Tables["ProductionData"].Rows[0];
+            UserID = Convert.ToInt32(production["UserID"]);
+            UserCode = production["UserCode"].ToString();
+            UserName = production["UserName"].ToString();
+            txtUserCode.Text = UserCode;
+            _currentBarCode = production["BarCode"].ToString();
+            _currentGoodsID = Convert.ToInt32(production["GoodsID"]);
+            TableProductionData.Rows.Add(production["BarCode"], production["GoodsID"], production["GoodsCode"], production["GoodsName"],
+                production["DefectFlagID"], production["ReworkProcedureID"], production["Remarks"], production["UserID"]);
+
+            DataTable defects = data.Tables["ProductionDefect"].Copy();
+            defects.TableName = _currentBarCode;
+            DSTable.Tables.Add(defects);
+            foreach (DataRow defect in defects.Rows)
+            {
+                string tempCount = defect["TempCount"].ToString();
+                DataTable staff = data.Tables["DefectStaff"].Clone();
+                staff.TableName = string.Format("TempTable{0}", tempCount);
+                foreach (DataRow row in data.Tables["DefectStaff"].Select("StaffTempCount = '" + tempCount + "'"))
+                {
+                    staff.ImportRow(row);
+                }
+                DSTableStaff.Tables.Add(staff);
+                DataTable images = data.Tables["DefectImage"].Clone();
+                images.TableName = staff.TableName;
+                foreach (DataRow row in data.Tables["DefectImage"].Select("StaffTempCount = '" + tempCount + "'"))
+                {
+                    images.ImportRow(row);
+                }
+                DSTableImage.Tables.Add(images);
+                _tempCount++;
+            }
+            txtBarCode.Enabled = false;
+            txtUserCode.Enabled = false;
+            this.dgvDefect.DataSource = defects;
+            SetGridView(Convert.ToInt32(production["DefectFlagID"]));
+            FilterTableRow();
+            BindDefectLocation();
         }
         #endregion 
     
@@ -1212,20 +1336,36 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         private void btnDelete_Click(object sender, EventArgs e)
         {
             //删除listview选择项
-            foreach (ListViewItem tmpItem in lvPic.SelectedItems)
+            // The positions are all taken first and removed from the highest down, so that each
+            // still names its own picture.
+            List<int> indexes = new List<int>();
+            foreach (int index in lvPic.SelectedIndices)
             {
-                int index = tmpItem.Index;
-                if (index < 0)
-                    index = 0;
+                indexes.Add(index);
+            }
+            indexes.Sort();
+            indexes.Reverse();
+            foreach (int index in indexes)
+            {
                 // Pictures are removed by list position. This matches the table rows because
                 // BindImg adds items in table order.
                 if (_currentTempSign != "")
                 {
-                    DSTableImage.Tables[string.Format("TempTable{0}", _currentTempSign)].Rows.RemoveAt(tmpItem.Index);
+                    DSTableImage.Tables[string.Format("TempTable{0}", _currentTempSign)].Rows.RemoveAt(index);
                     DSTableImage.Tables[string.Format("TempTable{0}", _currentTempSign)].AcceptChanges();
                 }
-
+                else
+                {
+                    _smallByte.RemoveAt(index);
+                }
+            }
+            if (_currentTempSign != "")
+            {
                 BindByteImage(DSTableImage.Tables[string.Format("TempTable{0}", _currentTempSign)]);
+            }
+            else
+            {
+                BindImg();
             }
         }
         #endregion 缺陷图片

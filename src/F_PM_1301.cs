@@ -362,7 +362,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             try
             {
 
-                F_PM_1302 f = new F_PM_1302(this._currentProcedureID, this._fromTitle);
+                F_PM_0902 f = new F_PM_0902(this._currentProcedureID, this._fromTitle);
                 DialogResult dr = f.ShowDialog();
                 if (dr == DialogResult.OK)
                 {
@@ -441,7 +441,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                         return;
                     }
                     int ID = Convert.ToInt32(this.dgvProduction.CurrentRow.Cells["ProductionDataID"].Value);
-                    F_PM_1302 f = new F_PM_1302(this._currentProcedureID, this._fromTitle, ID);
+                    F_PM_0902 f = new F_PM_0902(this._currentProcedureID, this._fromTitle, ID);
                     DialogResult dr = f.ShowDialog();
                     if (dr == DialogResult.OK)
                     {

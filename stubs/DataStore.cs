@@ -81,7 +81,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 按“列名:类型 | 列名 | …”加入列（类型为int、decimal、datetime、string，省略时为string）
+        /// 按“列名:类型 | 列名 | …”加入列（类型为int、decimal、datetime、string、bytes，省略时为string）
         /// </summary>
         private static void AddColumns(DataTable table, string columns)
         {
@@ -100,6 +100,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 case "decimal": return typeof(decimal);
                 case "datetime": return typeof(DateTime);
                 case "string": return typeof(string);
+                case "bytes": return typeof(byte[]);
                 default: throw new InvalidDataException("Unknown column type: " + name);
             }
         }

@@ -169,6 +169,277 @@ namespace Brisalin.LANLEVO.PRD.Stubs
 
         #endregion
 
+        #region 检验：缺陷、责任工序、责任工号和员工
+
+        /// <summary>
+        /// 工序可判定的缺陷
+        /// </summary>
+        public DataSet GetDefectByProcedure(int procedureID)
+        {
+            DataTable table = DataStore.NewTable("Defect", "DEFECTFLAGID:decimal | DEFECTFLAGNAME");
+            foreach (DataRow link in _store.Rows("ProcedureDefect", "ProcedureID", procedureID))
+            {
+                DataRow defect = _store.Find("Defect", "DefectID", link["DefectID"]);
+                if ("1".Equals(defect["ValueFlag"]))
+                {
+                    table.Rows.Add(defect["DefectID"], defect["DefectName"]);
+                }
+            }
+            return new DataSet { Tables = { table } };
+        }
+
+        /// <summary>
+        /// 此工序可返工到的工序
+        /// </summary>
+        public DataSet GetReworkProcedureByBarcode(int procedureID, string barCode)
+        {
+            DataTable table = DataStore.NewTable("ReworkProcedure", "ReworkProcedureID:int | ReworkProcedureName");
+            foreach (DataRow link in _store.Rows("ReworkProcedure", "ProcedureID", procedureID))
+            {
+                table.Rows.Add(link["ReworkProcedureID"], _store.Find("Procedure", "ProcedureID", link["ReworkProcedureID"])["ProcedureName"]);
+            }
+            return new DataSet { Tables = { table } };
+        }
+
+        /// <summary>
+        /// 条码做过的、可对此缺陷负责的工序
+        /// </summary>
+        public DataSet GetDutyProcedureByBarCode(string barCode, int defectID)
+        {
+            DataTable table = DataStore.NewTable("DutyProcedure", "DutyProcedureID:decimal | DutyProcedureName");
+            HashSet<object> done = new HashSet<object>(_store.Rows("ProductionData", "BarCode", barCode).Select(r => r["ProcedureID"]));
+            foreach (DataRow link in _store.Rows("DefectDutyProcedure", "DefectID", defectID).Where(l => done.Contains(l["ProcedureID"])))
+            {
+                table.Rows.Add(link["ProcedureID"], _store.Find("Procedure", "ProcedureID", link["ProcedureID"])["ProcedureName"]);
+            }
+            return new DataSet { Tables = { table } };
+        }
+
+        /// <summary>
+        /// 产品（按其产品类别）的缺陷位置；产品不存在时为空表
+        /// </summary>
+        public DataSet GetDefectLocaionByGoodsID(int goodsID)
+        {
+            DataTable table = DataStore.NewTable("DefectPosition", "DEFECTPOSITIONID:decimal | DEFECTPOSITIONNAME");
+            DataRow goods = _store.Find("Goods", "GoodsID", goodsID);
+            foreach (DataRow link in goods == null ? new DataRow[0] : _store.Rows("GoodsDefectPosition", "GoodsTypeID", goods["GoodsTypeID"]))
+            {
+                table.Rows.Add(link["DefectPositionID"], _store.Find("DefectPosition", "DefectPositionID", link["DefectPositionID"])["DefectPositionName"]);
+            }
+            return new DataSet { Tables = { table } };
+        }
+
+        /// <summary>
+        /// 条码在责任工序的生产数据及其工号（最近的在前）
+        /// </summary>
+        public DataSet GetDutyProcedureCodeByBarCode(string barCode, int dutyProcedureID)
+        {
+            DataTable table = DataStore.NewTable("DutyUser", "UserID:decimal | UserCode | ProductionDataID:int");
+            foreach (DataRow data in _store.Rows("ProductionData", "BarCode", barCode).Where(r => dutyProcedureID.Equals(r["ProcedureID"]))
+                .OrderByDescending(r => (DateTime)r["CreateTime"]))
+            {
+                table.Rows.Add(data["UserID"], _store.Find("User", "UserID", data["UserID"])["UserCode"], data["ProductionDataID"]);
+            }
+            return new DataSet { Tables = { table } };
+        }
+
+        /// <summary>
+        /// 工号下员工的工种
+        /// </summary>
+        public DataSet GetDutyJobsCodeByUser(int userID, int productionDataID)
+        {
+            DataTable table = DataStore.NewTable("Jobs", "JobsID:decimal | JobsName");
+            foreach (object jobsID in UserStaff(userID).Select(staff => staff["JobsID"]).Distinct())
+            {
+                table.Rows.Add(jobsID, _store.Find("Jobs", "JobsID", jobsID)["JobsName"]);
+            }
+            return new DataSet { Tables = { table } };
+        }
+
+        /// <summary>
+        /// 工号下该工种的员工
+        /// </summary>
+        public DataSet GetDutyStaffByUserIDAndJobs(int productionDataID, int userID, int jobs)
+        {
+            DataTable table = DataStore.NewTable("Staff", "StaffID:int | StaffCode | StaffName");
+            foreach (DataRow staff in UserStaff(userID).Where(r => jobs.Equals(r["JobsID"])))
+            {
+                table.Rows.Add(staff["StaffID"], staff["StaffCode"], staff["StaffName"]);
+            }
+            return new DataSet { Tables = { table } };
+        }
+
+        private IEnumerable<DataRow> UserStaff(int userID)
+        {
+            return _store.Rows("UserStaff", "UserID", userID).Select(link => _store.Find("Staff", "StaffID", link["StaffID"]));
+        }
+
+        /// <summary>
+        /// 生产数据的缺陷（名称）
+        /// </summary>
+        public DataSet GetProductionDefectByProductionDataID(int productionDataID)
+        {
+            DataTable table = DataStore.NewTable("ProductionDefect", "DefectName | DefectPositionName | DefectProcedureName"
+                + " | DefectFine:decimal | DefectUserName | DefectUserCode | JobsName | Remarks");
+            foreach (DataRow row in _store.Rows("ProductionDefect", "ProductionDataID", productionDataID))
+            {
+                DataRow defect = _store.Find("Defect", "DefectID", row["DefectID"]);
+                DataRow user = _store.Find("User", "UserID", row["DefectUserID"]);
+                table.Rows.Add(defect?["DefectName"], _store.Find("DefectPosition", "DefectPositionID", row["DefectPositionID"])?["DefectPositionName"],
+                    _store.Find("Procedure", "ProcedureID", row["DefectProcedureID"])?["ProcedureName"], defect?["DefectFine"],
+                    user?["UserName"], user?["UserCode"], _store.Find("Jobs", "JobsID", row["JobsID"])?["JobsName"], row["Remarks"]);
+            }
+            return new DataSet { Tables = { table } };
+        }
+
+        /// <summary>
+        /// 条码的有效废品记录数，不是废品时为-100
+        /// </summary>
+        public int CheckWasteScrapProduct(string barCode)
+        {
+            int count = _store.Rows("ScrapProduct", "BarCode", barCode).Count(r => "1".Equals(r["ValueFlag"]));
+            return count == 0 ? -100 : count;
+        }
+
+        /// <summary>
+        /// 工序检验：生产数据、其缺陷、责任员工和缺陷图片，按检验画面的表的列
+        /// </summary>
+        public DataSet GetProcedureInspectionByID(int productionDataID)
+        {
+            DataRow data = _store.Find("ProductionData", "ProductionDataID", productionDataID);
+            DataRow user = _store.Find("User", "UserID", data["UserID"]);
+            DataRow detail = _store.Rows("GroutingDailyDetail", "BarCode", data["BarCode"]).FirstOrDefault();
+            DataRow goods = detail == null ? null : _store.Find("Goods", "GoodsID", detail["GoodsID"]);
+            DataTable production = DataStore.NewTable("ProductionData", "BarCode | GoodsID:int | GoodsCode | GoodsName | DefectFlagID"
+                + " | ReworkProcedureID | Remarks | UserID:int | UserCode | UserName");
+            production.Rows.Add(data["BarCode"], goods?["GoodsID"], goods?["GoodsCode"], goods?["GoodsName"], Convert.ToString(data["DefectFlagID"]),
+                data["ReworkProcedureID"], data["Remarks"], data["UserID"], user["UserCode"], user["UserName"]);
+            DataTable defects = DataStore.NewTable("ProductionDefect", "ProductionBarCode | discarde | DefectFlag:decimal | DefectLocation:decimal"
+                + " | DutyProcedureID:decimal | DutyProcedureUserID:decimal | Jobs:decimal | DefectRemarks | TempCount | ProductionDataID");
+            DataTable staff = DataStore.NewTable("DefectStaff", "IsSelected | StaffID | StaffCode | StaffName | StaffTempCount");
+            DataTable images = DataStore.NewTable("DefectImage", "StaffTempCount | ImageByte:bytes");
+            int tempCount = 0;
+            foreach (DataRow row in _store.Rows("ProductionDefect", "ProductionDataID", productionDataID))
+            {
+                defects.Rows.Add(data["BarCode"], row["Discarde"], row["DefectID"], row["DefectPositionID"], row["DefectProcedureID"],
+                    row["DefectUserID"], row["JobsID"], row["Remarks"], tempCount, row["DutyProductionDataID"]);
+                foreach (DataRow link in _store.Rows("ProductionDefectStaff", "ProductionDefectID", row["ProductionDefectID"]))
+                {
+                    DataRow person = _store.Find("Staff", "StaffID", link["StaffID"]);
+                    staff.Rows.Add("1", person["StaffID"], person["StaffCode"], person["StaffName"], tempCount);
+                }
+                foreach (DataRow image in _store.Rows("ProductionDefectImage", "ProductionDefectID", row["ProductionDefectID"]))
+                {
+                    images.Rows.Add(tempCount, image["ImageByte"]);
+                }
+                tempCount++;
+            }
+            return new DataSet { Tables = { production, defects, staff, images } };
+        }
+
+        /// <summary>
+        /// 工序检验的保存：每个条码一条生产数据（检验标识、返工工序），及其缺陷、责任员工和图片；
+        /// 有报废的缺陷时记为废品。修改时替换该生产数据的缺陷
+        /// </summary>
+        public ServiceResultEntity SaveProcedureInspection(int procedureID, int productionDataID, DataSet inspection)
+        {
+            DataTable products = inspection.Tables["ProductionData"];
+            foreach (DataRow product in products.Rows)
+            {
+                string barCode = product["BarCode"].ToString();
+                if (productionDataID == 0)
+                {
+                    string warning = CheckBarcode(procedureID, barCode).Tables[0].Rows[0]["WarningMSG"].ToString();
+                    if (warning.Length > 0)
+                    {
+                        return Failure(string.Format(warning, barCode, "产品条码"));
+                    }
+                }
+                if ("1" == Convert.ToString(product["DefectFlagID"]) && !Defects(inspection, barCode).Any())
+                {
+                    return Failure(string.Format("条码[{0}]没有输入缺陷。", barCode));
+                }
+            }
+
+            List<object> ids = new List<object>();
+            foreach (DataRow product in products.Rows)
+            {
+                string barCode = product["BarCode"].ToString();
+                DataRow data;
+                if (productionDataID == 0)
+                {
+                    DataRow piece = _store.Find("InProduction", "BarCode", barCode);
+                    Record(piece, procedureID, Convert.ToInt32(product["UserID"]));
+                    data = _store.Rows("ProductionData", "BarCode", barCode).OrderBy(r => (int)r["ProductionDataID"]).Last();
+                }
+                else
+                {
+                    data = _store.Find("ProductionData", "ProductionDataID", productionDataID);
+                    foreach (DataRow old in _store.Rows("ProductionDefect", "ProductionDataID", productionDataID))
+                    {
+                        foreach (string table in new[] { "ProductionDefectStaff", "ProductionDefectImage" })
+                        {
+                            foreach (DataRow child in _store.Rows(table, "ProductionDefectID", old["ProductionDefectID"]))
+                            {
+                                child.Delete();
+                            }
+                        }
+                        old.Delete();
+                    }
+                    foreach (DataRow scrap in _store.Rows("ScrapProduct", "ProductionDataID", productionDataID))
+                    {
+                        scrap.Delete();
+                    }
+                    _store.Data.AcceptChanges();
+                }
+                data["DefectFlagID"] = string.IsNullOrEmpty(Convert.ToString(product["DefectFlagID"])) ? (object)DBNull.Value : Convert.ToInt32(product["DefectFlagID"]);
+                data["ReworkProcedureID"] = string.IsNullOrEmpty(Convert.ToString(product["ReworkProcedureID"])) ? (object)DBNull.Value : Convert.ToInt32(product["ReworkProcedureID"]);
+                data["Remarks"] = product["Remarks"];
+                foreach (DataRow defect in Defects(inspection, barCode))
+                {
+                    int defectID = _store.NextID("ProductionDefect", "ProductionDefectID");
+                    _store["ProductionDefect"].Rows.Add(defectID, data["ProductionDataID"], Id(defect["DefectFlag"]), Id(defect["DefectLocation"]),
+                        Id(defect["DutyProcedureID"]), Id(defect["DutyProcedureUserID"]), Id(defect["Jobs"]), Id(defect["ProductionDataID"]),
+                        "1" == Convert.ToString(defect["discarde"]) ? "1" : "0", defect["DefectRemarks"]);
+                    string temp = "TempTable" + defect["TempCount"];
+                    DataTable staff = inspection.Tables["Staff:" + temp];
+                    foreach (DataRow person in staff == null ? new DataRow[0] : staff.Select("IsSelected = '1'"))
+                    {
+                        _store["ProductionDefectStaff"].Rows.Add(defectID, Id(person["StaffID"]));
+                    }
+                    DataTable images = inspection.Tables["Image:" + temp];
+                    foreach (DataRow image in images == null ? new DataRow[0] : images.Rows.Cast<DataRow>().ToArray())
+                    {
+                        _store["ProductionDefectImage"].Rows.Add(_store.NextID("ProductionDefectImage", "ProductionDefectImageID"), defectID, image["ImageByte"]);
+                    }
+                }
+                if (Defects(inspection, barCode).Any(d => "1" == Convert.ToString(d["discarde"])))
+                {
+                    _store["ScrapProduct"].Rows.Add(_store.NextID("ScrapProduct", "ScrapProductID"), barCode, data["ProductionDataID"], "1");
+                }
+                ids.Add(data["ProductionDataID"]);
+            }
+            _store.Data.AcceptChanges();
+            return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Success, Result = string.Join(",", ids) };
+        }
+
+        /// <summary>
+        /// 检验数据中条码的已选择缺陷的行
+        /// </summary>
+        private static IEnumerable<DataRow> Defects(DataSet inspection, string barCode)
+        {
+            DataTable defects = inspection.Tables["Defect:" + barCode];
+            return defects == null ? Enumerable.Empty<DataRow>()
+                : defects.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(Convert.ToString(r["DefectFlag"])));
+        }
+
+        private static object Id(object value)
+        {
+            return string.IsNullOrEmpty(Convert.ToString(value)) ? (object)DBNull.Value : Convert.ToInt32(value);
+        }
+
+        #endregion
+
         #region 窑车：装车、入窑、出窑、卸车及其撤销
 
         /// <summary>

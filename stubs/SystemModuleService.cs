@@ -35,11 +35,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
     
         /// <summary>
-        /// 有效标识为参数值的窑炉
+        /// 窑炉：参数为1时为有效的窑炉，否则为全部窑炉
         /// </summary>
         public DataSet GetKilnData(byte valueFlag)
         {
-            return Copy("Kiln", "KilnID:int | KilnCode | KilnName", "ValueFlag = '" + valueFlag + "'", "KilnID");
+            return Copy("Kiln", "KilnID:int | KilnCode | KilnName", valueFlag == 1 ? "ValueFlag = '1'" : "", "KilnID");
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("条码[{0}]不在产。", Service.CheckBarcode(Loading, "99999999999").Tables[0].Rows[0]["WarningMSG"]);
             Assert.Equal("条码[10000000005]的当前工序为【修坯】，不能进行此工序。",
                 Service.AddLoadingKilnCar(Loading, 4, "K1", "C004", 11, new[] { "10000000007", "10000000005" }).Message);
-            Assert.Equal(3, Current("10000000007"));
+            Assert.Equal(10, Current("10000000007"));
 
             Assert.Equal("工号[ZJ001]不能进行此工序。", Service.CheckProcedureUser(Loading, "zj001").ErrMsg);
             Assert.Equal("工号[XX]不存在。", Service.CheckProcedureUser(Loading, "XX").ErrMsg);

@@ -26,7 +26,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             Enabled = 2,
             Export = 4,
             DesignAndView = 8,
-            All = Visible | Enabled | Export | DesignAndView
+            ExportWords1 = 16,
+            ExportExcel2 = 32,
+            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2
         }
 
         #endregion

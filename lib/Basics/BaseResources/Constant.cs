@@ -20,6 +20,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// </summary>
             True = 1,
             TrueValue = True,
+
+            /// <summary>
+            /// 无效
+            /// </summary>
+            OFF = 0,
         }
 
         /// <summary>

@@ -9,5 +9,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         /// 没有查询到数据
         /// </summary>
         public const string MSG_CMN_I002 = "没有符合条件的数据。";
+
+        /// <summary>
+        /// 超过上限（{0}的{1}，上限{2}）
+        /// </summary>
+        public const string MSG_CMN_W013 = "{0}的{1}不能超过{2}。";
     }
 }

@@ -35,6 +35,61 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
         DataSet GetKilnCarByBarCode(string barCode);
 
         /// <summary>
+        /// 工序可判定的缺陷（DEFECTFLAGID、DEFECTFLAGNAME）
+        /// </summary>
+        DataSet GetDefectByProcedure(int procedureID);
+
+        /// <summary>
+        /// 条码在此工序可返工到的工序（ReworkProcedureID、ReworkProcedureName）
+        /// </summary>
+        DataSet GetReworkProcedureByBarcode(int procedureID, string barCode);
+
+        /// <summary>
+        /// 条码已经过的、可对此缺陷负责的工序（DutyProcedureID、DutyProcedureName）
+        /// </summary>
+        DataSet GetDutyProcedureByBarCode(string barCode, int defectID);
+
+        /// <summary>
+        /// 产品的缺陷位置（DEFECTPOSITIONID、DEFECTPOSITIONNAME）
+        /// </summary>
+        DataSet GetDefectLocaionByGoodsID(int goodsID);
+
+        /// <summary>
+        /// 条码在责任工序的生产数据及其工号（UserID、UserCode、ProductionDataID）
+        /// </summary>
+        DataSet GetDutyProcedureCodeByBarCode(string barCode, int dutyProcedureID);
+
+        /// <summary>
+        /// 工号的员工的工种（JobsID、JobsName）
+        /// </summary>
+        DataSet GetDutyJobsCodeByUser(int userID, int productionDataID);
+
+        /// <summary>
+        /// 工号下该工种的员工（StaffID、StaffCode、StaffName）
+        /// </summary>
+        DataSet GetDutyStaffByUserIDAndJobs(int productionDataID, int userID, int jobs);
+
+        /// <summary>
+        /// 生产数据的缺陷
+        /// </summary>
+        DataSet GetProductionDefectByProductionDataID(int productionDataID);
+
+        /// <summary>
+        /// 条码的废品数，不是废品时为-100
+        /// </summary>
+        int CheckWasteScrapProduct(string barCode);
+
+        /// <summary>
+        /// 工序检验：生产数据、其缺陷、责任员工和缺陷图片（Tables：ProductionData、ProductionDefect、DefectStaff、DefectImage）
+        /// </summary>
+        DataSet GetProcedureInspectionByID(int productionDataID);
+
+        /// <summary>
+        /// 工序检验的保存（productionDataID为0时新建，否则修改该生产数据）
+        /// </summary>
+        ServiceResultEntity SaveProcedureInspection(int procedureID, int productionDataID, DataSet inspection);
+
+        /// <summary>
         /// 装窑车：把条码装上窑车
         /// </summary>
         ServiceResultEntity AddLoadingKilnCar(int procedureID, int userID, string kilnCode, string kilnCarCode, int kilnCarPosition, string[] barCodes);

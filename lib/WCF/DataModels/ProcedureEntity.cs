@@ -1,4 +1,4 @@
-namespace Brisalin.LANLEVO.PRD.WCF.DataModels.PMModule
+namespace Brisalin.LANLEVO.PRD.WCF.DataModels
 {
     /// <summary>
     /// 工序
