@@ -106,21 +106,21 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
         }
 
-        private static readonly Queue<Action<Form>> Steps = new Queue<Action<Form>>();
-        private static readonly HashSet<Form> Seen = new HashSet<Form>();
-        private static Timer _watch;
-
         /// <summary>
-        /// Picks an item of a list cell of a grid, as the user's click on the cell and on the item.
+        /// Picks an item of a list cell of a grid, as the user's choice in the cell's drop-down.
         /// </summary>
         public static void Pick(DataGridView grid, int row, string column, string item)
         {
             grid.CurrentCell = grid.Rows[row].Cells[column];
-            Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
-            ContextMenuStrip list = Get<ContextMenuStrip>(grid, "_dropDown");
-            list.Items.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
-            list.Close();
+            grid.BeginEdit(false);
+            ComboBox list = (ComboBox)grid.EditingControl;
+            list.SelectedIndex = Enumerable.Range(0, list.Items.Count).Single(i => list.GetItemText(list.Items[i]) == item);
+            list.GetType().GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty });
         }
+
+        private static readonly Queue<Action<Form>> Steps = new Queue<Action<Form>>();
+        private static readonly HashSet<Form> Seen = new HashSet<Form>();
+        private static Timer _watch;
 
         /// <summary>
         /// Answers the modal windows that open from now on, in order, each by its step, as a user

@@ -100,12 +100,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 标识列和下拉列的单元格不进入编辑状态，其值由单击切换或选择
+        /// 标识列的单元格不进入编辑状态，其值只由单击切换
         /// </summary>
         public override bool BeginEdit(bool selectAll)
         {
-            if (IsFlagCell(this.CurrentCell as DataGridViewCheckBoxCell)
-                || (this.CurrentCell != null && ListCell(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex) != null))
+            if (IsFlagCell(this.CurrentCell as DataGridViewCheckBoxCell))
             {
                 return false;
             }
@@ -144,11 +143,6 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         #region 下拉列（绑定数据源的下拉框列）
 
         /// <summary>
-        /// 下拉列的选择菜单
-        /// </summary>
-        private ContextMenuStrip _dropDown;
-
-        /// <summary>
         /// 下拉列的单元格显示值所对应的显示文本
         /// </summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -165,28 +159,56 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 单击下拉列的单元格时列出其项目，选中的项目的值写入单元格
+        /// 下拉列编辑时：列表显示单元格的值，选中项目时其值立即写入单元格并结束编辑
         /// </summary>
-        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
-            base.OnCellClick(e);
-            DataGridViewComboBoxCell cell = ListCell(e.ColumnIndex, e.RowIndex);
-            if (cell == null || cell.ReadOnly)
+            base.OnEditingControlShowing(e);
+            ComboBox editor = e.Control as ComboBox;
+            DataGridViewComboBoxCell cell = this.CurrentCell == null ? null : ListCell(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex);
+            if (editor == null || cell == null)
             {
                 return;
             }
-            if (_dropDown != null)
+            if (editor.Tag != this)
             {
-                _dropDown.Dispose();
+                editor.Tag = this;
+                ListItemPainter.Attach(editor);
+                editor.SelectionChangeCommitted += (sender, args) =>
+                {
+                    DataGridViewComboBoxCell current = this.CurrentCell as DataGridViewComboBoxCell;
+                    if (current != null && this.IsCurrentCellInEditMode)
+                    {
+                        current.Value = editor.SelectedValue ?? DBNull.Value;
+                        this.CancelEdit();
+                    }
+                };
             }
-            _dropDown = new ContextMenuStrip();
-            foreach (KeyValuePair<object, string> item in ListItems(cell))
+            object value = cell.Value;
+            if (value == null || value == DBNull.Value || !ListItems(cell).Any(item => Convert.ToString(item.Key) == Convert.ToString(value)))
             {
-                object value = item.Key ?? DBNull.Value;
-                _dropDown.Items.Add(item.Value).Click += (sender, args) => cell.Value = value;
+                editor.SelectedIndex = -1;
+                editor.SelectedIndex = -1;
             }
-            Rectangle bounds = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-            _dropDown.Show(this, new Point(bounds.Left, bounds.Bottom));
+            else
+            {
+                editor.SelectedIndex = ListItems(cell).TakeWhile(item => Convert.ToString(item.Key) != Convert.ToString(value)).Count();
+            }
+        }
+
+        /// <summary>
+        /// 下拉列的编辑未选择项目就结束时（显示文本不能转换为值），保留原来的值
+        /// </summary>
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+        {
+            if (this.CurrentCell != null && e.ColumnIndex == this.CurrentCell.ColumnIndex && e.RowIndex == this.CurrentCell.RowIndex
+                && ListCell(e.ColumnIndex, e.RowIndex) != null)
+            {
+                e.ThrowException = false;
+                this.CancelEdit();
+                return;
+            }
+            base.OnDataError(displayErrorDialogIfNoHandler, e);
         }
 
         /// <summary>
