@@ -28,6 +28,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Messages.Clear();
             Steps.Clear();
+            Answer();
             DataStore store = DataStore.Load();
             Program.Connect(store);
             Assert.True(Program.SignIn(store, userCode));
