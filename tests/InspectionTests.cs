@@ -127,5 +127,152 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             return data.Tables[0].Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
         }
+   
+        private static string Picture(string name)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name + ".jpg");
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(40, 30))
+            {
+                bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            return path;
+        }
+
+        private static void Leave(Form form, string box, string text)
+        {
+            TextBox textBox = Ui.Get<TextBox>(form, box);
+            textBox.Text = text;
+            Ui.Raise(textBox, "OnLeave", EventArgs.Empty);
+        }
+
+        private static void Scan(Form form, string barCode)
+        {
+            TextBox textBox = Ui.Get<TextBox>(form, "txtBarCode");
+            textBox.Text = barCode;
+            Ui.Raise(textBox, "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        [Fact]
+        public void InspectsABarcodeWithADefectItsDutyStaffAndAPicture()
+        {
+            Form list = Open("检验");
+            string picture = Picture("defect");
+            Ui.Answer(
+                entry =>
+                {
+                    Leave(entry, "txtUserCode", "ZJ001");
+                    Leave(entry, "txtUserCode", "SC002");
+                    Scan(entry, "10000000013");
+                    Ui.Pick(Ui.Get<DataGridView>(entry, "dgvProductionData"), 0, "DefectFlag", "缺陷");
+                    DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefect");
+                    Ui.Pick(defects, 0, "Column1", "裂纹");
+                    Ui.Pick(defects, 0, "DefectLocationColumn", "边缘");
+                    Ui.Pick(defects, 0, "DutyProcedureIDLocation", "施釉");
+                    Ui.Tick(defects, 0, "chkdiscarde");
+                    DataGridView staff = Ui.Get<DataGridView>(entry, "dgvDefectStaff");
+                    Ui.Tick(staff, staff.Rows.Cast<DataGridViewRow>().Single(r => "钱进".Equals(r.Cells["StaffName"].Value)).Index, "chkSelected");
+                    defects.CurrentCell = defects.Rows[0].Cells["DefectRemarks"];
+                    Ui.Click(entry, "btnUpload");
+                    Ui.Click(entry, "btnSave");
+                },
+                Ui.Ok,
+                Ui.ChooseFile(picture),
+                Ui.Ok);
+            Ui.Click(list, "tsbtnAdd");
+
+            Assert.Equal(new[] { "工号[ZJ001]不能进行此工序。", "保存成功。" }, Ui.Messages);
+            DataGridView grid = Ui.Get<DataGridView>(list, "dgvProduction");
+            Assert.Equal(new[] { "10000000001", "10000000013" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["BarCode"].Value));
+            grid.CurrentCell = grid.Rows[1].Cells["GoodsCode"];
+            DataGridViewRow defect = Ui.Get<DataGridView>(list, "dgvDefect").Rows[0];
+            Assert.Equal("裂纹/边缘/施釉/SC002", defect.Cells["DefectName"].Value + "/" + defect.Cells["DefectPositionName"].Value + "/" + defect.Cells["DefectProcedureName"].Value + "/" + defect.Cells["DefectUserName"].Value);
+            Assert.Equal(1, Service.CheckWasteScrapProduct("10000000013"));
+            DataSet saved = Service.GetProcedureInspectionByID(Convert.ToInt32(grid.Rows[1].Cells["ProductionDataID"].Value));
+            Assert.Equal("钱进", saved.Tables["DefectStaff"].Rows.Cast<DataRow>().Single()["StaffName"]);
+            Assert.Single(saved.Tables["DefectImage"].Rows);
+        }
+   
+        [Fact]
+        public void EditsAScrapInspectionAndSavesTheChange()
+        {
+            Form list = Open("检验");
+            string loaded = null;
+            Ui.Answer(
+                entry =>
+                {
+                    F_PM_0902 inspection = (F_PM_0902)entry;
+                    loaded = inspection.TableProductionData.Rows[0]["BarCode"] + "/" + inspection.UserCode + "/" + Ui.Get<TextBox>(entry, "txtBarCode").Enabled;
+                    DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefect");
+                    defects.CurrentCell = defects.Rows[0].Cells["DefectRemarks"];
+                    defects.Rows[0].Cells["DefectRemarks"].Value = "复检确认";
+                    defects.CurrentCell = defects.Rows[1].Cells["DefectRemarks"];
+                    Ui.Click(entry, "btnSave");
+                },
+                Ui.Ok);
+            Ui.Click(list, "tsbtnEdit");
+
+            Assert.Equal("10000000001/SC002/False", loaded);
+            Assert.Equal(new[] { "保存成功。" }, Ui.Messages);
+            DataRow defect = Service.GetProductionDefectByProductionDataID(27).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("缺釉/复检确认", defect["DefectName"] + "/" + defect["Remarks"]);
+            Assert.Equal(1, Service.CheckWasteScrapProduct("10000000001"));
+        }
+
+        [Fact]
+        public void DeletesPicturesDefectRowsAndProductRows()
+        {
+            Form list = Open("检验");
+            int[] pictures = new int[4];
+            int defectRows = -1;
+            Ui.Answer(
+                entry =>
+                {
+                    ListView thumbnails = Ui.Get<ListView>(entry, "lvPic");
+                    Leave(entry, "txtUserCode", "SC002");
+                    Scan(entry, "10000000013");
+                    Ui.Click(entry, "btnUpload");
+                    thumbnails.Items[0].Selected = true;
+                    Ui.Click(entry, "btnDelete");
+                    pictures[0] = thumbnails.Items.Count;
+
+                    Ui.Pick(Ui.Get<DataGridView>(entry, "dgvProductionData"), 0, "DefectFlag", "缺陷");
+                    DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefect");
+                    Ui.Pick(defects, 0, "Column1", "裂纹");
+                    Ui.Pick(defects, 1, "Column1", "缺釉");
+                    defects.CurrentCell = defects.Rows[0].Cells["DefectRemarks"];
+                    Ui.Click(entry, "btnUpload");
+                    Ui.Click(entry, "btnUpload");
+                    Ui.Click(entry, "btnUpload");
+                    pictures[1] = thumbnails.Items.Count;
+                    thumbnails.Items[0].Selected = true;
+                    thumbnails.Items[2].Selected = true;
+                    Ui.Click(entry, "btnDelete");
+                    pictures[2] = thumbnails.Items.Count;
+                    thumbnails.Items[0].Selected = true;
+                    Ui.Click(entry, "btnDelete");
+                    pictures[3] = thumbnails.Items.Count;
+
+                    defects.CurrentCell = defects.Rows[1].Cells["DefectRemarks"];
+                    defects.Rows[1].Selected = true;
+                    Ui.Raise(defects, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                    defectRows = ((DataTable)defects.DataSource).Rows.Cast<DataRow>().Count(r => r.RowState != DataRowState.Deleted && r["DefectFlag"] != DBNull.Value);
+
+                    DataGridView products = Ui.Get<DataGridView>(entry, "dgvProductionData");
+                    products.Rows[0].Selected = true;
+                    Ui.Raise(products, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                    Ui.Click(entry, "btnSave");
+                    entry.Close();
+                },
+                Ui.ChooseFile(Picture("one")),
+                Ui.ChooseFile(Picture("two")),
+                Ui.ChooseFile(Picture("three")),
+                Ui.ChooseFile(Picture("four")),
+                Ui.Ok);
+            Ui.Click(list, "tsbtnAdd");
+
+            Assert.Equal(new[] { 0, 3, 1, 0 }, pictures);
+            Assert.Equal(1, defectRows);
+            Assert.Equal(new[] { "请扫描产品条码。" }, Ui.Messages);
+        }
     }
 }

@@ -76,6 +76,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
             }
             else
             {
+                // A button on a tab page is pressed after its tab is chosen, as a user would.
+                for (Control parent = ((Button)button).Parent; parent != null; parent = parent.Parent)
+                {
+                    if (parent is TabPage page)
+                    {
+                        ((TabControl)page.Parent).SelectedTab = page;
+                    }
+                }
                 ((Button)button).PerformClick();
             }
         }
@@ -83,7 +91,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// <summary>
         /// Raises a protected On... event method of a control, as the user's action would.
         /// </summary>
-        public static void Raise(Control control, string method, EventArgs e)
+        public static void Raise(Control control, string method, object e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
                 .Invoke(control, new object[] { e });
@@ -148,6 +156,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     return;
                 }
                 Seen.Add(modal);
+                // A dialog that is hidden and shown again (a reused file dialog) counts as new.
+                modal.VisibleChanged += (s, a) => { if (!modal.Visible) Seen.Remove(modal); };
                 Action<Form> step = Steps.Count > 0 ? Steps.Dequeue() : null;
                 modal.BeginInvoke((Action)(() =>
                 {
@@ -175,6 +185,35 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             FieldInfo text = messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             return text == null ? messageBox.Text : (string)text.GetValue(messageBox);
+        }
+
+        /// <summary>
+        /// The step that chooses a file in an open-file dialog, as a user types its name and presses Open.
+        /// </summary>
+        public static Action<Form> ChooseFile(string path)
+        {
+            return dialog =>
+            {
+                for (int i = 0; i < 20; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                All(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            };
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in All(control))
+                {
+                    yield return child;
+                }
+            }
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -80,6 +81,137 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             ((System.ComponentModel.ISupportInitialize)this).EndInit();
         }
+
+        #region 新行（用户可添加行的表格）
+
+        /// <summary>
+        /// 用户开始在新行中输入时发生，参数为其后的新行（与.NET相同：e.Row.Index - 1为开始输入的行）
+        /// </summary>
+        public new event DataGridViewRowEventHandler UserAddedRow;
+
+        /// <summary>
+        /// 是否由表格自己提供新行（绑定DataTable且用户可添加行时）
+        /// </summary>
+        private bool _userAddsRows;
+
+        /// <summary>
+        /// 作为新行的空白数据行
+        /// </summary>
+        private readonly HashSet<DataRow> _newRows = new HashSet<DataRow>();
+
+        /// <summary>
+        /// 已监视清空的表
+        /// </summary>
+        private readonly HashSet<DataTable> _clearedTables = new HashSet<DataTable>();
+
+        /// <summary>
+        /// 绑定DataTable且用户可添加行时，新行是表末尾的空白数据行（Mono的新行在进入时就添加数据，与.NET不同）
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            if (this.AllowUserToAddRows && !this.ReadOnly && this.DataSource is DataTable)
+            {
+                _userAddsRows = true;
+                this.AllowUserToAddRows = false;
+            }
+            DataTable table = this.DataSource as DataTable;
+            if (_userAddsRows && table != null && _clearedTables.Add(table))
+            {
+                // A cleared table gets its new row back.
+                table.TableCleared += (sender, args) =>
+                {
+                    if (this.DataSource == table)
+                    {
+                        AddNewRow();
+                    }
+                };
+            }
+            AddNewRow();
+            base.OnDataSourceChanged(e);
+        }
+
+        /// <summary>
+        /// 用户可添加行的表格在绑定DataTable之前没有新行（Mono的未绑定新行的值为null）
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            if (this.AllowUserToAddRows && !this.ReadOnly && this.DataSource == null)
+            {
+                _userAddsRows = true;
+                this.AllowUserToAddRows = false;
+            }
+            base.OnHandleCreated(e);
+        }
+
+        /// <summary>
+        /// 在新行中输入了值时，其后加入新的新行
+        /// </summary>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            DataRowView view = e.RowIndex >= 0 && e.RowIndex < this.Rows.Count ? this.Rows[e.RowIndex].DataBoundItem as DataRowView : null;
+            if (view != null && _newRows.Remove(view.Row))
+            {
+                AddNewRow();
+                UserAddedRow?.Invoke(this, new DataGridViewRowEventArgs(this.Rows[this.Rows.Count - 1]));
+            }
+            base.OnCellValueChanged(e);
+        }
+
+        /// <summary>
+        /// Delete键删除选中的行：每行先发生UserDeletingRow（Mono不发生），取消的行不删除；
+        /// 当前单元格先移到留下的行，删除后发生UserDeletedRow
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs keyEvent)
+        {
+            if (keyEvent.KeyCode != Keys.Delete || !this.AllowUserToDeleteRows || this.ReadOnly || this.IsCurrentCellInEditMode)
+            {
+                return base.ProcessDataGridViewKey(keyEvent);
+            }
+            List<DataGridViewRow> rows = new List<DataGridViewRow>();
+            foreach (DataGridViewRow row in this.SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).OrderByDescending(r => r.Index).ToList())
+            {
+                DataGridViewRowCancelEventArgs e = new DataGridViewRowCancelEventArgs(row);
+                OnUserDeletingRow(e);
+                if (!e.Cancel)
+                {
+                    rows.Add(row);
+                }
+            }
+            DataGridViewRow keep = this.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => !rows.Contains(r));
+            this.CurrentCell = keep == null || this.CurrentCell == null ? null : keep.Cells[this.CurrentCell.ColumnIndex];
+            foreach (DataGridViewRow row in rows)
+            {
+                DataRowView view = row.DataBoundItem as DataRowView;
+                if (view != null)
+                {
+                    view.Delete();
+                }
+                else
+                {
+                    this.Rows.Remove(row);
+                }
+                OnUserDeletedRow(new DataGridViewRowEventArgs(row));
+            }
+            return true;
+        }
+
+        private void AddNewRow()
+        {
+            DataTable table = this.DataSource as DataTable;
+            if (!_userAddsRows || table == null)
+            {
+                return;
+            }
+            DataRow last = table.Rows.Count == 0 ? null : table.Rows[table.Rows.Count - 1];
+            if (last == null || !_newRows.Contains(last))
+            {
+                DataRow row = table.NewRow();
+                table.Rows.Add(row);
+                _newRows.Add(row);
+            }
+        }
+
+        #endregion
 
         #region 标识列（值为"1"/"0"等的复选框列）
 
@@ -212,12 +344,41 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 绑定数据源的下拉列的单元格，其他时为null
+        /// 下拉列开始编辑时，没有自己的项目的单元格使用列的项目（Mono中列的数据源不传给已有的单元格）
+        /// </summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            DataGridViewComboBoxCell cell = ListCell(e.ColumnIndex, e.RowIndex);
+            DataGridViewComboBoxColumn column = cell == null ? null : cell.OwningColumn as DataGridViewComboBoxColumn;
+            if (cell != null && cell.DataSource == null && column != null)
+            {
+                cell.DisplayMember = column.DisplayMember;
+                cell.ValueMember = column.ValueMember;
+                cell.DataSource = column.DataSource;
+            }
+            base.OnCellBeginEdit(e);
+        }
+
+        /// <summary>
+        /// 绑定数据源（单元格或其列的）的下拉列的单元格，其他时为null
         /// </summary>
         private DataGridViewComboBoxCell ListCell(int columnIndex, int rowIndex)
         {
-            DataGridViewComboBoxCell cell = rowIndex >= 0 && columnIndex >= 0 ? this[columnIndex, rowIndex] as DataGridViewComboBoxCell : null;
-            return cell != null && cell.DataSource != null && !string.IsNullOrEmpty(cell.ValueMember) ? cell : null;
+            DataGridViewComboBoxCell cell = rowIndex >= 0 && columnIndex >= 0 && rowIndex < this.Rows.Count ? this[columnIndex, rowIndex] as DataGridViewComboBoxCell : null;
+            return cell != null && ListSource(cell) != null ? cell : null;
+        }
+
+        /// <summary>
+        /// 下拉列单元格的数据源（单元格没有时为列的）
+        /// </summary>
+        private static DataGridViewComboBoxCell ListSource(DataGridViewComboBoxCell cell)
+        {
+            if (cell.DataSource != null && !string.IsNullOrEmpty(cell.ValueMember))
+            {
+                return cell;
+            }
+            DataGridViewComboBoxColumn column = cell.OwningColumn as DataGridViewComboBoxColumn;
+            return column != null && column.DataSource != null && !string.IsNullOrEmpty(column.ValueMember) ? (DataGridViewComboBoxCell)column.CellTemplate : null;
         }
 
         /// <summary>
@@ -225,12 +386,17 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         private static IEnumerable<KeyValuePair<object, string>> ListItems(DataGridViewComboBoxCell cell)
         {
-            foreach (object item in (IList)ListBindingHelper.GetList(cell.DataSource))
+            DataGridViewComboBoxCell source = ListSource(cell);
+            DataGridViewComboBoxColumn column = cell.OwningColumn as DataGridViewComboBoxColumn;
+            object dataSource = source == cell ? cell.DataSource : column.DataSource;
+            string valueMember = source == cell ? cell.ValueMember : column.ValueMember;
+            string displayMember = source == cell ? cell.DisplayMember : column.DisplayMember;
+            foreach (object item in (IList)ListBindingHelper.GetList(dataSource))
             {
                 PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
-                object value = properties[cell.ValueMember].GetValue(item);
+                object value = properties[valueMember].GetValue(item);
                 yield return new KeyValuePair<object, string>(value == DBNull.Value ? null : value,
-                    Convert.ToString(properties[string.IsNullOrEmpty(cell.DisplayMember) ? cell.ValueMember : cell.DisplayMember].GetValue(item)));
+                    Convert.ToString(properties[string.IsNullOrEmpty(displayMember) ? valueMember : displayMember].GetValue(item)));
             }
         }
 
