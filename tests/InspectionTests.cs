@@ -50,10 +50,24 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("10000000001", Ui.Get<DataGridView>(list, "dgvProduction").Rows[0].Cells["BarCode"].Value);
             Assert.Equal(new[] { "缺釉/边缘/施釉/SC002" }, defects.Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells["DefectName"].Value + "/" + r.Cells["DefectPositionName"].Value + "/" + r.Cells["DefectProcedureName"].Value + "/" + r.Cells["DefectUserName"].Value));
+            Ui.Answer(Ui.Ok);
+            Ui.Get<TextBox>(list, "txtUserCode").Text = "SC001";
+            Ui.Click(list, "btnSearch");
+            Assert.Empty(Ui.Get<DataGridView>(list, "dgvProduction").Rows);
+
             Form preKiln = Open("坯检");
             Assert.IsType<F_PM_1301>(preKiln);
             Assert.Equal("10000000007", Ui.Get<DataGridView>(preKiln, "dgvProduction").Rows[0].Cells["BarCode"].Value);
             Assert.Equal(0, Ui.Get<DataGridView>(preKiln, "dgvDefect").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+
+            Ui.Answer(Ui.Ok);
+            Ui.Get<TextBox>(preKiln, "txtGoodsCode").Text = "G1001";
+            Ui.Click(preKiln, "btnSearch");
+            Assert.Single(Ui.Get<DataGridView>(preKiln, "dgvProduction").Rows);
+            Ui.Get<ComboBox>(preKiln, "cobKilnName").SelectedValue = "K1";
+            Ui.Click(preKiln, "btnSearch");
+            Assert.Equal(new[] { "没有符合条件的数据。", "没有符合条件的数据。" }, Ui.Messages);
+            Assert.Empty(Ui.Get<DataGridView>(preKiln, "dgvProduction").Rows);
         }
 
         [Fact]
