@@ -194,14 +194,20 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             return dialog =>
             {
-                for (int i = 0; i < 20; i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(20);
-                }
+                // The dialog fills its file list after it is shown, before it takes a name.
+                Pump(600);
                 All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 All(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
             };
+        }
+
+        private static void Pump(int milliseconds)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(milliseconds); DateTime.Now < end; )
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         private static IEnumerable<Control> All(Control parent)
