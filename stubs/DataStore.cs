@@ -156,6 +156,15 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
+        /// 按编码查找有效（ValueFlag为"1"）的行，编码不区分大小写
+        /// </summary>
+        public DataRow FindValid(string tableName, string codeColumn, string code)
+        {
+            return this[tableName].Rows.Cast<DataRow>().FirstOrDefault(r => "1".Equals(r["ValueFlag"])
+                && string.Equals(Convert.ToString(r[codeColumn]), code, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
         /// 按列的值查找全部行
         /// </summary>
         public DataRow[] Rows(string tableName, string column, object value)

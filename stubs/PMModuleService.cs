@@ -51,8 +51,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         public CheckProcedureUserResult CheckProcedureUser(int procedureID, string userCode)
         {
-            DataRow user = _store["User"].Rows.Cast<DataRow>().FirstOrDefault(r => "1".Equals(r["ValueFlag"])
-                && string.Equals((string)r["UserCode"], userCode, StringComparison.OrdinalIgnoreCase));
+            DataRow user = _store.FindValid("User", "UserCode", userCode);
             if (user == null)
             {
                 return new CheckProcedureUserResult { ErrMsg = string.Format("工号[{0}]不存在。", userCode) };
@@ -368,9 +367,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataRow data;
                 if (productionDataID == 0)
                 {
-                    DataRow piece = _store.Find("InProduction", "BarCode", barCode);
-                    Record(piece, procedureID, Convert.ToInt32(product["UserID"]));
-                    data = _store.Rows("ProductionData", "BarCode", barCode).OrderBy(r => (int)r["ProductionDataID"]).Last();
+                    data = Record(_store.Find("InProduction", "BarCode", barCode), procedureID, Convert.ToInt32(product["UserID"]));
                 }
                 else
                 {
@@ -565,8 +562,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         private DataRow Car(string kilnCarCode)
         {
-            return _store["KilnCar"].Rows.Cast<DataRow>().FirstOrDefault(r => "1".Equals(r["ValueFlag"])
-                && string.Equals((string)r["KilnCarCode"], kilnCarCode, StringComparison.OrdinalIgnoreCase));
+            return _store.FindValid("KilnCar", "KilnCarCode", kilnCarCode);
         }
 
         /// <summary>
@@ -587,16 +583,17 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 记录条码的一条生产数据（带窑炉、窑车和位置），并把它作为当前工序
+        /// 记录条码的一条生产数据（带窑炉、窑车和位置），并把它作为当前工序；返回该生产数据
         /// </summary>
-        private void Record(DataRow piece, int procedureID, int userID)
+        private DataRow Record(DataRow piece, int procedureID, int userID)
         {
             DateTime now = DateTime.Now;
-            _store["ProductionData"].Rows.Add(_store.NextID("ProductionData", "ProductionDataID"), piece["BarCode"], procedureID,
+            DataRow data = _store["ProductionData"].Rows.Add(_store.NextID("ProductionData", "ProductionDataID"), piece["BarCode"], procedureID,
                 userID, now, piece["KilnID"], piece["KilnCarID"], piece["KilnCarPosition"],
                 LogInUserInfo.CurrentUser?.CurrentUserEntity?.UserID, null);
             piece["ProcedureID"] = procedureID;
             piece["ProcedureTime"] = now;
+            return data;
         }
 
         /// <summary>

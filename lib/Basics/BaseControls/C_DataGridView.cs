@@ -109,11 +109,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         protected override void OnDataSourceChanged(EventArgs e)
         {
-            if (this.AllowUserToAddRows && !this.ReadOnly && this.DataSource is DataTable)
-            {
-                _userAddsRows = true;
-                this.AllowUserToAddRows = false;
-            }
+            TakeOverNewRow();
             DataTable table = this.DataSource as DataTable;
             if (_userAddsRows && table != null && _clearedTables.Add(table))
             {
@@ -135,12 +131,20 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         protected override void OnHandleCreated(EventArgs e)
         {
-            if (this.AllowUserToAddRows && !this.ReadOnly && this.DataSource == null)
+            TakeOverNewRow();
+            base.OnHandleCreated(e);
+        }
+
+        /// <summary>
+        /// 用户可添加行、未绑定或绑定DataTable的表格，由表格自己提供新行
+        /// </summary>
+        private void TakeOverNewRow()
+        {
+            if (this.AllowUserToAddRows && !this.ReadOnly && (this.DataSource == null || this.DataSource is DataTable))
             {
                 _userAddsRows = true;
                 this.AllowUserToAddRows = false;
             }
-            base.OnHandleCreated(e);
         }
 
         /// <summary>
