@@ -8,7 +8,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     /// <summary>
     /// 共通服务的替代实现
     /// </summary>
-    public class CommonModuleService : ICommonModuleService
+    public partial class CommonModuleService : ICommonModuleService
     {
         private readonly DataStore _store;
 

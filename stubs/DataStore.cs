@@ -1,5 +1,5 @@
 // Stand-in for the absent WCF server: the in-memory store (a DataSet) that the stand-in services
-// work on, loaded from the plain seed data file in stubs/data.
+// work on, loaded from the plain seed data files in stubs/data.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,11 +15,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     public class DataStore
     {
         /// <summary>
-        /// 种子数据文件的默认位置
+        /// 种子数据文件的默认位置（其中全部*.txt按名称顺序读取）
         /// </summary>
         public static string DefaultSeedPath
         {
-            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "seed.txt"); }
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data"); }
         }
 
         /// <summary>
@@ -38,14 +38,20 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         #region 种子数据
 
         /// <summary>
-        /// 读取种子数据，日期整体移动到最新的一天为今天
+        /// 读取种子数据（文件或文件夹），日期整体移动到最新的一天为今天；
+        /// 同名的表在后面的文件中再出现时，按其列头追加行
         /// </summary>
         public static DataStore Load(string path = null)
         {
+            path = path ?? DefaultSeedPath;
+            string[] files = Directory.Exists(path)
+                ? Directory.GetFiles(path, "*.txt").OrderBy(f => f, StringComparer.Ordinal).ToArray()
+                : new[] { path };
             DataStore store = new DataStore();
             DataTable table = null;
             bool header = false;
-            foreach (string raw in File.ReadAllLines(path ?? DefaultSeedPath))
+            int[] order = null;
+            foreach (string raw in files.SelectMany(File.ReadAllLines))
             {
                 string line = raw.Trim();
                 if (line.Length == 0 || line.StartsWith("#"))
@@ -54,23 +60,24 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 }
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
-                    table = store.Data.Tables.Add(line.Substring(1, line.Length - 2));
+                    string name = line.Substring(1, line.Length - 2);
+                    table = store.Data.Tables[name] ?? store.Data.Tables.Add(name);
                     header = true;
                     continue;
                 }
                 string[] cells = line.Split('|').Select(c => c.Trim()).ToArray();
                 if (header)
                 {
-                    AddColumns(table, line);
+                    order = AddColumns(table, line);
                     header = false;
                     continue;
                 }
                 DataRow row = table.NewRow();
-                for (int i = 0; i < table.Columns.Count && i < cells.Length; i++)
+                for (int i = 0; i < order.Length && i < cells.Length; i++)
                 {
                     if (cells[i].Length > 0)
                     {
-                        row[i] = Convert.ChangeType(cells[i], table.Columns[i].DataType, CultureInfo.InvariantCulture);
+                        row[order[i]] = Convert.ChangeType(cells[i], table.Columns[order[i]].DataType, CultureInfo.InvariantCulture);
                     }
                 }
                 table.Rows.Add(row);
@@ -81,15 +88,18 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 按“列名:类型 | 列名 | …”加入列（类型为int、decimal、datetime、string、bytes，省略时为string）
+        /// 按“列名:类型 | 列名 | …”加入没有的列（类型为int、decimal、datetime、string、bytes，省略时为string），
+        /// 返回各列在表中的位置
         /// </summary>
-        private static void AddColumns(DataTable table, string columns)
+        private static int[] AddColumns(DataTable table, string columns)
         {
-            foreach (string cell in columns.Split('|'))
+            return columns.Split('|').Select(cell =>
             {
                 string[] parts = cell.Trim().Split(':');
-                table.Columns.Add(parts[0], ColumnType(parts.Length > 1 ? parts[1] : "string"));
-            }
+                DataColumn column = table.Columns[parts[0]]
+                    ?? table.Columns.Add(parts[0], ColumnType(parts.Length > 1 ? parts[1] : "string"));
+                return column.Ordinal;
+            }).ToArray();
         }
 
         private static Type ColumnType(string name)

@@ -15,7 +15,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     /// <summary>
     /// 生产管理服务的替代实现
     /// </summary>
-    public class PMModuleService : IPMModuleService
+    public partial class PMModuleService : IPMModuleService
     {
         /// <summary>
         /// 窑车的状态（窑车最后的工序类型）：空车、装车、入窑、出窑

@@ -14,7 +14,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     /// <summary>
     /// 生产管理服务（新）的替代实现
     /// </summary>
-    public class PMModuleServiceNew : IPMModuleServiceNew
+    public partial class PMModuleServiceNew : IPMModuleServiceNew
     {
         private readonly DataStore _store;
 

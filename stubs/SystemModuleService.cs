@@ -9,7 +9,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     /// <summary>
     /// 系统管理服务的替代实现
     /// </summary>
-    public class SystemModuleService : ISystemModuleService
+    public partial class SystemModuleService : ISystemModuleService
     {
         private readonly DataStore _store;
 

@@ -5,7 +5,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
     /// <summary>
     /// 共通服务的接口
     /// </summary>
-    public interface ICommonModuleService
+    public partial interface ICommonModuleService
     {
         /// <summary>
         /// 数据字典中该类别的有效项目（DictionaryID、DictionaryValue）

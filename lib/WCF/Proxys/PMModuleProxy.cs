@@ -7,7 +7,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
     /// <summary>
     /// 生产管理服务的接口
     /// </summary>
-    public interface IPMModuleService
+    public partial interface IPMModuleService
     {
         /// <summary>
         /// 工序（不存在时为null）

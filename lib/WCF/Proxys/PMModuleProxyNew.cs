@@ -7,7 +7,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
     /// <summary>
     /// 生产管理服务（新）的接口
     /// </summary>
-    public interface IPMModuleServiceNew
+    public partial interface IPMModuleServiceNew
     {
         /// <summary>
         /// 成型线类型等下拉列表的初始数据

@@ -5,7 +5,7 @@ namespace Brisalin.LANLEVO.PRD.WCF.Proxys
     /// <summary>
     /// 系统管理服务的接口
     /// </summary>
-    public interface ISystemModuleService
+    public partial interface ISystemModuleService
     {
         /// <summary>
         /// 有效的商标（LogoID、LogoNameCode）
