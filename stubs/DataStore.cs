@@ -15,7 +15,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
     public class DataStore
     {
         /// <summary>
-        /// 种子数据文件的默认位置（其中全部*.txt按名称顺序读取）
+        /// 种子数据文件的默认位置（先读seed.txt，再按名称顺序读其他*.txt）
         /// </summary>
         public static string DefaultSeedPath
         {
@@ -45,7 +45,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             path = path ?? DefaultSeedPath;
             string[] files = Directory.Exists(path)
-                ? Directory.GetFiles(path, "*.txt").OrderBy(f => f, StringComparer.Ordinal).ToArray()
+                ? Directory.GetFiles(path, "*.txt").OrderBy(f => Path.GetFileName(f) != "seed.txt")
+                    .ThenBy(f => f, StringComparer.Ordinal).ToArray()
                 : new[] { path };
             DataStore store = new DataStore();
             DataTable table = null;
