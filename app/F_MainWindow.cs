@@ -43,6 +43,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                         break;
                 }
             }
+            AddScreen(this.tsmiRewardPenalty, FormTitles.F_PM_1104, () => F_PM_1104.Instance);
+            AddScreen(this.tsmiRewardPenalty, FormTitles.F_PM_1106, () => F_PM_1106.Instance);
             #endregion
         }
 

@@ -1,3 +1,4 @@
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.Stubs;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
@@ -68,8 +69,14 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             {
                 rights.ImportRow(right);
             }
+            DataSet parameters = new DataSet();
+            foreach (string name in Enum.GetNames(typeof(Constant.SysCacheTable)))
+            {
+                parameters.Tables.Add(store[name].Copy());
+            }
             LogInUserInfo.CurrentUser = new LogInUserInfo
             {
+                SystemParameterData = parameters,
                 CurrentUserEntity = new UserEntity
                 {
                     UserID = (int)user["UserID"],

@@ -25,6 +25,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 无效
             /// </summary>
             OFF = 0,
+
+            /// <summary>
+            /// 有效
+            /// </summary>
+            Valid = True,
         }
 
         /// <summary>
@@ -81,6 +86,43 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 编辑
             /// </summary>
             Edit = 1,
+        }
+
+        /// <summary>
+        /// 审批状态（进度考核奖惩）
+        /// </summary>
+        public enum ApprovalStatus
+        {
+            /// <summary>
+            /// 未审批
+            /// </summary>
+            Unapproved = 0,
+
+            /// <summary>
+            /// 已受理（待审批，同未审批）
+            /// </summary>
+            Accepted = Unapproved,
+
+            /// <summary>
+            /// 审批通过
+            /// </summary>
+            Approved = 1,
+
+            /// <summary>
+            /// 审批未通过
+            /// </summary>
+            Rejected = 2,
+        }
+
+        /// <summary>
+        /// 登录时缓存的系统参数表
+        /// </summary>
+        public enum SysCacheTable
+        {
+            /// <summary>
+            /// 审核状态（AuditstatusID、AuditstatusName）
+            /// </summary>
+            AuditStatus,
         }
     }
 }

@@ -12,5 +12,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_PM_0104 = "选择成型线";
         public const string F_PM_0105 = "选择注浆登记";
         public const string F_PM_0202 = "选择条码";
+        public const string F_PM_1104 = "进度考核奖惩";
+        public const string F_PM_1105_ADD = "进度考核奖惩（新建）";
+        public const string F_PM_1105_EDIT = "进度考核奖惩（编辑）";
+        public const string F_PM_1106 = "进度奖惩审核";
+        public const string S_CMN_012 = "审批";
     }
 }

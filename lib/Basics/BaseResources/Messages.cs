@@ -14,5 +14,45 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         /// 超过上限（{0}的{1}，上限{2}）
         /// </summary>
         public const string MSG_CMN_W013 = "{0}的{1}不能超过{2}。";
+
+        /// <summary>
+        /// 不能操作（{0}：原因）
+        /// </summary>
+        public const string MSG_CMN_W007 = "不能进行此操作：{0}。";
+
+        /// <summary>
+        /// 操作确认（{0}：对象，{1}：操作）
+        /// </summary>
+        public const string MSG_CMN_Q002 = "确定要{1}{0}吗？";
+
+        /// <summary>
+        /// 操作成功（{0}：对象，{1}：操作）
+        /// </summary>
+        public const string MSG_CMN_I001 = "{0}{1}成功。";
+
+        /// <summary>
+        /// 操作失败（{0}：对象，{1}：操作）
+        /// </summary>
+        public const string MSG_CMN_W001 = "{0}{1}失败。";
+
+        /// <summary>
+        /// 数据已被他人修改
+        /// </summary>
+        public const string MSG_CMN_W012 = "数据已被其他用户修改，请重新查询后再操作。";
+
+        /// <summary>
+        /// 已审批（{0}：对象）
+        /// </summary>
+        public const string MSG_HR_W003 = "该{0}已审批，不能操作。";
+
+        /// <summary>
+        /// 已结算（{0}：对象）
+        /// </summary>
+        public const string MSG_HR_W004 = "该{0}已结算，不能操作。";
+
+        /// <summary>
+        /// 必须输入（{0}：项目）
+        /// </summary>
+        public const string MSG_CMN_W005 = "请输入{0}。";
     }
 }

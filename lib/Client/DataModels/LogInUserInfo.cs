@@ -1,3 +1,4 @@
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using System.Data;
 
 namespace Brisalin.LANLEVO.PRD.Client.DataModels
@@ -16,6 +17,19 @@ namespace Brisalin.LANLEVO.PRD.Client.DataModels
         /// 用户实体
         /// </summary>
         public UserEntity CurrentUserEntity { get; set; }
+
+        /// <summary>
+        /// 登录时缓存的系统参数（表名为Constant.SysCacheTable的名称）
+        /// </summary>
+        public DataSet SystemParameterData { get; set; }
+
+        /// <summary>
+        /// 取得缓存的系统参数表（副本）
+        /// </summary>
+        public DataTable GetSystemParameterByName(Constant.SysCacheTable tableName)
+        {
+            return this.SystemParameterData.Tables[tableName.ToString()].Copy();
+        }
     }
 
     /// <summary>
