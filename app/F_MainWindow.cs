@@ -44,6 +44,20 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                 }
             }
             #endregion
+
+            #region 菜单：计件一览（按工序）和撤销画面
+            foreach (DataRow procedure in Program.Store["Procedure"].Select("ValueFlag = '1' AND ModelType IN (0, 8)", "ProcedureID"))
+            {
+                int procedureID = (int)procedure["ProcedureID"];
+                string title = (string)procedure["ProcedureName"];
+                AddScreen(this.tsmiPiecework, title, () => (int)procedure["ModelType"] == 0
+                    ? (Form)F_PM_2001.Instance(procedureID, title) : F_PM_2501.Instance(procedureID, title));
+            }
+            AddDialog(this.tsmiPiecework, FormTitles.F_PM_2115, () => new F_PM_2115());
+            AddDialog(this.tsmiPiecework, FormTitles.F_PM_2116, () => new F_PM_2116());
+            AddDialog(this.tsmiPiecework, "商标", () => new F_PM_2118());
+            AddDialog(this.tsmiPiecework, FormTitles.F_PM_2403, () => new F_PM_2403());
+            #endregion
         }
 
         /// <summary>
@@ -68,6 +82,23 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                 form.Show();
             }
             form.Activate();
+        }
+
+        /// <summary>
+        /// 在菜单中加入一个对话框画面（模态打开）
+        /// </summary>
+        public ToolStripMenuItem AddDialog(ToolStripMenuItem menu, string title, Func<Form> dialog)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(title);
+            item.Click += (sender, e) =>
+            {
+                using (Form form = dialog())
+                {
+                    form.ShowDialog(this);
+                }
+            };
+            menu.DropDownItems.Add(item);
+            return item;
         }
     }
 }

@@ -232,7 +232,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         {
             try
             {
-                F_PM_2502 from = new F_PM_2502(this._currentProcedureID,this._fromTitle);
+                F_PM_2002 from = new F_PM_2002(this._currentProcedureID,this._fromTitle);
                 DialogResult dr = from.ShowDialog();
                 //刷新
                 if (dr == DialogResult.OK)

@@ -19,15 +19,15 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 有效的商标，LogoNameCode为“名称(编码)”
+        /// 有效的商标，LogoNameCode为“名称(编码)”，isdefault为"1"的是默认的商标
         /// </summary>
         public DataSet GetLogoInfo()
         {
-            DataTable table = DataStore.NewTable("Logo", "LogoID:int | LogoCode | LogoName | LogoNameCode");
+            DataTable table = DataStore.NewTable("Logo", "LogoID:int | LogoCode | LogoName | LogoNameCode | isdefault");
             foreach (DataRow row in _store["Logo"].Select("ValueFlag = '1'", "LogoID"))
             {
                 table.Rows.Add(row["LogoID"], row["LogoCode"], row["LogoName"],
-                    string.Format("{0}({1})", row["LogoName"], row["LogoCode"]));
+                    string.Format("{0}({1})", row["LogoName"], row["LogoCode"]), row["IsDefault"]);
             }
             DataSet data = new DataSet();
             data.Tables.Add(table);

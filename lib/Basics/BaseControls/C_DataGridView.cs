@@ -29,7 +29,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             DesignAndView = 8,
             ExportWords1 = 16,
             ExportExcel2 = 32,
-            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2
+            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2,
+            Refresh = 64,
+            AdaptiveColumnWidth = 128
         }
 
         #endregion

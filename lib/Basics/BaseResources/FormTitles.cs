@@ -12,5 +12,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_PM_0104 = "选择成型线";
         public const string F_PM_0105 = "选择注浆登记";
         public const string F_PM_0202 = "选择条码";
+        public const string F_PM_2115 = "计件撤销";
+        public const string F_PM_2116 = "交坯撤销";
+        public const string F_PM_2403 = "撤销产成品交接";
     }
 }
