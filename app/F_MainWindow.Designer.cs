@@ -22,6 +22,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiKilnCar = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiInspection = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiRewardPenalty = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiPiecework = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -31,7 +32,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiGrouting,
             this.tsmiKilnCar,
             this.tsmiInspection,
-            this.tsmiRewardPenalty});
+            this.tsmiRewardPenalty,
+            this.tsmiPiecework});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1024, 25);
@@ -56,6 +58,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.tsmiRewardPenalty.Name = "tsmiRewardPenalty";
             this.tsmiRewardPenalty.Text = "进度奖惩(&R)";
+            // tsmiPiecework
+            // 
+            this.tsmiPiecework.Name = "tsmiPiecework";
+            this.tsmiPiecework.Text = "计件(&P)";
             // 
             // F_MainWindow
             // 
@@ -81,5 +87,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         private System.Windows.Forms.ToolStripMenuItem tsmiKilnCar;
         private System.Windows.Forms.ToolStripMenuItem tsmiInspection;
         private System.Windows.Forms.ToolStripMenuItem tsmiRewardPenalty;
+        private System.Windows.Forms.ToolStripMenuItem tsmiPiecework;
     }
 }

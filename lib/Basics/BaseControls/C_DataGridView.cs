@@ -32,6 +32,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2,
             Light = 64,
             Filter = 128,
+            Refresh = 256,
+            AdaptiveColumnWidth = 512,
         }
 
         #endregion

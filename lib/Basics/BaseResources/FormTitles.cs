@@ -17,5 +17,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_PM_1105_EDIT = "进度考核奖惩（编辑）";
         public const string F_PM_1106 = "进度奖惩审核";
         public const string S_CMN_012 = "审批";
+        public const string F_PM_2115 = "计件撤销";
+        public const string F_PM_2116 = "交坯撤销";
+        public const string F_PM_2403 = "撤销产成品交接";
     }
 }
