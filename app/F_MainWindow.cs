@@ -43,6 +43,18 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                         break;
                 }
             }
+            // 检验工序的生产数据浏览（产品修正），检验的成品修改
+            foreach (DataRow procedure in Program.Store["Procedure"].Select("ValueFlag = '1' AND ModelType IN (5, 7)", "ProcedureID"))
+            {
+                int procedureID = (int)procedure["ProcedureID"];
+                string title = procedure["ProcedureName"] + "生产数据";
+                AddScreen(this.tsmiProductionData, title, () => F_PM_1201.Instance(procedureID, title));
+                if ((int)procedure["ModelType"] == 5)
+                {
+                    string correction = procedure["ProcedureName"] + "成品修改";
+                    AddScreen(this.tsmiProductionData, correction, () => new F_PM_2202(procedureID, correction));
+                }
+            }
             #endregion
         }
 

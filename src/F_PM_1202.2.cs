@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 
 namespace Brisalin.LANLEVO.PRD.Client.PMModule
@@ -614,16 +614,16 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             //返修产品提线时 删除 不能操作
             try
             {
-                // Index -1 is skipped, and the index is applied to dgvDefect rows. Deletion is
-                // cancelled when ProductionDataID is above 0 and IsAllowEdit is "0". An empty
+                // Index -1 is skipped; the defect of the staff is the current dgvDefect row. Deletion
+                // is cancelled when ProductionDataID is above 0 and IsAllowEdit is "0". An empty
                 // ProductionDataID never blocks it.
                 if (e.Row.Index != -1)
                 {
                     if (dgvDefect.CurrentCell != null)
                     {
-                        if (dgvDefect.Rows[e.Row.Index].Cells[ProductionDataID.Name].Value.ToString() != ""
-                            && Convert.ToInt32(dgvDefect.Rows[e.Row.Index].Cells[ProductionDataID.Name].Value) > 0
-                            && dgvDefect.Rows[e.Row.Index].Cells[IsAllowEdit.Name].Value.ToString() == "0")
+                        if (dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells[ProductionDataID.Name].Value.ToString() != ""
+                            && Convert.ToInt32(dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells[ProductionDataID.Name].Value) > 0
+                            && dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells[IsAllowEdit.Name].Value.ToString() == "0")
                         {
                             e.Cancel = true;
                         }
@@ -640,15 +640,15 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             //返修产品提线时 删除 不能操作
             try
             {
-                // This uses the same rule as the defect staff grid, also checking the row in
-                // dgvDefect.
+                // This uses the same rule as the defect staff grid, also checking the current row
+                // in dgvDefect.
                 if (e.Row.Index != -1)
                 {
                     if (dgvDefect.CurrentCell != null)
                     {
-                        if (dgvDefect.Rows[e.Row.Index].Cells[ProductionDataID.Name].Value.ToString() != ""
-                            && Convert.ToInt32(dgvDefect.Rows[e.Row.Index].Cells[ProductionDataID.Name].Value) > 0
-                            && dgvDefect.Rows[e.Row.Index].Cells[IsAllowEdit.Name].Value.ToString() == "0")
+                        if (dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells[ProductionDataID.Name].Value.ToString() != ""
+                            && Convert.ToInt32(dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells[ProductionDataID.Name].Value) > 0
+                            && dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells[IsAllowEdit.Name].Value.ToString() == "0")
                         {
                             e.Cancel = true;
                         }

@@ -12,7 +12,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
     /// <summary>
     /// 实现自检过程维护和返修过程维护
     /// </summary>
-    public partial class F_PM_1202 : BaseControls.FormBase
+    public partial class F_PM_1202 : FormBase
     {
         /// <summary>
         /// 获取当前过程

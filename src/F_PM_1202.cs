@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
@@ -10,6 +13,7 @@ using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.Controls;
+using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.IO.IsolatedStorage;
 using ScriptContro;
@@ -21,6 +25,678 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
     /// </summary>
     public partial class F_PM_1202 : FormBase
     {
+        #region 成员变量
+        private int _userID = -1;
+        private string _userCode;
+        private string _userName;
+        private int _procedureID;
+        /// <summary>
+        /// 编辑的生产数据ID（新建时为0）
+        /// </summary>
+        private int _productiondataid = 0;
+        /// <summary>
+        /// 不能修正（只读显示）
+        /// </summary>
+        private bool _ReadOnly = false;
+        /// <summary>
+        /// 改判的期限天数（0：没有期限）
+        /// </summary>
+        private int _settingvaluedays = 0;
+        /// <summary>
+        /// 1：品等可任意修正；0：只能选择不低于原品等类别的品等
+        /// </summary>
+        private int _AllowEdit = 0;
+        private DataSet _dsGoodsLevel = null;
+        private int _selectedRowIndex;
+        private string _currentBarCode = "";
+        private int _currentGoodsID = 0;
+        private int _currentDefectFlag = 0;
+        private int _tempCount = 0;
+        private string _currentTempSign = string.Empty;
+        private List<byte[]> _PicByte = new List<byte[]>();
+        private List<byte[]> _smallByte = new List<byte[]>();
+        private DataTable _dtProductionData = null;
+        private DataSet _ds = null;
+        private DataSet _dsStaff = null;
+        private DataSet _dsMissedStaff = null;
+        private DataSet _dsImage = null;
+        #endregion
+
+        #region 属性
+        public int UserID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+
+        public string UserCode
+        {
+            get { return _userCode; }
+            set { _userCode = value; }
+        }
+
+        public string UserName
+        {
+            get { return _userName; }
+            set { _userName = value; }
+        }
+
+        /// <summary>
+        /// 生产数据（列名与dgvProductionData各列的DataPropertyName一致）
+        /// </summary>
+        public DataTable TableProductionData
+        {
+            get
+            {
+                if (_dtProductionData == null)
+                {
+                    _dtProductionData = new DataTable("ProductionData");
+                    foreach (string column in new[] { "ProductionDataID", "BarCode", "GoodsID", "GoodsCode", "GoodsName", "ReworkProcedureCode",
+                        "ReworkProcedureName", "Remarks", "UserID", "UserCode", "UserName", "ReadOnly", "KilnCarCode", "KilnCode", "Dictionaryvalue",
+                        "MouldCode", "GroutingUserCode", "GroutingNum", "IsPublicBody", "LogoCodeName", "LogoId", "CheckTime", "ReFine", "SpecialRepairflag" })
+                    {
+                        _dtProductionData.Columns.Add(column);
+                    }
+                    _dtProductionData.Columns.Add("DefectFlagID", typeof(int));
+                    _dtProductionData.Columns.Add("ReworkProcedureID", typeof(int));
+                    _dtProductionData.Columns.Add("GoodsLevelTypeID", typeof(int));
+                    _dtProductionData.Columns.Add("OrgGoodsLevelTypeID", typeof(int));
+                    _dtProductionData.Columns.Add("GroutingDate", typeof(DateTime));
+                    _dtProductionData.Columns.Add("OPTimeStamp", typeof(DateTime));
+                }
+                return _dtProductionData;
+            }
+        }
+
+        /// <summary>
+        /// 各条码的缺陷（表名为条码）
+        /// </summary>
+        public DataSet DSTable
+        {
+            get { return _ds ?? (_ds = new DataSet()); }
+        }
+
+        /// <summary>
+        /// 各缺陷的责任员工（表名为TempTable+缺陷的TempCount）
+        /// </summary>
+        public DataSet DSTableStaff
+        {
+            get { return _dsStaff ?? (_dsStaff = new DataSet()); }
+        }
+
+        /// <summary>
+        /// 各缺陷的漏检员工（表名同责任员工）
+        /// </summary>
+        public DataSet DSTableMissedStaff
+        {
+            get { return _dsMissedStaff ?? (_dsMissedStaff = new DataSet()); }
+        }
+
+        /// <summary>
+        /// 各缺陷的图片（表名同责任员工）
+        /// </summary>
+        public DataSet DSTableImage
+        {
+            get { return _dsImage ?? (_dsImage = new DataSet()); }
+        }
+        #endregion
+
+        #region 初始化
+        /// <summary>
+        /// 新建：扫描条码修正
+        /// </summary>
+        public F_PM_1202(int procedureID, string fromTitle)
+        {
+            InitializeComponent();
+            _procedureID = procedureID;
+            this.Text = fromTitle;
+            btnSave.Text = ButtonText.BTN_SAVE;
+            btnCancel.Text = ButtonText.BTN_CLOSE;
+            tsbtnClose.Text = ButtonText.TSBTN_CLOSE;
+        }
+
+        /// <summary>
+        /// 编辑：修正一条生产数据（isDisableEdit时只读）
+        /// </summary>
+        public F_PM_1202(int procedureID, string fromTitle, int productionDataID, bool isDisableEdit)
+            : this(procedureID, fromTitle)
+        {
+            _productiondataid = productionDataID;
+            _ReadOnly = isDisableEdit;
+        }
+        #endregion
+
+        #region 画面级事件
+        private void F_PM_1202_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                dgvProductionData.AutoGenerateColumns = false;
+                dgvDefect.AutoGenerateColumns = false;
+                dgvDefectStaff.AutoGenerateColumns = false;
+                dgvMissStaff.AutoGenerateColumns = false;
+                dgvProductionData.DataSource = TableProductionData;
+
+                //权限控制
+                UserEntity user = LogInUserInfo.CurrentUser.CurrentUserEntity;
+                FormPermissionManager.FormPermissionControl(this.Name, this, user.UserRightData, user.FunctionData);
+                // 有画面的AllowEdit权限时品等可任意修正
+                _AllowEdit = user.FunctionData.Select("FormName = '" + this.Name + "' AND ControlName = 'AllowEdit'")
+                    .Any(f => user.UserRightData.Select("FunctionCode = '" + f["FunctionCode"] + "'").Length > 0) ? 1 : 0;
+
+                // 品等、返工工序、缺陷
+                _dsGoodsLevel = (DataSet)DoAsync(() => PMModuleProxy.Service.GetGoodsLevelData());
+                DefectFlag.DisplayMember = "DefectFlagName";
+                DefectFlag.ValueMember = "DefectFlagID";
+                DefectFlag.DataSource = _dsGoodsLevel.Tables[0].Copy();
+                ReworkProcedureID.DisplayMember = "ReworkProcedureName";
+                ReworkProcedureID.ValueMember = "ReworkProcedureID";
+                ReworkProcedureID.DataSource = ((DataSet)GetProcedureDataEntityList()).Tables[0];
+                DataSet dsDefect = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDefectByProcedure(_procedureID));
+                DefectID.DisplayMember = "DEFECTFLAGNAME";
+                DefectID.ValueMember = "DEFECTFLAGID";
+                DefectID.DataSource = dsDefect.Tables[0];
+
+                // 改判的期限天数
+                string days = (string)DoAsync(() => PMModuleProxy.Service.GetSettingValue(Constant.SettingType.MODIFYJUDGMENTDAYS.ToString()));
+                int.TryParse(days, out _settingvaluedays);
+
+                if (_ReadOnly)
+                {
+                    btnSave.Visible = false;
+                }
+                if (_productiondataid > 0)
+                {
+                    SetEditDataSource();
+                    dgvProductionData.ReadOnly = !btnSave.Visible;
+                    FilterTableRow();
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+        #endregion
+
+        #region 工号、条码
+        /// <summary>
+        /// 工号验证
+        /// </summary>
+        private void txtUserCode_Leave(object sender, EventArgs e)
+        {
+            try
+            {
+                if (txtUserCode.Text.Trim() == string.Empty)
+                {
+                    return;
+                }
+                CheckProcedureUserResult userResult = (CheckProcedureUserResult)DoAsync(() => PMModuleProxy.Service.CheckProcedureUser(_procedureID, txtUserCode.Text.Trim()));
+                if (userResult.ErrMsg != null)
+                {
+                    MessageBox.Show(userResult.ErrMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtUserCode.Focus();
+                    return;
+                }
+                UserID = Convert.ToInt32(userResult.UserID);
+                UserCode = userResult.UserCode;
+                UserName = userResult.UserName;
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 产品条码验证：能进行此工序的条码加入生产数据（重烧品、编辑时的其他条码各自读入）
+        /// </summary>
+        private void txtBarCode_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            try
+            {
+                if (e.KeyChar != '\r' || txtBarCode.Text.Trim() == string.Empty)
+                {
+                    return;
+                }
+                if (UserID <= 0)
+                {
+                    MessageBox.Show("请输入工号。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtUserCode.Focus();
+                    return;
+                }
+                string barCode = txtBarCode.Text.Trim();
+                DataSet dsCheckBarcode = (DataSet)DoAsync(() => PMModuleProxy.Service.CheckBarcode(_procedureID, barCode));
+                string warning = dsCheckBarcode.Tables[0].Rows[0][Constant.BarCodeResultTableColumns.WarningMSG.ToString()].ToString();
+                if (warning != "")
+                {
+                    MessageBox.Show(string.Format(warning, barCode, "产品条码"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtBarCode.Focus();
+                    return;
+                }
+                DataSet dsReFine = (DataSet)DoAsync(() => PMModuleProxy.Service.GetReFine(barCode));
+                if (dsReFine.Tables[0].Rows.Count > 0 && dsReFine.Tables[0].Rows[0]["IsReFire"].ToString() == "6")
+                {
+                    BindProductionDataReFine(dsCheckBarcode);
+                }
+                else if (_productiondataid > 0)
+                {
+                    BindProductionDataEdit(dsCheckBarcode);
+                }
+                else
+                {
+                    BindProductionData(dsCheckBarcode);
+                }
+                txtBarCode.Text = string.Empty;
+                // 当前行为扫描的条码
+                int rowIndex = TableProductionData.Rows.IndexOf(TableProductionData.Select("BarCode='" + barCode.Replace("'", "''") + "'")[0]);
+                dgvProductionData.CurrentCell = dgvProductionData.Rows[rowIndex].Cells["BarCode"];
+                _selectedRowIndex = rowIndex;
+                _currentBarCode = barCode;
+                _currentGoodsID = Convert.ToInt32(TableProductionData.Rows[rowIndex]["GoodsID"]);
+                FilterTableRow();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+        #endregion
+
+        #region 生产数据
+        private void dgvProductionData_SelectionChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvProductionData.CurrentCell == null)
+                {
+                    return;
+                }
+                _selectedRowIndex = dgvProductionData.CurrentCell.RowIndex;
+                _currentBarCode = dgvProductionData.Rows[_selectedRowIndex].Cells["BarCode"].Value.ToString();
+                _currentGoodsID = Convert.ToInt32(dgvProductionData.Rows[_selectedRowIndex].Cells["GoodsID"].Value);
+                FilterTableRow();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 选择品等时设定返工工序和缺陷
+        /// </summary>
+        private void dgvProductionData_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (dgvProductionData.CurrentCell != null && e.ColumnIndex == DefectFlag.Index && e.RowIndex == dgvProductionData.CurrentCell.RowIndex
+                    && dgvProductionData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != DBNull.Value)
+                {
+                    SetGridView(Convert.ToInt32(dgvProductionData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+        #endregion
+
+        #region 缺陷
+        /// <summary>
+        /// 显示当前条码的缺陷，设定缺陷位置和各缺陷的责任工序、工种的选择项目
+        /// </summary>
+        private void FilterTableRow()
+        {
+            dgvDefect.DataSource = DSTable.Tables[_currentBarCode];
+            dgvDefectStaff.DataSource = null;
+            dgvMissStaff.DataSource = null;
+            _currentTempSign = string.Empty;
+            _smallByte.Clear();
+            lvPic.Clear();
+            DataSet dsPosition = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDefectLocaionByGoodsID(_currentGoodsID));
+            DefectPositionID.DisplayMember = "DEFECTPOSITIONNAME";
+            DefectPositionID.ValueMember = "DEFECTPOSITIONID";
+            DefectPositionID.DataSource = dsPosition.Tables[0];
+            for (int i = 0; i < dgvDefect.Rows.Count; i++)
+            {
+                SetDutyLists(i);
+            }
+            dgvDefect_SelectionChanged(dgvDefect, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 缺陷行的责任工序（条码做过的、可对此缺陷负责的工序）和责任工号的工种的选择项目
+        /// </summary>
+        private void SetDutyLists(int rowIndex)
+        {
+            DataGridViewRow row = dgvDefect.Rows[rowIndex];
+            if (row.Cells[DefectID.Name].Value.ToString() != "")
+            {
+                int defectID = Convert.ToInt32(row.Cells[DefectID.Name].Value);
+                DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyProcedureByBarCode(_currentBarCode, defectID));
+                DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)row.Cells[DefectProcedureID.Name];
+                cell.DisplayMember = "DutyProcedureName";
+                cell.ValueMember = "DutyProcedureID";
+                cell.DataSource = ds.Tables[0];
+            }
+            if (row.Cells[DefectUserID.Name].Value.ToString() != "")
+            {
+                int userID = Convert.ToInt32(row.Cells[DefectUserID.Name].Value);
+                int productionDataID = Convert.ToInt32(row.Cells[ProductionDataID.Name].Value);
+                DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyJobsCodeByUser(userID, productionDataID));
+                DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)row.Cells[Jobs.Name];
+                cell.DisplayMember = "JobsName";
+                cell.ValueMember = "JobsID";
+                cell.DataSource = ds.Tables[0];
+            }
+        }
+
+        /// <summary>
+        /// 缺陷行的选择：显示其责任员工、漏检员工和图片
+        /// </summary>
+        private void dgvDefect_SelectionChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvDefect.CurrentCell == null)
+                {
+                    return;
+                }
+                _currentTempSign = dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells[TempCount.Name].Value.ToString();
+                string tableName = "TempTable" + _currentTempSign;
+                dgvDefectStaff.DataSource = DSTableStaff.Tables[tableName];
+                dgvMissStaff.DataSource = DSTableMissedStaff.Tables[tableName];
+                _smallByte.Clear();
+                lvPic.Clear();
+                if (DSTableImage.Tables.Contains(tableName))
+                {
+                    BindByteImage(DSTableImage.Tables[tableName]);
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 用户选择缺陷、责任工序、工种或输入漏检工号时，设定其后的项目
+        /// </summary>
+        private void dgvDefect_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (dgvDefect.CurrentCell == null || e.RowIndex != dgvDefect.CurrentCell.RowIndex || e.ColumnIndex != dgvDefect.CurrentCell.ColumnIndex)
+                {
+                    return;
+                }
+                DataGridViewRow row = dgvDefect.Rows[e.RowIndex];
+                string value = row.Cells[e.ColumnIndex].Value.ToString();
+                if (e.ColumnIndex == DefectID.Index)
+                {
+                    SetDutyLists(e.RowIndex);
+                }
+                else if (e.ColumnIndex == DefectProcedureID.Index && value != "")
+                {
+                    // 责任工序的生产数据的工号为责任工号，其第一个工种的员工为责任员工的候选
+                    int dutyProcedureID = Convert.ToInt32(value);
+                    DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyProcedureCodeByBarCode(_currentBarCode, dutyProcedureID));
+                    if (ds.Tables[0].Rows.Count > 0)
+                    {
+                        row.Cells[DefectUserID.Name].Value = ds.Tables[0].Rows[0]["UserID"];
+                        row.Cells[DefectUserCode.Name].Value = ds.Tables[0].Rows[0]["UserCode"];
+                        row.Cells[ProductionDataID.Name].Value = ds.Tables[0].Rows[0]["ProductionDataID"];
+                        SetDutyLists(e.RowIndex);
+                        DataTable jobs = (DataTable)((DataGridViewComboBoxCell)row.Cells[Jobs.Name]).DataSource;
+                        if (jobs.Rows.Count > 0)
+                        {
+                            row.Cells[Jobs.Name].Value = jobs.Rows[0]["JobsID"];
+                            BindDutyStaff(e.RowIndex);
+                        }
+                    }
+                }
+                else if (e.ColumnIndex == Jobs.Index && value != "")
+                {
+                    BindDutyStaff(e.RowIndex);
+                }
+                else if (e.ColumnIndex == MissedUserCode.Index)
+                {
+                    SetMissedUser(e.RowIndex, value);
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 责任工号下该工种的员工（未选中）作为缺陷的责任员工的候选
+        /// </summary>
+        private void BindDutyStaff(int rowIndex)
+        {
+            DataGridViewRow row = dgvDefect.Rows[rowIndex];
+            int userID = Convert.ToInt32(row.Cells[DefectUserID.Name].Value);
+            int productionDataID = Convert.ToInt32(row.Cells[ProductionDataID.Name].Value);
+            int jobs = Convert.ToInt32(row.Cells[Jobs.Name].Value);
+            DataTable staff = DSTableStaff.Tables["TempTable" + row.Cells[TempCount.Name].Value];
+            staff.Rows.Clear();
+            DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyStaffByUserIDAndJobs(productionDataID, userID, jobs));
+            foreach (DataRow dr in ds.Tables[0].Rows)
+            {
+                staff.Rows.Add(0, dr["StaffID"], dr["StaffCode"], dr["StaffName"], row.Cells[TempCount.Name].Value);
+            }
+            dgvDefectStaff.DataSource = staff;
+        }
+
+        /// <summary>
+        /// 漏检工号（须能进行此工序）下的员工（未选中）作为漏检员工的候选
+        /// </summary>
+        private void SetMissedUser(int rowIndex, string missedUserCode)
+        {
+            DataGridViewRow row = dgvDefect.Rows[rowIndex];
+            DataTable staff = DSTableMissedStaff.Tables["TempTable" + row.Cells[TempCount.Name].Value];
+            staff.Rows.Clear();
+            row.Cells[MissedUserID.Name].Value = DBNull.Value;
+            if (missedUserCode == "")
+            {
+                return;
+            }
+            CheckProcedureUserResult userResult = (CheckProcedureUserResult)DoAsync(() => PMModuleProxy.Service.CheckProcedureUser(_procedureID, missedUserCode));
+            if (userResult.ErrMsg != null)
+            {
+                MessageBox.Show(userResult.ErrMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            int missedUserID = Convert.ToInt32(userResult.UserID);
+            row.Cells[MissedUserID.Name].Value = missedUserID;
+            DataSet dsJobs = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyJobsCodeByUser(missedUserID, 0));
+            foreach (DataRow job in dsJobs.Tables[0].Rows)
+            {
+                int jobsID = Convert.ToInt32(job["JobsID"]);
+                DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyStaffByUserIDAndJobs(0, missedUserID, jobsID));
+                foreach (DataRow dr in ds.Tables[0].Rows)
+                {
+                    staff.Rows.Add(0, dr["StaffID"], dr["StaffCode"], dr["StaffName"], row.Cells[TempCount.Name].Value, null, jobsID, jobsID);
+                }
+            }
+            dgvMissStaff.DataSource = staff;
+        }
+
+        /// <summary>
+        /// 添加缺陷：当前条码加一个缺陷行及其责任员工、漏检员工、图片的表
+        /// </summary>
+        private void tsbtnAdd_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!DSTable.Tables.Contains(_currentBarCode))
+                {
+                    MessageBox.Show("请扫描产品条码。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                string tableName = "TempTable" + _tempCount;
+                DataTable staff = new DataTable(tableName);
+                DataTable missedStaff = new DataTable(tableName);
+                foreach (string column in new[] { "IsSelected", "StaffID", "StaffCode", "StaffName", "StaffTempCount", "StaffStatus" })
+                {
+                    staff.Columns.Add(column);
+                    missedStaff.Columns.Add(column);
+                }
+                missedStaff.Columns.Add("UJobsID");
+                missedStaff.Columns.Add("SJobsID");
+                DataTable image = new DataTable(tableName);
+                image.Columns.Add("StaffTempCount");
+                image.Columns.Add("ImageByte", typeof(byte[]));
+                image.Columns.Add("OrgImageByte", typeof(byte[]));
+                DSTableStaff.Tables.Add(staff);
+                DSTableMissedStaff.Tables.Add(missedStaff);
+                DSTableImage.Tables.Add(image);
+
+                DataTable defects = DSTable.Tables[_currentBarCode];
+                DataRow row = defects.NewRow();
+                row["BarCode"] = _currentBarCode;
+                row["TempCount"] = _tempCount++;
+                row["IsAllowEdit"] = 1;
+                defects.Rows.Add(row);
+                dgvDefect.DataSource = defects;
+                dgvDefect.ReadOnly = false;
+                dgvDefect.CurrentCell = dgvDefect.Rows[dgvDefect.Rows.Count - 1].Cells[DefectID.Name];
+                tsbtnEdit.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 编辑缺陷：缺陷行可以修改
+        /// </summary>
+        private void tsbtnEdit_Click(object sender, EventArgs e)
+        {
+            dgvDefect.ReadOnly = false;
+        }
+        #endregion
+
+        #region 缺陷图片
+        private void btnUpload_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                odlgFile.Filter = "JPEG(*jpg)|*.jpg;*.jpeg|位图(*.bmp)|*.bmp|GIF(*.gif)|*.gif|PNG(*.png)|*.png";
+                odlgFile.Title = "选择缺陷图片";
+                odlgFile.FileName = null;
+                if (odlgFile.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                FileInfo fileInfo = new FileInfo(odlgFile.FileName);
+                if (fileInfo.Length > 1024000)
+                {
+                    MessageBox.Show(string.Format(Messages.MSG_CMN_W013, "缺陷图片", "大小", "1M"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                byte[] orgImageByte = File.ReadAllBytes(fileInfo.FullName);
+                _PicByte.Add(orgImageByte);
+                GetThumbnail(fileInfo, orgImageByte);
+                BindImg();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 删除选中的图片
+        /// </summary>
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            List<int> indexes = lvPic.SelectedIndices.Cast<int>().OrderByDescending(i => i).ToList();
+            foreach (int index in indexes)
+            {
+                if (_currentTempSign != "")
+                {
+                    DSTableImage.Tables["TempTable" + _currentTempSign].Rows.RemoveAt(index);
+                }
+                else
+                {
+                    _smallByte.RemoveAt(index);
+                }
+            }
+            if (_currentTempSign != "")
+            {
+                BindByteImage(DSTableImage.Tables["TempTable" + _currentTempSign]);
+            }
+            else
+            {
+                BindImg();
+            }
+        }
+        #endregion
+
+        #region 保存、关闭
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (TableProductionData.Rows.Count == 0)
+                {
+                    MessageBox.Show("请扫描产品条码。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtBarCode.Focus();
+                    return;
+                }
+                dgvProductionData.EndEdit();
+                dgvDefect.EndEdit();
+                if (dgvDefect.DataSource != null)
+                {
+                    this.BindingContext[dgvDefect.DataSource].EndCurrentEdit();
+                }
+                dgvDefectStaff.EndEdit();
+                dgvMissStaff.EndEdit();
+                // 生产数据、各条码的缺陷、各缺陷的责任员工、漏检员工和图片
+                DataSet correction = new DataSet();
+                correction.Tables.Add(TableProductionData.Copy());
+                foreach (KeyValuePair<string, DataSet> tables in new Dictionary<string, DataSet> { { "Defect:", DSTable }, { "Staff:", DSTableStaff },
+                    { "MissedStaff:", DSTableMissedStaff }, { "Image:", DSTableImage } })
+                {
+                    foreach (DataTable table in tables.Value.Tables)
+                    {
+                        DataTable copy = table.Copy();
+                        copy.TableName = tables.Key + table.TableName;
+                        correction.Tables.Add(copy);
+                    }
+                }
+                ServiceResultEntity result = (ServiceResultEntity)DoAsync(() => PMModuleProxy.Service.SaveProductionCorrection(_procedureID, correction));
+                if (result.Status != Constant.ServiceResultStatus.Success)
+                {
+                    MessageBox.Show(result.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                MessageBox.Show("保存成功。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.DialogResult = DialogResult.OK;
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void tsbtnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        #endregion
+
         #region 显示了编辑状态的数据
 
         /// <summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Basics.Library;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
 
@@ -297,7 +297,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                     dr["GroutingNum"] =
                         dsCheckBarcode.Tables[0].Rows[0][BarCodeResultTableColumns.GroutingNum.ToString()];
                     dr["IsPublicBody"] =
-                        (dsCheckBarcode.Tables[0].Rows[0][BarCodeResultTableColumns.PublicBody.ToString()].ToString() != "1"
+                        (dsCheckBarcode.Tables[0].Rows[0][BarCodeResultTableColumns.IsPublicBody.ToString()].ToString() != "1"
                              ? 0
                              : 1);
                     // Convert.ToDateTime throws on DBNull here as well.

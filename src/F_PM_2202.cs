@@ -1,7 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
+using Brisalin.LANLEVO.PRD.Client.CommonModule;
+using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources.Resource;
 using Brisalin.LANLEVO.PRD.Basics.Client.Controls;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
@@ -16,6 +22,532 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
     /// </summary>
     public partial class F_PM_2202 : FormBase
     {
+        #region 成员变量
+        private int _userID = -1;
+        private string _userCode;
+        private string _userName;
+        private int _procedureID;
+        /// <summary>
+        /// 编辑的生产数据ID（新建时为0）
+        /// </summary>
+        private int _productiondataid = 0;
+        /// <summary>
+        /// 不能修正（只读显示）
+        /// </summary>
+        private bool _ReadOnly = false;
+        /// <summary>
+        /// 1：品等可任意修正；0：只能选择不低于原品等类别的品等
+        /// </summary>
+        private int _AllowEdit = 0;
+        private DataSet _dsGoodsLevel = null;
+        private int _selectedRowIndex;
+        private string _currentBarCode = "";
+        private int _currentGoodsID = 0;
+        private int _currentDefectFlag = 0;
+        private int _tempCount = 0;
+        private string _currentTempSign = string.Empty;
+        private DataTable _dtProductionData = null;
+        private DataSet _ds = null;
+        private DataSet _dsStaff = null;
+        #endregion
+
+        #region 属性
+        public int UserID
+        {
+            get { return _userID; }
+            set { _userID = value; }
+        }
+
+        public string UserCode
+        {
+            get { return _userCode; }
+            set { _userCode = value; }
+        }
+
+        public string UserName
+        {
+            get { return _userName; }
+            set { _userName = value; }
+        }
+
+        /// <summary>
+        /// 生产数据（列名与dgvProductionData各列的DataPropertyName一致）
+        /// </summary>
+        public DataTable TableProductionData
+        {
+            get
+            {
+                if (_dtProductionData == null)
+                {
+                    _dtProductionData = new DataTable("ProductionData");
+                    foreach (string column in new[] { "ProductionDataID", "BarCode", "GoodsID", "GoodsCode", "GoodsName", "ReworkProcedureCode",
+                        "ReworkProcedureName", "Remarks", "UserID", "UserCode", "UserName", "ReadOnly", "KilnCarCode", "KilnCode", "Dictionaryvalue",
+                        "MouldCode", "GroutingUserCode", "GroutingNum", "IsPublicBody", "LogoCodeName", "LogoId", "ReFine", "SpecialRepairflag" })
+                    {
+                        _dtProductionData.Columns.Add(column);
+                    }
+                    _dtProductionData.Columns.Add("DefectFlagID", typeof(int));
+                    _dtProductionData.Columns.Add("ReworkProcedureID", typeof(int));
+                    _dtProductionData.Columns.Add("GoodsLevelTypeID", typeof(int));
+                    _dtProductionData.Columns.Add("OrgGoodsLevelTypeID", typeof(int));
+                    _dtProductionData.Columns.Add("GroutingDate", typeof(DateTime));
+                    _dtProductionData.Columns.Add("OPTimeStamp", typeof(DateTime));
+                }
+                return _dtProductionData;
+            }
+        }
+
+        /// <summary>
+        /// 各条码的缺陷（表名为条码）
+        /// </summary>
+        public DataSet DSTable
+        {
+            get { return _ds ?? (_ds = new DataSet()); }
+        }
+
+        /// <summary>
+        /// 各缺陷的责任员工（表名为TempTable+缺陷的TempCount）
+        /// </summary>
+        public DataSet DSTableStaff
+        {
+            get { return _dsStaff ?? (_dsStaff = new DataSet()); }
+        }
+
+        #endregion
+
+        #region 初始化
+        /// <summary>
+        /// 新建：扫描条码修正
+        /// </summary>
+        public F_PM_2202(int procedureID, string fromTitle)
+        {
+            InitializeComponent();
+            _procedureID = procedureID;
+            this.Text = fromTitle;
+            btnSave.Text = ButtonText.BTN_SAVE;
+            btnCancel.Text = ButtonText.BTN_CLOSE;
+            tsbtnClose.Text = ButtonText.TSBTN_CLOSE;
+        }
+
+        /// <summary>
+        /// 编辑：修正一条生产数据（isDisableEdit时只读）
+        /// </summary>
+        public F_PM_2202(int procedureID, string fromTitle, int productionDataID, bool isDisableEdit)
+            : this(procedureID, fromTitle)
+        {
+            _productiondataid = productionDataID;
+            _ReadOnly = isDisableEdit;
+        }
+        #endregion
+
+        #region 画面级事件
+        private void F_PM_2202_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                dgvProductionData.AutoGenerateColumns = false;
+                dgvDefect.AutoGenerateColumns = false;
+                dgvDefectStaff.AutoGenerateColumns = false;
+                        dgvProductionData.DataSource = TableProductionData;
+
+                //权限控制
+                UserEntity user = LogInUserInfo.CurrentUser.CurrentUserEntity;
+                FormPermissionManager.FormPermissionControl(this.Name, this, user.UserRightData, user.FunctionData);
+                // 有画面的AllowEdit权限时品等可任意修正
+                _AllowEdit = user.FunctionData.Select("FormName = '" + this.Name + "' AND ControlName = 'AllowEdit'")
+                    .Any(f => user.UserRightData.Select("FunctionCode = '" + f["FunctionCode"] + "'").Length > 0) ? 1 : 0;
+
+                // 品等、返工工序、缺陷
+                _dsGoodsLevel = (DataSet)DoAsync(() => PMModuleProxy.Service.GetGoodsLevelData());
+                DefectFlag.DisplayMember = "DefectFlagName";
+                DefectFlag.ValueMember = "DefectFlagID";
+                DefectFlag.DataSource = _dsGoodsLevel.Tables[0].Copy();
+                ReworkProcedureID.DisplayMember = "ReworkProcedureName";
+                ReworkProcedureID.ValueMember = "ReworkProcedureID";
+                ReworkProcedureID.DataSource = ((DataSet)DoAsync(() => PMModuleProxy.Service.GetReworkProcedureByProcedureID(_procedureID))).Tables[0];
+                DataSet dsDefect = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDefectByProcedure(_procedureID));
+                DefectID.DisplayMember = "DEFECTFLAGNAME";
+                DefectID.ValueMember = "DEFECTFLAGID";
+                DefectID.DataSource = dsDefect.Tables[0];
+
+                if (_ReadOnly)
+                {
+                    btnSave.Visible = false;
+                }
+                if (_productiondataid > 0)
+                {
+                    SetEditDataSource();
+                    dgvProductionData.ReadOnly = !btnSave.Visible;
+                    FilterTableRow();
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+        #endregion
+
+        #region 工号、条码
+        /// <summary>
+        /// 工号验证
+        /// </summary>
+        private void txtUserCode_Leave(object sender, EventArgs e)
+        {
+            try
+            {
+                if (txtUserCode.Text.Trim() == string.Empty)
+                {
+                    return;
+                }
+                CheckProcedureUserResult userResult = (CheckProcedureUserResult)DoAsync(() => PMModuleProxy.Service.CheckProcedureUser(_procedureID, txtUserCode.Text.Trim()));
+                if (userResult.ErrMsg != null)
+                {
+                    MessageBox.Show(userResult.ErrMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtUserCode.Focus();
+                    return;
+                }
+                UserID = Convert.ToInt32(userResult.UserID);
+                UserCode = userResult.UserCode;
+                UserName = userResult.UserName;
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 产品条码验证：能进行此工序的条码加入生产数据（重烧品、编辑时的其他条码各自读入）
+        /// </summary>
+        private void txtBarCode_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            try
+            {
+                if (e.KeyChar != '\r' || txtBarCode.Text.Trim() == string.Empty)
+                {
+                    return;
+                }
+                if (UserID <= 0)
+                {
+                    MessageBox.Show("请输入工号。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtUserCode.Focus();
+                    return;
+                }
+                string barCode = txtBarCode.Text.Trim();
+                DataSet dsCheckBarcode = (DataSet)DoAsync(() => PMModuleProxy.Service.CheckBarcode(_procedureID, barCode));
+                string warning = dsCheckBarcode.Tables[0].Rows[0][Constant.BarCodeResultTableColumns.WarningMSG.ToString()].ToString();
+                if (warning != "")
+                {
+                    MessageBox.Show(string.Format(warning, barCode, "产品条码"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtBarCode.Focus();
+                    return;
+                }
+                DataSet dsReFine = (DataSet)DoAsync(() => PMModuleProxy.Service.GetReFine(barCode));
+                if (dsReFine.Tables[0].Rows.Count > 0 && dsReFine.Tables[0].Rows[0]["IsReFire"].ToString() == "6")
+                {
+                    BindProductionDataReFine(dsCheckBarcode);
+                }
+                else if (_productiondataid > 0)
+                {
+                    BindProductionDataEdit(dsCheckBarcode);
+                }
+                else
+                {
+                    BindProductionData(dsCheckBarcode);
+                }
+                txtBarCode.Text = string.Empty;
+                // 当前行为扫描的条码
+                int rowIndex = TableProductionData.Rows.IndexOf(TableProductionData.Select("BarCode='" + barCode.Replace("'", "''") + "'")[0]);
+                dgvProductionData.CurrentCell = dgvProductionData.Rows[rowIndex].Cells["BarCode"];
+                _selectedRowIndex = rowIndex;
+                _currentBarCode = barCode;
+                _currentGoodsID = Convert.ToInt32(TableProductionData.Rows[rowIndex]["GoodsID"]);
+                FilterTableRow();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+        #endregion
+
+        #region 生产数据
+        private void dgvProductionData_SelectionChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvProductionData.CurrentCell == null)
+                {
+                    return;
+                }
+                _selectedRowIndex = dgvProductionData.CurrentCell.RowIndex;
+                _currentBarCode = dgvProductionData.Rows[_selectedRowIndex].Cells["BarCode"].Value.ToString();
+                _currentGoodsID = Convert.ToInt32(dgvProductionData.Rows[_selectedRowIndex].Cells["GoodsID"].Value);
+                FilterTableRow();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 选择品等时设定返工工序和缺陷
+        /// </summary>
+        private void dgvProductionData_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (dgvProductionData.CurrentCell != null && e.ColumnIndex == DefectFlag.Index && e.RowIndex == dgvProductionData.CurrentCell.RowIndex
+                    && dgvProductionData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != DBNull.Value)
+                {
+                    SetGridView(Convert.ToInt32(dgvProductionData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+        #endregion
+
+        #region 缺陷
+        /// <summary>
+        /// 显示当前条码的缺陷，设定缺陷位置和各缺陷的责任工序、工种的选择项目
+        /// </summary>
+        private void FilterTableRow()
+        {
+            dgvDefect.DataSource = DSTable.Tables[_currentBarCode];
+            dgvDefectStaff.DataSource = null;
+            _currentTempSign = string.Empty;
+            DataSet dsPosition = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDefectLocaionByGoodsID(_currentGoodsID));
+            DefectPositionID.DisplayMember = "DEFECTPOSITIONNAME";
+            DefectPositionID.ValueMember = "DEFECTPOSITIONID";
+            DefectPositionID.DataSource = dsPosition.Tables[0];
+            for (int i = 0; i < dgvDefect.Rows.Count; i++)
+            {
+                SetDutyLists(i);
+            }
+            dgvDefect_SelectionChanged(dgvDefect, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 缺陷行的责任工序（条码做过的、可对此缺陷负责的工序）和责任工号的工种的选择项目
+        /// </summary>
+        private void SetDutyLists(int rowIndex)
+        {
+            DataGridViewRow row = dgvDefect.Rows[rowIndex];
+            if (row.Cells[DefectID.Name].Value.ToString() != "")
+            {
+                int defectID = Convert.ToInt32(row.Cells[DefectID.Name].Value);
+                DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyProcedureByBarCode(_currentBarCode, defectID));
+                DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)row.Cells[DefectProcedureID.Name];
+                cell.DisplayMember = "DutyProcedureName";
+                cell.ValueMember = "DutyProcedureID";
+                cell.DataSource = ds.Tables[0];
+            }
+            if (row.Cells[DefectUserID.Name].Value.ToString() != "")
+            {
+                int userID = Convert.ToInt32(row.Cells[DefectUserID.Name].Value);
+                int productionDataID = Convert.ToInt32(row.Cells[ProductionDataID.Name].Value);
+                DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyJobsCodeByUser(userID, productionDataID));
+                DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)row.Cells[Jobs.Name];
+                cell.DisplayMember = "JobsName";
+                cell.ValueMember = "JobsID";
+                cell.DataSource = ds.Tables[0];
+            }
+        }
+
+        /// <summary>
+        /// 缺陷行的选择：显示其责任员工
+        /// </summary>
+        private void dgvDefect_SelectionChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvDefect.CurrentCell == null)
+                {
+                    return;
+                }
+                _currentTempSign = dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells[TempCount.Name].Value.ToString();
+                dgvDefectStaff.DataSource = DSTableStaff.Tables["TempTable" + _currentTempSign];
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 用户选择缺陷、责任工序或工种时，设定其后的项目
+        /// </summary>
+        private void dgvDefect_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (dgvDefect.CurrentCell == null || e.RowIndex != dgvDefect.CurrentCell.RowIndex || e.ColumnIndex != dgvDefect.CurrentCell.ColumnIndex)
+                {
+                    return;
+                }
+                DataGridViewRow row = dgvDefect.Rows[e.RowIndex];
+                string value = row.Cells[e.ColumnIndex].Value.ToString();
+                if (e.ColumnIndex == DefectID.Index)
+                {
+                    SetDutyLists(e.RowIndex);
+                }
+                else if (e.ColumnIndex == DefectProcedureID.Index && value != "")
+                {
+                    // 责任工序的生产数据的工号为责任工号，其第一个工种的员工为责任员工的候选
+                    int dutyProcedureID = Convert.ToInt32(value);
+                    DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyProcedureCodeByBarCode(_currentBarCode, dutyProcedureID));
+                    if (ds.Tables[0].Rows.Count > 0)
+                    {
+                        row.Cells[DefectUserID.Name].Value = ds.Tables[0].Rows[0]["UserID"];
+                        row.Cells[DefectUserCode.Name].Value = ds.Tables[0].Rows[0]["UserCode"];
+                        row.Cells[ProductionDataID.Name].Value = ds.Tables[0].Rows[0]["ProductionDataID"];
+                        SetDutyLists(e.RowIndex);
+                        DataTable jobs = (DataTable)((DataGridViewComboBoxCell)row.Cells[Jobs.Name]).DataSource;
+                        if (jobs.Rows.Count > 0)
+                        {
+                            row.Cells[Jobs.Name].Value = jobs.Rows[0]["JobsID"];
+                            BindDutyStaff(e.RowIndex);
+                        }
+                    }
+                }
+                else if (e.ColumnIndex == Jobs.Index && value != "")
+                {
+                    BindDutyStaff(e.RowIndex);
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 责任工号下该工种的员工（未选中）作为缺陷的责任员工的候选
+        /// </summary>
+        private void BindDutyStaff(int rowIndex)
+        {
+            DataGridViewRow row = dgvDefect.Rows[rowIndex];
+            int userID = Convert.ToInt32(row.Cells[DefectUserID.Name].Value);
+            int productionDataID = Convert.ToInt32(row.Cells[ProductionDataID.Name].Value);
+            int jobs = Convert.ToInt32(row.Cells[Jobs.Name].Value);
+            DataTable staff = DSTableStaff.Tables["TempTable" + row.Cells[TempCount.Name].Value];
+            staff.Rows.Clear();
+            DataSet ds = (DataSet)DoAsync(() => PMModuleProxy.Service.GetDutyStaffByUserIDAndJobs(productionDataID, userID, jobs));
+            foreach (DataRow dr in ds.Tables[0].Rows)
+            {
+                staff.Rows.Add(0, dr["StaffID"], dr["StaffCode"], dr["StaffName"], row.Cells[TempCount.Name].Value);
+            }
+            dgvDefectStaff.DataSource = staff;
+        }
+
+        /// <summary>
+        /// 添加缺陷：当前条码加一个缺陷行及其责任员工的表
+        /// </summary>
+        private void tsbtnAdd_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!DSTable.Tables.Contains(_currentBarCode))
+                {
+                    MessageBox.Show("请扫描产品条码。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                string tableName = "TempTable" + _tempCount;
+                DataTable staff = new DataTable(tableName);
+                foreach (string column in new[] { "IsSelected", "StaffID", "StaffCode", "StaffName", "StaffTempCount", "StaffStatus", "UjobsID", "SjobsID" })
+                {
+                    staff.Columns.Add(column);
+                }
+                DSTableStaff.Tables.Add(staff);
+
+                DataTable defects = DSTable.Tables[_currentBarCode];
+                DataRow row = defects.NewRow();
+                row["BarCode"] = _currentBarCode;
+                row["TempCount"] = _tempCount++;
+                row["IsAllowEdit"] = 1;
+                defects.Rows.Add(row);
+                dgvDefect.DataSource = defects;
+                dgvDefect.ReadOnly = false;
+                dgvDefect.CurrentCell = dgvDefect.Rows[dgvDefect.Rows.Count - 1].Cells[DefectID.Name];
+                tsbtnEdit.Enabled = true;
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 编辑缺陷：缺陷行可以修改
+        /// </summary>
+        private void tsbtnEdit_Click(object sender, EventArgs e)
+        {
+            dgvDefect.ReadOnly = false;
+        }
+        #endregion
+
+        #region 保存、关闭
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (TableProductionData.Rows.Count == 0)
+                {
+                    MessageBox.Show("请扫描产品条码。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtBarCode.Focus();
+                    return;
+                }
+                dgvProductionData.EndEdit();
+                dgvDefect.EndEdit();
+                if (dgvDefect.DataSource != null)
+                {
+                    this.BindingContext[dgvDefect.DataSource].EndCurrentEdit();
+                }
+                dgvDefectStaff.EndEdit();
+                // 生产数据、各条码的缺陷、各缺陷的责任员工
+                DataSet correction = new DataSet();
+                correction.Tables.Add(TableProductionData.Copy());
+                foreach (KeyValuePair<string, DataSet> tables in new Dictionary<string, DataSet> { { "Defect:", DSTable }, { "Staff:", DSTableStaff } })
+                {
+                    foreach (DataTable table in tables.Value.Tables)
+                    {
+                        DataTable copy = table.Copy();
+                        copy.TableName = tables.Key + table.TableName;
+                        correction.Tables.Add(copy);
+                    }
+                }
+                ServiceResultEntity result = (ServiceResultEntity)DoAsync(() => PMModuleProxy.Service.SaveProductionCorrection(_procedureID, correction));
+                if (result.Status != Constant.ServiceResultStatus.Success)
+                {
+                    MessageBox.Show(result.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                MessageBox.Show("保存成功。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.DialogResult = DialogResult.OK;
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void tsbtnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        #endregion
+
         /// <summary>
         /// 设置修改信息
         /// </summary>

@@ -68,11 +68,19 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         public DataSet CheckBarcode(int procedureID, string barCode)
         {
-            DataTable table = DataStore.NewTable("BarCode", "WarningMSG | GoodsID:int | GoodsCode | GoodsName");
+            DataTable table = DataStore.NewTable("BarCode", "WarningMSG | GoodsID:int | GoodsCode | GoodsName | SpecialRepairflag:int");
             DataRow piece = _store.Find("InProduction", "BarCode", barCode);
             DataRow detail = piece == null ? null : _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", piece["GroutingDailyDetailID"]);
             DataRow goods = detail == null ? null : _store.Find("Goods", "GoodsID", detail["GoodsID"]);
-            table.Rows.Add(BarCodeWarning(procedureID, piece, detail), goods?["GoodsID"], goods?["GoodsCode"], goods?["GoodsName"]);
+            DataRow row = table.Rows.Add(BarCodeWarning(procedureID, piece, detail), goods?["GoodsID"], goods?["GoodsCode"], goods?["GoodsName"],
+                GetSpecialRepairflagByBarcode(barCode));
+            // 条码的成型信息（模具、成型工号、注浆次数、公坯、注浆日期、商标）
+            DataTable grouting = GetGroutingProducttByBarCode(barCode).Tables[0];
+            foreach (DataColumn column in grouting.Columns)
+            {
+                table.Columns.Add(column.ColumnName, column.DataType);
+                row[column.ColumnName] = grouting.Rows.Count == 0 ? DBNull.Value : grouting.Rows[0][column];
+            }
             return new DataSet { Tables = { table } };
         }
 
@@ -123,7 +131,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 + " | GoodsCode | GoodsName | GoodsTypeName | UserCode | OrganizationName | GroutingMouldCode | GroutingDate:datetime"
                 + " | GroutingUserCode | IsPublicBody | SpecialRepairFlag | GroutingNum:int | CreateTime:datetime | ProcedureModel"
                 + " | rocedureModelTypeName | PieceType | barusername | Remarks | KilnCode | KilnName | KilnCarCode | KilnCarName"
-                + " | KilnCarPosition:int | KilnCarPositionName | LogoCodeName");
+                + " | KilnCarPosition:int | KilnCarPositionName | LogoCodeName | Goodsleveltype");
             foreach (DataRow data in _store["ProductionData"].Select("", "CreateTime, ProductionDataID"))
             {
                 DataRow user = _store.Find("User", "UserID", data["UserID"]);
@@ -157,11 +165,12 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     _store.Find("Organization", "OrganizationID", user?["OrganizationID"])?["OrganizationName"],
                     detail?["GroutingMouldCode"], daily?["GroutingDate"],
                     detail == null ? null : _store.Find("User", "UserID", detail["UserID"])?["UserCode"],
-                    piece?["IsPublicBody"] ?? "0", "0", detail?["GroutingCount"], data["CreateTime"], null,
+                    piece?["IsPublicBody"] ?? "0", GetSpecialRepairflagByBarcode((string)data["BarCode"]).ToString(), detail?["GroutingCount"], data["CreateTime"], null,
                     procedure?["ProcedureName"], null, _store.Find("User", "UserID", data["CreateUserID"])?["UserName"],
                     data["Remarks"], kiln?["KilnCode"], kiln?["KilnName"], car?["KilnCarCode"], car?["KilnCarName"],
                     data["KilnCarPosition"], Position(data["KilnCarPosition"]),
-                    logo == null ? null : string.Format("{0}[{1}]", logo["LogoName"], logo["LogoCode"]));
+                    logo == null ? null : string.Format("{0}[{1}]", logo["LogoName"], logo["LogoCode"]),
+                    _store.Find("GoodsLevel", "DefectFlagID", data["DefectFlagID"])?["DefectFlagName"]);
             }
             return table;
         }

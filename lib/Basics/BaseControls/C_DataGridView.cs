@@ -29,7 +29,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             DesignAndView = 8,
             ExportWords1 = 16,
             ExportExcel2 = 32,
-            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2
+            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2,
+            ALLVisible = All,
         }
 
         #endregion

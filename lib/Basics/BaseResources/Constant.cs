@@ -25,6 +25,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 无效
             /// </summary>
             OFF = 0,
+            Invalid = OFF,
         }
 
         /// <summary>
@@ -36,6 +37,18 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             GoodsID,
             GoodsCode,
             GoodsName,
+            GOODSID = GoodsID,
+            GOODSCODE = GoodsCode,
+            GOODSNAME = GoodsName,
+            SpecialRepairflag,
+            LogoName,
+            LogoCode,
+            LogoID,
+            MouldCode,
+            GroutingUserCode,
+            GroutingNum,
+            IsPublicBody,
+            GroutingDate,
         }
 
         /// <summary>
@@ -81,6 +94,50 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 编辑
             /// </summary>
             Edit = 1,
+        }
+    
+
+        /// <summary>
+        /// 品等类别（GoodsLevelTypeID）
+        /// </summary>
+        public enum GoodsLevelType
+        {
+            /// <summary>
+            /// 合格
+            /// </summary>
+            Pass = 1,
+
+            /// <summary>
+            /// 转二级
+            /// </summary>
+            ChangeToSeconds = 2,
+
+            /// <summary>
+            /// 转三级
+            /// </summary>
+            Change = 3,
+        }
+
+        /// <summary>
+        /// 缺陷类别（品等类别中的次品）
+        /// </summary>
+        public enum DefectType
+        {
+            /// <summary>
+            /// 次品
+            /// </summary>
+            COMPOSE2 = 7,
+        }
+
+        /// <summary>
+        /// 系统设定的类别
+        /// </summary>
+        public enum SettingType
+        {
+            /// <summary>
+            /// 改判（产品修正）的期限天数
+            /// </summary>
+            MODIFYJUDGMENTDAYS,
         }
     }
 }
