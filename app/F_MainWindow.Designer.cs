@@ -23,6 +23,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiInspection = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiRewardPenalty = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiPiecework = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiProductionData = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -33,7 +34,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiKilnCar,
             this.tsmiInspection,
             this.tsmiRewardPenalty,
-            this.tsmiPiecework});
+            this.tsmiPiecework,
+            this.tsmiProductionData});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1024, 25);
@@ -62,6 +64,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.tsmiPiecework.Name = "tsmiPiecework";
             this.tsmiPiecework.Text = "计件(&P)";
+            // tsmiProductionData
+            // 
+            this.tsmiProductionData.Name = "tsmiProductionData";
+            this.tsmiProductionData.Text = "生产数据(&D)";
             // 
             // F_MainWindow
             // 
@@ -88,5 +94,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         private System.Windows.Forms.ToolStripMenuItem tsmiInspection;
         private System.Windows.Forms.ToolStripMenuItem tsmiRewardPenalty;
         private System.Windows.Forms.ToolStripMenuItem tsmiPiecework;
+        private System.Windows.Forms.ToolStripMenuItem tsmiProductionData;
     }
 }

@@ -34,6 +34,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             Filter = 128,
             Refresh = 256,
             AdaptiveColumnWidth = 512,
+            ALLVisible = All,
         }
 
         #endregion

@@ -30,6 +30,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 有效
             /// </summary>
             Valid = True,
+            Invalid = OFF,
         }
 
         /// <summary>
@@ -41,6 +42,18 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             GoodsID,
             GoodsCode,
             GoodsName,
+            GOODSID = GoodsID,
+            GOODSCODE = GoodsCode,
+            GOODSNAME = GoodsName,
+            SpecialRepairflag,
+            LogoName,
+            LogoCode,
+            LogoID,
+            MouldCode,
+            GroutingUserCode,
+            GroutingNum,
+            IsPublicBody,
+            GroutingDate,
         }
 
         /// <summary>
@@ -123,6 +136,49 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 审核状态（AuditstatusID、AuditstatusName）
             /// </summary>
             AuditStatus,
+        }
+
+        /// <summary>
+        /// 品等类别（GoodsLevelTypeID）
+        /// </summary>
+        public enum GoodsLevelType
+        {
+            /// <summary>
+            /// 合格
+            /// </summary>
+            Pass = 1,
+
+            /// <summary>
+            /// 转二级
+            /// </summary>
+            ChangeToSeconds = 2,
+
+            /// <summary>
+            /// 转三级
+            /// </summary>
+            Change = 3,
+        }
+
+        /// <summary>
+        /// 缺陷类别（品等类别中的次品）
+        /// </summary>
+        public enum DefectType
+        {
+            /// <summary>
+            /// 次品
+            /// </summary>
+            COMPOSE2 = 7,
+        }
+
+        /// <summary>
+        /// 系统设定的类别
+        /// </summary>
+        public enum SettingType
+        {
+            /// <summary>
+            /// 改判（产品修正）的期限天数
+            /// </summary>
+            MODIFYJUDGMENTDAYS,
         }
     }
 }
