@@ -43,6 +43,9 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                         break;
                 }
             }
+            AddScreen(this.tsmiGrouting, FormTitles.F_PM_2901, () => new F_PM_2901());
+            AddScreen(this.tsmiInspection, FormTitles.F_PM_3001, () => F_PM_3001.Instance);
+            AddScreen(this.tsmiInspection, FormTitles.F_PM_3101, () => F_PM_3101.Instance);
             #endregion
         }
 

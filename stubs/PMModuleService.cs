@@ -64,7 +64,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 条码须在产、未损坯，且当前工序是此工序的前工序；不能时WarningMSG为消息（{0}为条码）
+        /// 条码须在产、未损坯、未在此工序挂起，且当前工序是此工序的前工序；不能时WarningMSG为消息（{0}为条码）
         /// </summary>
         public DataSet CheckBarcode(int procedureID, string barCode)
         {
@@ -87,6 +87,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 return "条码[{0}]已损坯。";
             }
             DataRow procedure = _store.Find("Procedure", "ProcedureID", procedureID);
+            if (IsHeld(procedureID, piece["BarCode"]))
+            {
+                return "条码[{0}]已在【" + procedure["ProcedureName"] + "】挂起，不能进行此工序。";
+            }
             string current = piece["ProcedureID"].ToString();
             if (!Convert.ToString(procedure["PreProcedureIDs"]).Split(',').Contains(current))
             {

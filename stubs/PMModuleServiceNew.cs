@@ -389,7 +389,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         #region 绑定条码（F_PM_0103）、选择注浆登记（F_PM_0105）
 
         /// <summary>
-        /// 注浆登记及其明细，Result为1（可编辑条码）或0
+        /// 注浆登记及其明细（带开模报损原因SReasonID）和开模的损坯原因，Result为1（可编辑条码）或0
         /// </summary>
         public ServiceResultEntity GetFPM0103Data(int groutingDailyID)
         {
@@ -404,7 +404,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             DataTable details = DataStore.NewTable("GroutingDailyDetail", "GroutingDailyID:int | GroutingDailyDetailID:int"
                 + " | GroutingLineID:int | GroutingLineDetailID:int | GroutingLineCode | GroutingLineName | UserID:int | UserCode"
                 + " | GoodsCode | GoodsName | GroutingMouldCode | GMouldStatusName | GroutingFlag | GroutingBatchNo:int"
-                + " | NoGroutingRreason | BarCode | LogoID:int | ScrapFlag | Remarks | OBarCode | OScrapFlag | DeliverFlag");
+                + " | NoGroutingRreason | BarCode | LogoID:int | ScrapFlag | Remarks | OBarCode | OScrapFlag | DeliverFlag | SReasonID:int");
             foreach (Piece p in Pieces().Where(p => p.Daily == daily))
             {
                 details.Rows.Add(daily["GroutingDailyID"], p.Detail["GroutingDailyDetailID"], p.Line["GroutingLineID"],
@@ -412,10 +412,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     p.Detail["UserID"], p.User?["UserCode"], p.Goods?["GoodsCode"], p.Goods?["GoodsName"],
                     p.Detail["GroutingMouldCode"], p.MouldStatus?["GMouldStatusName"], p.Detail["GroutingFlag"],
                     daily["GroutingBatchNo"], p.Reason?["DictionaryValue"], p.Detail["BarCode"], p.Detail["LogoID"],
-                    p.Detail["ScrapFlag"], p.Detail["Remarks"], p.Detail["BarCode"], p.Detail["ScrapFlag"], p.Detail["DeliverFlag"]);
+                    p.Detail["ScrapFlag"], p.Detail["Remarks"], p.Detail["BarCode"], p.Detail["ScrapFlag"], p.Detail["DeliverFlag"],
+                    KmScrap(p.Detail)?["ScrapRreasonID"]);
             }
             string message;
-            ServiceResultEntity result = Result(header, details);
+            ServiceResultEntity result = Result(header, details, KmScrapReasons());
             result.Result = Editable(daily, out message) ? 1 : 0;
             result.Message = message;
             return result;

@@ -29,7 +29,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             DesignAndView = 8,
             ExportWords1 = 16,
             ExportExcel2 = 32,
-            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2
+            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2,
+            Row = 64,
+            AdjustRowHeight = 128,
+            ShowCopyCut = 256,
         }
 
         #endregion
@@ -220,7 +223,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         #region 标识列（值为"1"/"0"等的复选框列）
 
         /// <summary>
-        /// 复选框的值不是bool时（如"1"/"0"），单击时在TrueValue和FalseValue之间切换
+        /// 复选框的值不是bool时（如"1"/"0"，没有TrueValue的整数列为1/0），单击时在TrueValue和FalseValue之间切换
         /// </summary>
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
@@ -229,7 +232,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 DataGridViewCheckBoxCell cell = this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
                 if (IsFlagCell(cell) && !cell.ReadOnly)
                 {
-                    cell.Value = Convert.ToString(cell.Value) == Convert.ToString(cell.TrueValue) ? cell.FalseValue : cell.TrueValue;
+                    cell.Value = Convert.ToString(cell.Value) == Convert.ToString(cell.TrueValue ?? 1) ? cell.FalseValue ?? 0 : cell.TrueValue ?? 1;
                 }
             }
             base.OnCellContentClick(e);
@@ -264,14 +267,43 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
             e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
             Rectangle box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
-            bool isChecked = Convert.ToString(cell.Value) == Convert.ToString(cell.TrueValue);
+            bool isChecked = Convert.ToString(cell.Value) == Convert.ToString(cell.TrueValue ?? 1);
             ControlPaint.DrawCheckBox(e.Graphics, box, isChecked ? ButtonState.Checked : ButtonState.Normal);
             e.Handled = true;
         }
 
+        /// <summary>
+        /// 复选框列的单元格换为标识单元格（设计器在加入列之后才设定列的属性）
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            DataGridViewCheckBoxColumn column = e.Column as DataGridViewCheckBoxColumn;
+            if (column != null && column.CellTemplate.GetType() == typeof(DataGridViewCheckBoxCell))
+            {
+                column.CellTemplate = new FlagCheckBoxCell();
+            }
+            base.OnColumnAdded(e);
+        }
+
+        /// <summary>
+        /// 复选框单元格：标识列的显示值与.NET相同，为值是否为TrueValue（Mono为值本身）
+        /// </summary>
+        public class FlagCheckBoxCell : DataGridViewCheckBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                if (IsFlagCell(this))
+                {
+                    return Convert.ToString(value) == Convert.ToString(this.TrueValue ?? 1);
+                }
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+        }
+
         private static bool IsFlagCell(DataGridViewCheckBoxCell cell)
         {
-            return cell != null && !cell.ThreeState && cell.TrueValue != null && !(cell.TrueValue is bool);
+            return cell != null && !cell.ThreeState && (cell.TrueValue != null ? !(cell.TrueValue is bool) : cell.Value is int);
         }
 
         #endregion

@@ -22,5 +22,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string BTN_CANCEL = "取消";
         public const string BTN_BINDBARCODE = "绑定条码(&B)";
         public const string BTN_CLEARBARCODE = "清空条码(&C)";
+        public const string TSBTN_SUSPEND = "挂起(&S)";
+        public const string TSBTN_FINISHEDCANCELHANDOVER = "撤销(&R)";
+        public const string BTN_BINDSCRAPREASON = "报损原因(&B)";
+        public const string BTN_CLEARSCRAPREASON = "清空原因(&C)";
     }
 }

@@ -65,6 +65,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 错误
             /// </summary>
             Fault = 3,
+
+            Failure = Fail,
         }
 
         /// <summary>

@@ -12,5 +12,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_PM_0104 = "选择成型线";
         public const string F_PM_0105 = "选择注浆登记";
         public const string F_PM_0202 = "选择条码";
+        public const string F_PM_2901 = "开模报损";
+        public const string F_PM_3001 = "产品挂起";
+        public const string F_PM_3101 = "品保抽查";
+        public const string F_PM_3102 = "品保抽查登记";
     }
 }

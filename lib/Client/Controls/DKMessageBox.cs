@@ -19,6 +19,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         Exception_Save_Fail,
         Exception_Save_FormatError,
         Exception_InputError,
+        DMC_E_CUSTOM,
     }
 
     /// <summary>
@@ -42,6 +43,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             { DKMessageCode.Exception_Save_Fail, "保存失败。{0}" },
             { DKMessageCode.Exception_Save_FormatError, "请输入{0}。" },
             { DKMessageCode.Exception_InputError, "【{0}】输入有误。" },
+            { DKMessageCode.DMC_E_CUSTOM, "{0}" },
         };
 
         /// <summary>
