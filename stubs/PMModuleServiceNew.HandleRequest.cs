@@ -1,57 +1,34 @@
-// Stand-in for the absent WCF server: HandleRequest of IPMModuleServiceNew, which routes each
-// request by the NameSpace and Name that the forms put in it, computed from the in-memory store.
-using Brisalin.LANLEVO.PRD.Basics.BaseResources;
+// Stand-in for the absent WCF server: the dispatcher of IPMModuleServiceNew.HandleRequest, which
+// hands each request to the stand-in's method named NameSpace_Name.
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
-using Brisalin.LANLEVO.PRD.WCF.DataModels.PMModule;
 using System;
-using System.Collections.Generic;
-using System.Data;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 
 namespace Brisalin.LANLEVO.PRD.Stubs
 {
     public partial class PMModuleServiceNew
     {
         /// <summary>
-        /// 按请求的NameSpace和Name处理
+        /// 通用请求：按NameSpace和Name交给名为“NameSpace_Name”的方法处理
         /// </summary>
         public ServiceResultEntity HandleRequest(ClientRequestEntity request)
         {
-            switch (request.NameSpace + "/" + request.Name)
+            MethodInfo route = typeof(PMModuleServiceNew).GetMethod(request.NameSpace + "_" + request.Name,
+                BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(ClientRequestEntity) }, null);
+            if (route == null)
             {
-                case "ProductionData/GetProductionData_8":
-                    return GetProductionData8(request.Properties);
-                default:
-                    return Failure(Constant.ServiceResultStatus.Fail, string.Format("没有此请求：{0}/{1}", request.NameSpace, request.Name));
+                throw new NotSupportedException("没有此请求：" + request.NameSpace + "/" + request.Name);
+            }
+            try
+            {
+                return (ServiceResultEntity)route.Invoke(this, new object[] { request });
+            }
+            catch (TargetInvocationException ex)
+            {
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
             }
         }
-
-        #region 计件一览（F_PM_2001、F_PM_2501）
-
-        /// <summary>
-        /// 工序的生产数据（同装窑车计件一览的查询），终止时间不含；带完成工序的名称
-        /// </summary>
-        private ServiceResultEntity GetProductionData8(IDictionary<string, object> properties)
-        {
-            DataTable table = new PMModuleService(_store).GetProductionData(new SearchProductionDataEntity
-            {
-                ProcedureID = (int)properties["ProcedureID"],
-                BarCode = (string)properties["BarCode"],
-                GoodsCode = (string)properties["GoodsCode"],
-                GoodsName = (string)properties["GoodsName"],
-                UserCode = (string)properties["UserCode"],
-                OrganizationID = (int)properties["OrganizationID"],
-                GoodsTypeCode = Convert.ToString(properties["GoodsTypeCode"]),
-                BeginDate = (DateTime)properties["BeginDate"],
-                EndDate = ((DateTime)properties["EndDate"]).AddTicks(-1),
-            });
-            table.Columns.Add("procedurename");
-            foreach (DataRow row in table.Rows)
-            {
-                row["procedurename"] = _store.Find("Procedure", "ProcedureID", row["ProcedureID"])["ProcedureName"];
-            }
-            return Result(table);
-        }
-
-        #endregion
     }
 }

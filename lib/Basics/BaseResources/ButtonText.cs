@@ -24,5 +24,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string BTN_CLEARBARCODE = "清空条码(&C)";
         public const string TSBTN_DISABLE = "停用(&S)";
         public const string TSBTN_APPROVER = "审批(&O)";
+        public const string TSBTN_SUSPEND = "挂起(&S)";
+        public const string TSBTN_FINISHEDCANCELHANDOVER = "撤销(&R)";
+        public const string BTN_BINDSCRAPREASON = "报损原因(&B)";
+        public const string BTN_CLEARSCRAPREASON = "清空原因(&C)";
     }
 }

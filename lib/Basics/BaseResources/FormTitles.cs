@@ -20,5 +20,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_PM_2115 = "计件撤销";
         public const string F_PM_2116 = "交坯撤销";
         public const string F_PM_2403 = "撤销产成品交接";
+        public const string F_PM_2901 = "开模报损";
+        public const string F_PM_3001 = "产品挂起";
+        public const string F_PM_3101 = "品保抽查";
+        public const string F_PM_3102 = "品保抽查登记";
     }
 }

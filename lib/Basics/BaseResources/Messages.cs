@@ -54,5 +54,20 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         /// 必须输入（{0}：项目）
         /// </summary>
         public const string MSG_CMN_W005 = "请输入{0}。";
+
+        /// <summary>
+        /// 请输入（{0}为项目）
+        /// </summary>
+        public const string W_CMN_C_003 = "请输入{0}。";
+
+        /// <summary>
+        /// 提示（{0}为内容）
+        /// </summary>
+        public const string W_CMN_C_006 = "{0}。";
+
+        /// <summary>
+        /// 行的错误（{0}为内容）
+        /// </summary>
+        public const string W_CMN_S_004 = "{0}。";
     }
 }

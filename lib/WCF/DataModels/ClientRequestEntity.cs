@@ -4,22 +4,22 @@ using System.Data;
 namespace Brisalin.LANLEVO.PRD.WCF.DataModels
 {
     /// <summary>
-    /// 客户端请求（服务端按NameSpace和Name分派）
+    /// 客户端的通用请求（服务端按NameSpace和Name分派）
     /// </summary>
     public class ClientRequestEntity
     {
         /// <summary>
-        /// 请求的业务分类
+        /// 请求的分类
         /// </summary>
         public string NameSpace { get; set; }
 
         /// <summary>
-        /// 请求的处理名
+        /// 请求的名称
         /// </summary>
         public string Name { get; set; }
 
         /// <summary>
-        /// 请求的参数
+        /// 请求的参数（未设定的参数为不限）
         /// </summary>
         public Dictionary<string, object> Properties { get; } = new Dictionary<string, object>();
 
