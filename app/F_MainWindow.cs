@@ -44,6 +44,22 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                 }
             }
             #endregion
+
+            #region 菜单：盘点与清理
+            AddDialog(this.tsmiCounts, "新建在产盘点单", () => new F_PM_2102());
+            AddSheets(this.tsmiCounts, "编辑在产盘点单", "InChecked", row => new F_PM_2102((int)row["InCheckedID"],
+                Convert.ToString(row["Remarks"]), Convert.ToString(row["InCheckedName"])));
+            AddDialog(this.tsmiCounts, "在产条码扫描盘点", () => new F_PM_2103());
+            AddDialog(this.tsmiCounts, "新建坯体盘点单", () => new F_PM_2602());
+            AddSheets(this.tsmiCounts, "编辑坯体盘点单", "GBChecked", row => new F_PM_2602((int)row["GBCheckedID"]));
+            AddDialog(this.tsmiCounts, "坯体条码扫描盘点", () => new F_PM_2603());
+            AddDialog(this.tsmiCounts, FormTitles.F_PM_2105, () => new F_PM_2105());
+            AddDialog(this.tsmiCounts, FormTitles.F_PM_2106, () => new F_PM_2106());
+            AddDialog(this.tsmiCounts, FormTitles.F_PM_2107, () => new F_PM_2107());
+            AddScreen(this.tsmiCounts, FormTitles.F_PM_2108, () => F_PM_2108.Instance);
+            AddScreen(this.tsmiCounts, FormTitles.F_PM_2110, () => F_PM_2110.Instance);
+            AddScreen(this.tsmiCounts, FormTitles.F_PM_2112, () => F_PM_2112.Instance);
+            #endregion
         }
 
         /// <summary>
@@ -54,6 +70,42 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             ToolStripMenuItem item = new ToolStripMenuItem(title);
             item.Click += (sender, e) => OpenScreen(screen());
             menu.DropDownItems.Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// 在菜单中加入一个对话框（模式窗口）
+        /// </summary>
+        public ToolStripMenuItem AddDialog(ToolStripMenuItem menu, string title, Func<Form> dialog)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(title);
+            item.Click += (sender, e) =>
+            {
+                using (Form form = dialog())
+                {
+                    form.ShowDialog(this);
+                }
+            };
+            menu.DropDownItems.Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// 在菜单中加入一个子菜单：打开菜单时列出该表的有效盘点单，每项打开该盘点单的对话框
+        /// </summary>
+        public ToolStripMenuItem AddSheets(ToolStripMenuItem menu, string title, string tableName, Func<DataRow, Form> dialog)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(title);
+            menu.DropDownItems.Add(item);
+            menu.DropDownOpening += (sender, e) =>
+            {
+                item.DropDownItems.Clear();
+                foreach (DataRow row in Program.Store[tableName].Select("ValueFlag = '1'", tableName + "No"))
+                {
+                    DataRow sheet = row;
+                    AddDialog(item, sheet[tableName + "No"] + " " + sheet[tableName == "GBChecked" ? "GBCheckName" : "InCheckedName"], () => dialog(sheet));
+                }
+            };
             return item;
         }
 

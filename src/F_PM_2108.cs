@@ -25,7 +25,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             this.btnClearCondition.Text = ButtonText.BTN_CLEARCONDITION;
 
             this.gbxCondition.Text = "查询条件";
-            this.Text = BaseResources.FormTitles.F_PM_2108;
+            this.Text = FormTitles.F_PM_2108;
         }
 
         /// <summary>

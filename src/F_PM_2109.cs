@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.Controls;
-using Brisalin.LANLEVO.PRD.Client.Controls.Dialog;
 using Brisalin.LANLEVO.PRD.Client.Controls.SearchTextBox;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.Client.DataModels;

@@ -91,6 +91,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             get { return this.Text; }
             set { this.Text = value; }
         }
+        /// <summary>
+        /// 不能输入的字符（正则表达式，设计器设定值）
+        /// </summary>
+        public string RejectCharsPattern { get; set; }
     }
 
     /// <summary>
@@ -121,6 +125,29 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// 背景色
         /// </summary>
         public Color BackgroundColor { get; set; } = SystemColors.Window;
+
+        /// <summary>
+        /// 选中的值；设定时与.NET相同，按值的文本找项目（Mono按Equals比较，数值找不到文本列的项目）
+        /// </summary>
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set
+            {
+                base.SelectedValue = value;
+                if (this.SelectedIndex < 0 && value != null && !string.IsNullOrEmpty(this.ValueMember))
+                {
+                    for (int i = 0; i < this.Items.Count; i++)
+                    {
+                        if (System.Convert.ToString(FilterItemOnProperty(this.Items[i], this.ValueMember)) == System.Convert.ToString(value))
+                        {
+                            this.SelectedIndex = i;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
     }
 
     /// <summary>

@@ -29,7 +29,14 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             DesignAndView = 8,
             ExportWords1 = 16,
             ExportExcel2 = 32,
-            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2
+            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2,
+            ColumnHeader = 64,
+            RowHeader = 128,
+            Cell = 256,
+            ExportToExcel = 512,
+            CollapseAndExpand = 1024,
+            CMVF_FildToFilter = 2048,
+            CMVF_ChangeCellValue = 4096
         }
 
         #endregion

@@ -22,5 +22,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string BTN_CANCEL = "取消";
         public const string BTN_BINDBARCODE = "绑定条码(&B)";
         public const string BTN_CLEARBARCODE = "清空条码(&C)";
+        public const string TSBTN_CLEARSELECTED = "清除选定(&D)";
+        public const string TSBTN_CLEARALL = "批量清除(&B)";
+        public const string TSBTN_RESETSELECTEDDATA = "恢复选定(&R)";
+        public const string TSBTN_RESETDATA = "恢复数据(&B)";
+        public const string BTN_REPLACE = "替换(&R)";
+        public const string BTN_CANCELBINDBARCODE = "取消绑定(&U)";
     }
 }

@@ -55,6 +55,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 失败
             /// </summary>
             Fail = 1,
+            Failed = Fail,
 
             /// <summary>
             /// 警告

@@ -12,5 +12,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_PM_0104 = "选择成型线";
         public const string F_PM_0105 = "选择注浆登记";
         public const string F_PM_0202 = "选择条码";
+        public const string F_PM_2105 = "注浆变更";
+        public const string F_PM_2106 = "损坯撤销";
+        public const string F_PM_2107 = "公坯设定";
+        public const string F_PM_2108 = "清除在产残留数据";
+        public const string F_PM_2110 = "清除在产回收站残留数据";
+        public const string F_PM_2112 = "清除在产临时数据";
+        public const string F_PM_2114 = "恢复在产临时数据-批量恢复";
     }
 }

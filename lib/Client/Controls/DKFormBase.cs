@@ -31,5 +31,13 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         {
             return AsyncRunner.Run(this, method);
         }
+
+        /// <summary>
+        /// 执行服务调用（结果为object），执行中显示等待光标。异常由调用方处理。
+        /// </summary>
+        protected object DoAsync(Basics.BaseControls.BaseAsyncMethod method)
+        {
+            return AsyncRunner.Run(this, () => method());
+        }
     }
 }

@@ -19,6 +19,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         Exception_Save_Fail,
         Exception_Save_FormatError,
         Exception_InputError,
+        Save,
+        AlertMessage,
     }
 
     /// <summary>
@@ -42,6 +44,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             { DKMessageCode.Exception_Save_Fail, "保存失败。{0}" },
             { DKMessageCode.Exception_Save_FormatError, "请输入{0}。" },
             { DKMessageCode.Exception_InputError, "【{0}】输入有误。" },
+            { DKMessageCode.Save, "保存成功。" },
+            { DKMessageCode.AlertMessage, "{0}" },
         };
 
         /// <summary>
