@@ -24,6 +24,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiRewardPenalty = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiPiecework = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiProductionData = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiCounts = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -35,7 +36,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiInspection,
             this.tsmiRewardPenalty,
             this.tsmiPiecework,
-            this.tsmiProductionData});
+            this.tsmiProductionData,
+            this.tsmiCounts});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1024, 25);
@@ -60,14 +62,21 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.tsmiRewardPenalty.Name = "tsmiRewardPenalty";
             this.tsmiRewardPenalty.Text = "进度奖惩(&R)";
+            // 
             // tsmiPiecework
             // 
             this.tsmiPiecework.Name = "tsmiPiecework";
             this.tsmiPiecework.Text = "计件(&P)";
+            // 
             // tsmiProductionData
             // 
             this.tsmiProductionData.Name = "tsmiProductionData";
             this.tsmiProductionData.Text = "生产数据(&D)";
+            // 
+            // tsmiCounts
+            // 
+            this.tsmiCounts.Name = "tsmiCounts";
+            this.tsmiCounts.Text = "盘点与清理(&C)";
             // 
             // F_MainWindow
             // 
@@ -95,5 +104,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         private System.Windows.Forms.ToolStripMenuItem tsmiRewardPenalty;
         private System.Windows.Forms.ToolStripMenuItem tsmiPiecework;
         private System.Windows.Forms.ToolStripMenuItem tsmiProductionData;
+        private System.Windows.Forms.ToolStripMenuItem tsmiCounts;
     }
 }

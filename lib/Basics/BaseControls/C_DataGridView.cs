@@ -38,6 +38,13 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             Row = 1024,
             AdjustRowHeight = 2048,
             ShowCopyCut = 4096,
+            ColumnHeader = 8192,
+            RowHeader = 16384,
+            Cell = 32768,
+            ExportToExcel = 65536,
+            CollapseAndExpand = 131072,
+            CMVF_FildToFilter = 262144,
+            CMVF_ChangeCellValue = 524288,
         }
 
         #endregion

@@ -20,6 +20,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         Exception_Save_FormatError,
         Exception_InputError,
         DMC_E_CUSTOM,
+        Save,
+        AlertMessage,
     }
 
     /// <summary>
@@ -44,6 +46,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             { DKMessageCode.Exception_Save_FormatError, "请输入{0}。" },
             { DKMessageCode.Exception_InputError, "【{0}】输入有误。" },
             { DKMessageCode.DMC_E_CUSTOM, "{0}" },
+            { DKMessageCode.Save, "保存成功。" },
+            { DKMessageCode.AlertMessage, "{0}" },
         };
 
         /// <summary>
