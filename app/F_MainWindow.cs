@@ -43,6 +43,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                         break;
                 }
             }
+            AddScreen(this.tsmiScrap, FormTitles.F_PM_1101, () => F_PM_1101.Instance);
+            AddScreen(this.tsmiScrap, FormTitles.F_PM_2701, () => F_PM_2701.Instance);
             #endregion
         }
 

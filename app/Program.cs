@@ -48,6 +48,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             PMModuleProxyNew.Service = new PMModuleServiceNew(store);
             CommonModuleProxy.Service = new CommonModuleService(store);
             SystemModuleProxy.Service = new SystemModuleService(store);
+            HRModuleProxy.Service = new HRModuleService(store);
         }
 
         /// <summary>

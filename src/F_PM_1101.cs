@@ -24,9 +24,10 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         #region 全局变量
 
         /// <summary>
-        /// The grade ID that a row must carry before the approve button opens F_PM_1103 for it.
+        /// The grade type that a row must carry before the approve button opens F_PM_1103 for it:
+        /// the scrap type that F_PM_1102 gives every report.
         /// </summary>
-        private int _goodsLevelTypeID = Convert.ToInt32(Constant.GoodsLevelType.Secondary);
+        private int _goodsLevelTypeID = Convert.ToInt32(Constant.GoodsLevelType.ScrapProduct);
         /// <summary>
         /// Set only when the search button is clicked. The refreshes after add, edit and approve
         /// reuse this value, but they read every text filter live from the form.
@@ -361,7 +362,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                     int scrapproductid = Convert.ToInt32(row.Cells["ScrapProductID"].Value);
                     string goodsleveltypeid = row.Cells["GoodsLevelTypeID"].Value.ToString();
 
-                    // Approval only opens for rows whose product grade equals the secondary grade
+                    // Approval only opens for rows whose product grade type equals the scrap type
                     // in _goodsLevelTypeID. Any other row returns here with no message. The cell
                     // value is compared as text against the number's string form.
                     if (goodsleveltypeid != _goodsLevelTypeID.ToString())

@@ -46,6 +46,11 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         private int _spId;
         private int _formModeType;
         private ScrapProductEntity _auditEntity = null;
+
+        /// <summary>
+        /// 复核的是成型报损（F_PM_2701、F_PM_2702的记录），否则为产品报损
+        /// </summary>
+        public bool IsGroutingScrap { get; set; }
         #endregion
 
         #region Event Handler
@@ -128,7 +133,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                     _auditEntity.AuditStatus = (int)AuditStatusEnum.NG;
                 }
                 //执行复核
-                int result = Convert.ToInt32(this.DoAsync(() => PMModuleProxy.Service.AuditScrapProduct(_auditEntity)));
+                int result = Convert.ToInt32(this.DoAsync(() => IsGroutingScrap ? AuditGroutingScrapProduct() : PMModuleProxy.Service.AuditScrapProduct(_auditEntity)));
 
                 //复核成功
                 if (result > 0)
@@ -178,7 +183,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                 _auditEntity.BarCode = _barCode;
 
                 //执行查询
-                DataSet result = PMModuleProxy.Service.GetScrapProduct(_auditEntity);
+                DataSet result = IsGroutingScrap ? GetGroutingScrapProduct() : PMModuleProxy.Service.GetScrapProduct(_auditEntity);
                 if (result != null)
                 {
                     if (result.Tables.Count != 0)
@@ -304,6 +309,35 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             {
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// 获取成型报损的记录
+        /// </summary>
+        private DataSet GetGroutingScrapProduct()
+        {
+            ClientRequestEntity cre = new ClientRequestEntity();
+            cre.NameSpace = "GroutingScrapProduct";
+            cre.Name = "GetGroutingScrapProduct";
+            cre.Properties["ScrapProductID"] = _spId;
+            return PMModuleProxyNew.Service.HandleRequest(cre).Data;
+        }
+
+        /// <summary>
+        /// 成型报损的复核
+        /// </summary>
+        private int AuditGroutingScrapProduct()
+        {
+            ClientRequestEntity cre = new ClientRequestEntity();
+            cre.NameSpace = "GroutingScrapProduct";
+            cre.Name = "AuditGroutingScrapProduct";
+            cre.Properties["ScrapProductID"] = _auditEntity.ScrapProductID;
+            cre.Properties["AuditStatus"] = _auditEntity.AuditStatus;
+            cre.Properties["Auditor"] = _auditEntity.Auditor;
+            cre.Properties["AuditDate"] = _auditEntity.AuditlDate;
+            cre.Properties["AuditOpinion"] = _auditEntity.AuditOpinion;
+            cre.Properties["OPTimeStamp"] = _auditEntity.OPTimeStamp;
+            return (int)PMModuleProxyNew.Service.HandleRequest(cre).Result;
         }
         #endregion
     }

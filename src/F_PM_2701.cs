@@ -371,7 +371,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                     // The id is converted from the raw cell value, unlike the edit paths, which
                     // convert its string form.
                     int scrapProductID = Convert.ToInt32(dr.Cells["ScrapProductID"].Value);
-                    F_PM_2703 f_PM_2703 = new F_PM_2703(barCode, 0, scrapProductID);
+                    F_PM_1103 f_PM_2703 = new F_PM_1103(barCode, 0, scrapProductID) { IsGroutingScrap = true };
                     if (f_PM_2703.ShowDialog().Equals(DialogResult.OK))
                     {
                         this.dgvScrapProduct.DataSource = null;

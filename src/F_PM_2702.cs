@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
-using Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
+using static Brisalin.LANLEVO.PRD.Basics.BaseResources.Constant;
 using Brisalin.LANLEVO.PRD.Client.CommonModule;
 using Brisalin.LANLEVO.PRD.WCF.DataModels;
 using Brisalin.LANLEVO.PRD.WCF.Proxys;
@@ -157,6 +157,9 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                             , MessageBoxIcon.Warning
                             , MessageBoxDefaultButton.Button1);
 
+                        // The product of an earlier lookup must not stay chosen for the save.
+                        _barCodeRow = null;
+                        this.txtBarCode.Text = "";
                         this.txtBarCode.Focus();
                         return;
                     }
@@ -331,7 +334,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             try
             {
                 string barCode = this.txtBarCode.Text;
-                F_PM_1103 fr_review = new F_PM_1103(barCode, 1, this._editSPId);
+                F_PM_1103 fr_review = new F_PM_1103(barCode, 1, this._editSPId) { IsGroutingScrap = true };
                 DialogResult dr = fr_review.ShowDialog();
             }
             catch (Exception ex)

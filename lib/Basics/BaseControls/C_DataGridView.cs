@@ -29,7 +29,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             DesignAndView = 8,
             ExportWords1 = 16,
             ExportExcel2 = 32,
-            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2
+            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2,
+            CUSTOMER_MENU = 64,
+            GROUP = 128,
+            CloumnConfig = 256,
+            CopyAll = 512,
+            ConverToXml = 1024,
         }
 
         #endregion

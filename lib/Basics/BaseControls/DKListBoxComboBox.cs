@@ -1,3 +1,4 @@
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -22,6 +23,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// 背景色
         /// </summary>
         public Color BackgroundColor { get; set; } = SystemColors.Window;
+
+        /// <summary>
+        /// 绑定的表
+        /// </summary>
+        public new DataTable DataSource
+        {
+            get { return base.DataSource as DataTable; }
+            set { base.DataSource = value; }
+        }
 
         /// <summary>
         /// 选中项目的值，设为null时清除选择

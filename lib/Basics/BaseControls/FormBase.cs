@@ -14,6 +14,16 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     public class FormBase : Form
     {
         /// <summary>
+        /// 是否保存画面大小
+        /// </summary>
+        public bool IsSaveFormSize { get; set; }
+
+        /// <summary>
+        /// 是否显示状态栏的大小调整手柄
+        /// </summary>
+        public bool StatusSizingGrip { get; set; }
+
+        /// <summary>
         /// 执行服务调用，执行中显示等待光标。异常由调用方处理。
         /// </summary>
         protected object DoAsync(BaseAsyncMethod method)

@@ -22,5 +22,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string BTN_CANCEL = "取消";
         public const string BTN_BINDBARCODE = "绑定条码(&B)";
         public const string BTN_CLEARBARCODE = "清空条码(&C)";
+        public const string TSBTN_AUDIT = "审核(&V)";
+        public const string TSBTN_FINISHEDCANCELHANDOVER = "撤销(&R)";
+        public const string BTN_VIEWAPPROVER = "查看审核(&V)";
     }
 }

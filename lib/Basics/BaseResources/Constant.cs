@@ -81,6 +81,27 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 编辑
             /// </summary>
             Edit = 1,
+
+            New = Add,
+            ADD = Add,
+            Eedit = Edit,
+            UPDATE = Edit,
+        }
+
+        /// <summary>
+        /// 产品等级类别
+        /// </summary>
+        public enum GoodsLevelType
+        {
+            /// <summary>
+            /// 废品（产品报损）
+            /// </summary>
+            ScrapProduct = 6,
+
+            /// <summary>
+            /// 成型报损
+            /// </summary>
+            KTC = 7,
         }
     }
 }
