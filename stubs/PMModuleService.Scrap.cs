@@ -52,26 +52,26 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 }
                 row["LogoID"] = scrap["LogoID"];
                 DataRow line = _store.Find("ProductionLine", "ProductionLineID", scrap["ProductionLineID"]);
-                row["ProductionLineCode"] = line?["ProductionLineCode"];
-                row["ProductionLineName"] = line?["ProductionLineName"];
+                row["ProductionLineCode"] = line?["ProductionLineCode"] ?? DBNull.Value;
+                row["ProductionLineName"] = line?["ProductionLineName"] ?? DBNull.Value;
                 DataRow done = _store.Find("Procedure", "ProcedureID", scrap["ProcedureID"]);
-                row["ProcedureCode"] = done?["ProcedureCode"];
-                row["ProcedureName"] = done?["ProcedureName"];
+                row["ProcedureCode"] = done?["ProcedureCode"] ?? DBNull.Value;
+                row["ProcedureName"] = done?["ProcedureName"] ?? DBNull.Value;
                 DataRow respon = _store.Rows("ResponProcedure", "ScrapProductID", scrap["ScrapProductID"]).FirstOrDefault(r => "1".Equals(r["ValueFlag"]));
                 DataRow responProcedure = respon == null ? null : _store.Find("Procedure", "ProcedureID", respon["ProcedureID"]);
-                row["ResponProcedureID"] = respon?["ResponProcedureID"];
-                row["ResponProcedureCode"] = responProcedure?["ProcedureCode"];
-                row["ResponProcedureName"] = responProcedure?["ProcedureName"];
+                row["ResponProcedureID"] = respon?["ResponProcedureID"] ?? DBNull.Value;
+                row["ResponProcedureCode"] = responProcedure?["ProcedureCode"] ?? DBNull.Value;
+                row["ResponProcedureName"] = responProcedure?["ProcedureName"] ?? DBNull.Value;
                 DataRow user = _store.Find("User", "UserID", scrap["ResponUserID"]);
-                row["UserID"] = user?["UserID"];
-                row["UserCode"] = user?["UserCode"];
-                row["UserName"] = user?["UserName"];
-                row["CreateUser"] = _store.Find("User", "UserID", scrap["CreateUserID"])?["UserCode"];
-                row["UName"] = _store.Find("User", "UserID", scrap["Auditor"])?["UserName"];
+                row["UserID"] = user?["UserID"] ?? DBNull.Value;
+                row["UserCode"] = user?["UserCode"] ?? DBNull.Value;
+                row["UserName"] = user?["UserName"] ?? DBNull.Value;
+                row["CreateUser"] = _store.Find("User", "UserID", scrap["CreateUserID"])?["UserCode"] ?? DBNull.Value;
+                row["UName"] = _store.Find("User", "UserID", scrap["Auditor"])?["UserName"] ?? DBNull.Value;
                 DataRow level = _store.Find("GoodsLevel", "GoodsLevelID", scrap["GoodsLevelID"]);
-                row["GoodsLevelName"] = level?["GoodsLevelName"];
-                row["GoodsLevelTypeID"] = level?["GoodsLevelTypeID"];
-                row["AuditStatusName"] = _store.Find("AuditStatus", "AuditStatusID", scrap["AuditStatus"])?["AuditStatusName"];
+                row["GoodsLevelName"] = level?["GoodsLevelName"] ?? DBNull.Value;
+                row["GoodsLevelTypeID"] = level?["GoodsLevelTypeID"] ?? DBNull.Value;
+                row["AuditStatusName"] = _store.Find("AuditStatus", "AuditStatusID", scrap["AuditStatus"])?["AuditStatusName"] ?? DBNull.Value;
                 if (Matches(e, row))
                 {
                     table.Rows.Add(row);
@@ -94,7 +94,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 条码能否报损："1:"可以；"2:"不在产；"0:"已有未驳回的报损记录；"3:工序名"登录的工号不能进行产品所在的工序
+        /// 条码能否报损："1:"可以；"2:"不在产；"0:"已有未驳回的报损记录；"3:工序名"登录的工号是工人而不能进行产品所在的工序
         /// </summary>
         public string ScrapProductChack(string barCode)
         {
@@ -108,7 +108,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 return "0:";
             }
             object userID = LogInUserInfo.CurrentUser.CurrentUserEntity.UserID;
-            if (!_store.Rows("ProcedureUser", "ProcedureID", piece["ProcedureID"]).Any(r => userID.Equals(r["UserID"])))
+            if (_store.Rows("ProcedureUser", "UserID", userID).Any()
+                && !_store.Rows("ProcedureUser", "ProcedureID", piece["ProcedureID"]).Any(r => userID.Equals(r["UserID"])))
             {
                 return "3:" + _store.Find("Procedure", "ProcedureID", piece["ProcedureID"])["ProcedureName"];
             }
@@ -135,10 +136,12 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataRow procedure = _store.Find("Procedure", "ProcedureID", piece["ProcedureID"]);
                 row["BarCode"] = barCode;
                 row["ProductionLineID"] = piece["ProductionLineID"];
-                row["ProductionLineCode"] = line?["ProductionLineCode"];
-                row["ProductionLineName"] = line?["ProductionLineName"];
+                row["ProductionLineCode"] = line?["ProductionLineCode"] ?? DBNull.Value;
+                row["ProductionLineName"] = line?["ProductionLineName"] ?? DBNull.Value;
                 row["IsPublicBody"] = piece["IsPublicBody"];
-                row["IsReFire"] = Convert.ToString(piece["IsReFire"]) == "1" ? "1" : "0";
+                // 经过重烧装窑（工序类型6）的为重烧品
+                row["IsReFire"] = _store.Rows("ProductionData", "BarCode", barCode)
+                    .Any(r => 6.Equals(_store.Find("Procedure", "ProcedureID", r["ProcedureID"])["ModelType"])) ? "1" : "0";
                 row["SpecialRepairFlag"] = piece.IsNull("SpecialRepairFlag") ? 0 : piece["SpecialRepairFlag"];
                 row["ProcedureID"] = procedure["ProcedureID"];
                 row["ProcedureCode"] = procedure["ProcedureCode"];

@@ -66,15 +66,15 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     row[column] = scrap[column];
                 }
                 row["ScrapTypeName"] = "0".Equals(scrap["ScrapType"]) ? "开模" : "成型";
-                row["ScrapReason"] = row["Rreason"] = _store.Find("ScrapReason", "ScrapReasonID", scrap["ScrapRreasonID"])?["ScrapReason"];
+                row["ScrapReason"] = row["Rreason"] = _store.Find("ScrapReason", "ScrapReasonID", scrap["ScrapRreasonID"])?["ScrapReason"] ?? DBNull.Value;
                 DataRow user = _store.Find("User", "UserID", scrap["ResponUserID"]);
-                row["ResponUserCode"] = row["UserCode"] = user?["UserCode"];
-                row["ResponUserName"] = row["UserName"] = user?["UserName"];
+                row["ResponUserCode"] = row["UserCode"] = user?["UserCode"] ?? DBNull.Value;
+                row["ResponUserName"] = row["UserName"] = user?["UserName"] ?? DBNull.Value;
                 row["UserID"] = scrap["ResponUserID"];
-                row["AuditStatusName"] = _store.Find("AuditStatus", "AuditStatusID", scrap["AuditStatus"])?["AuditStatusName"];
-                row["UName"] = _store.Find("User", "UserID", scrap["Auditor"])?["UserName"];
-                row["BackOutUserCode"] = _store.Find("User", "UserID", scrap["BackOutUserID"])?["UserCode"];
-                row["GoodsLevelTypeID"] = _store.Find("GoodsLevel", "GoodsLevelID", scrap["GoodsLevelID"])?["GoodsLevelTypeID"];
+                row["AuditStatusName"] = _store.Find("AuditStatus", "AuditStatusID", scrap["AuditStatus"])?["AuditStatusName"] ?? DBNull.Value;
+                row["UName"] = _store.Find("User", "UserID", scrap["Auditor"])?["UserName"] ?? DBNull.Value;
+                row["BackOutUserCode"] = _store.Find("User", "UserID", scrap["BackOutUserID"])?["UserCode"] ?? DBNull.Value;
+                row["GoodsLevelTypeID"] = _store.Find("GoodsLevel", "GoodsLevelID", scrap["GoodsLevelID"])?["GoodsLevelTypeID"] ?? DBNull.Value;
                 // 成型报损的责任为责任工号下的员工（无责任工序）
                 row["ResponType"] = 2;
                 if ((id == null || Same(id, row["ScrapProductID"])) && (status == null || Same(status, row["AuditStatus"]))
@@ -211,7 +211,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Fail, Result = -500 };
             }
             scrap["AuditStatus"] = Value(request, "AuditStatus");
-            scrap["Auditor"] = Value(request, "Auditor");
+            scrap["Auditor"] = Value(request, "Auditor") ?? DBNull.Value;
             scrap["AuditDate"] = Value(request, "AuditDate") ?? DBNull.Value;
             scrap["AuditOpinion"] = Text(request, "AuditOpinion");
             scrap["OPTimeStamp"] = DateTime.Now;

@@ -30,6 +30,25 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     /// </summary>
     public class C_DateTimePicker : DateTimePicker
     {
+        /// <summary>
+        /// 文本：设定日期的文本时选中该日期（Mono只接受显示格式的文本）
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                System.DateTime date;
+                if (System.DateTime.TryParse(value, out date))
+                {
+                    this.Value = date;
+                }
+                else
+                {
+                    base.Text = value;
+                }
+            }
+        }
     }
 
     /// <summary>

@@ -12,12 +12,32 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public DKListBoxComboBox()
         {
             ListItemPainter.Attach(this);
+            this.ListBox = new ItemList(this);
         }
 
         /// <summary>
-        /// 下拉部分的列表
+        /// 下拉部分的列表（选中的项目即下拉框选中的项目）
         /// </summary>
-        public ListBox ListBox { get; } = new ListBox();
+        public ListBox ListBox { get; }
+
+        /// <summary>
+        /// 下拉部分的列表：选中位置同下拉框
+        /// </summary>
+        private class ItemList : ListBox
+        {
+            private readonly ComboBox _owner;
+
+            public ItemList(ComboBox owner)
+            {
+                _owner = owner;
+            }
+
+            public override int SelectedIndex
+            {
+                get { return _owner.SelectedIndex; }
+                set { _owner.SelectedIndex = value; }
+            }
+        }
 
         /// <summary>
         /// 背景色
