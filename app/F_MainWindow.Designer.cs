@@ -25,6 +25,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiPiecework = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiProductionData = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiCounts = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiScrap = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -37,7 +38,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiRewardPenalty,
             this.tsmiPiecework,
             this.tsmiProductionData,
-            this.tsmiCounts});
+            this.tsmiCounts,
+            this.tsmiScrap});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1024, 25);
@@ -77,6 +79,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.tsmiCounts.Name = "tsmiCounts";
             this.tsmiCounts.Text = "盘点与清理(&C)";
+            // tsmiScrap
+            // 
+            this.tsmiScrap.Name = "tsmiScrap";
+            this.tsmiScrap.Text = "报损(&S)";
             // 
             // F_MainWindow
             // 
@@ -105,5 +111,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         private System.Windows.Forms.ToolStripMenuItem tsmiPiecework;
         private System.Windows.Forms.ToolStripMenuItem tsmiProductionData;
         private System.Windows.Forms.ToolStripMenuItem tsmiCounts;
+        private System.Windows.Forms.ToolStripMenuItem tsmiScrap;
     }
 }

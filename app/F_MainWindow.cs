@@ -90,6 +90,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             AddScreen(this.tsmiCounts, FormTitles.F_PM_2108, () => F_PM_2108.Instance);
             AddScreen(this.tsmiCounts, FormTitles.F_PM_2110, () => F_PM_2110.Instance);
             AddScreen(this.tsmiCounts, FormTitles.F_PM_2112, () => F_PM_2112.Instance);
+            AddScreen(this.tsmiScrap, FormTitles.F_PM_1101, () => F_PM_1101.Instance);
+            AddScreen(this.tsmiScrap, FormTitles.F_PM_2701, () => F_PM_2701.Instance);
             #endregion
         }
 

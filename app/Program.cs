@@ -50,6 +50,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             CommonModuleProxy.Service = new CommonModuleService(store);
             SystemModuleProxy.Service = new SystemModuleService(store);
             PCModuleProxy.Service = new PCModuleService(store);
+            HRModuleProxy.Service = new HRModuleService(store);
         }
 
         /// <summary>

@@ -179,7 +179,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             {
                 return new ServiceResultEntity { Result = -1 };
             }
-            if ("1".Equals(scrap["SettlementFlag"]))
+            if (1.Equals(scrap["SettlementFlag"]))
             {
                 return new ServiceResultEntity { Result = -200, Message = "此产品的损坯已经结算，不能撤销。" };
             }
@@ -345,7 +345,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         private bool PendingScrap(DataRow piece)
         {
-            return _store.Rows("ScrapProduct", "BarCode", piece["BarCode"]).Any(s => "1".Equals(s["ValueFlag"]) && "0".Equals(s["AuditStatus"]));
+            return _store.Rows("ScrapProduct", "BarCode", piece["BarCode"]).Any(s => "1".Equals(s["ValueFlag"]) && 0.Equals(s["AuditStatus"]));
         }
 
         /// <summary>

@@ -138,9 +138,18 @@ namespace Brisalin.LANLEVO.PRD.Stubs
 
         #region 品等、返工工序、设定
 
+        /// <summary>
+        /// 修正可选的品等（DefectFlagID为品等ID）；废品和损坯由报损处理，不在其中
+        /// </summary>
         public DataSet GetGoodsLevelData()
         {
-            return new DataSet { Tables = { _store["GoodsLevel"].Copy() } };
+            DataTable table = DataStore.NewTable("GoodsLevel", "DefectFlagID:int | DefectFlagName | GoodsLevelTypeID:int");
+            foreach (DataRow level in _store["GoodsLevel"].Select(string.Format("ValueFlag = '1' AND GoodsLevelTypeID NOT IN ({0}, {1})",
+                (int)Constant.GoodsLevelType.ScrapProduct, (int)Constant.GoodsLevelType.KTC), "GoodsLevelID"))
+            {
+                table.Rows.Add(level["GoodsLevelID"], level["GoodsLevelName"], level["GoodsLevelTypeID"]);
+            }
+            return new DataSet { Tables = { table } };
         }
 
         public DataSet GetReworkProcedureByProcedureID(int procedureID)
@@ -203,7 +212,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             DataRow goods = GetGoodsInfoBybarcode(barCode).Tables[0].Rows.Cast<DataRow>().FirstOrDefault();
             DataRow grouting = GetGroutingProducttByBarCode(barCode).Tables[0].Rows.Cast<DataRow>().FirstOrDefault();
             DataRow onCar = Records(barCode).LastOrDefault(r => !r.IsNull("KilnCarID"));
-            production.Rows.Add(data["CreateTime"], _store.Find("GoodsLevel", "DefectFlagID", data["DefectFlagID"])?["GoodsLevelTypeID"], barCode,
+            production.Rows.Add(data["CreateTime"], _store.Find("GoodsLevel", "GoodsLevelID", data["DefectFlagID"])?["GoodsLevelTypeID"], barCode,
                 goods?["GoodsID"], goods?["GoodsCode"], goods?["GoodsName"], data["DefectFlagID"], data["ReworkProcedureID"], data["Remarks"],
                 data["UserID"], user?["UserCode"], user?["UserName"], _store.Find("KilnCar", "KilnCarID", onCar?["KilnCarID"])?["KilnCarCode"],
                 _store.Find("Kiln", "KilnID", onCar?["KilnID"])?["KilnCode"], onCar == null ? null : Position(onCar["KilnCarPosition"]),

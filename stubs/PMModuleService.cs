@@ -174,7 +174,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     data["Remarks"], kiln?["KilnCode"], kiln?["KilnName"], car?["KilnCarCode"], car?["KilnCarName"],
                     data["KilnCarPosition"], Position(data["KilnCarPosition"]),
                     logo == null ? null : string.Format("{0}[{1}]", logo["LogoName"], logo["LogoCode"]),
-                    _store.Find("GoodsLevel", "DefectFlagID", data["DefectFlagID"])?["DefectFlagName"]);
+                    _store.Find("GoodsLevel", "GoodsLevelID", data["DefectFlagID"])?["GoodsLevelName"]);
             }
             return table;
         }

@@ -79,7 +79,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(sheet, "btnSave");
             DataRow saved = _store["InChecked"].Select("InCheckedName = '修坯盘点'").Single();
             Assert.Equal("盘点工序: P02", saved["Remarks"]);
-            Assert.Equal(new[] { "10000000005", "21100000001", "21100000003" }, Codes("InCheckedDetail", "InCheckedID = " + saved["InCheckedID"]));
+            Assert.Equal(new[] { "10000000005", "20000000004", "20000000006", "21100000001", "21100000003" }, Codes("InCheckedDetail", "InCheckedID = " + saved["InCheckedID"]));
             Assert.Equal(new object[] { 4 }, _store.Rows("InCheckedUser", "InCheckedID", saved["InCheckedID"]).Select(r => r["UserID"]));
 
             F_PM_2102 edit = Show(new F_PM_2102(1, "备注", "六月在产盘点"));
@@ -114,7 +114,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(Ui.Ok);
             Ui.Click(sheet, "btnSave");
             DataRow saved = _store["GBChecked"].Select("GBCheckName = '二号楼坯体'").Single();
-            Assert.Equal(new[] { "21100000001", "21100000002", "21100000003", "21100000004", "21100000005" },
+            Assert.Equal(new[] { "20000000001", "20000000002", "20000000004", "20000000005", "20000000006", "20000000008",
+                "21100000001", "21100000002", "21100000003", "21100000004", "21100000005" },
                 Codes("GBCheckedDetail", "GBCheckedID = " + saved["GBCheckedID"]));
             Assert.Equal(new object[] { 5, 1 }, _store.Rows("GBCheckedUser", "GBCheckedID", saved["GBCheckedID"]).Select(r => r["UserID"]));
 

@@ -78,15 +78,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
             DataGridView grid = Ui.Get<DataGridView>(scrap, "dgvDetail");
             Assert.Equal("L01(3)", Ui.Get<TextBox>(scrap, "txtGrouting").Text);
             Ui.Tick(grid, 1, "ScrapFlag");
+            int seeded = _store["GroutingScrapProduct"].Rows.Count;
             Ui.Click(scrap, "btnSave");
             Assert.Equal("报损原因为空。", grid.Rows[1].ErrorText);
-            Assert.Empty(_store["GroutingScrapProduct"].Rows);
+            Assert.Equal(seeded, _store["GroutingScrapProduct"].Rows.Count);
 
             Ui.Click(scrap, "btnBindBarCode");
             Ui.Answer(Ui.Ok);
             Ui.Click(scrap, "btnSave");
             Assert.Equal(new[] { "开模报损保存成功。" }, Ui.Messages);
-            DataRow saved = _store["GroutingScrapProduct"].Rows.Cast<DataRow>().Single();
+            DataRow saved = _store.Rows("GroutingScrapProduct", "GroutingDailyDetailID", 9).Single();
             Assert.Equal(new object[] { 9, "0", 1 }, new[] { saved["GroutingDailyDetailID"], saved["ScrapType"], saved["ScrapRreasonID"] });
             Assert.Equal("1", _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", 9)["ScrapFlag"]);
 
@@ -153,10 +154,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 row["ScrapFlag"] = "1";
                 row["SReasonID"] = 2;
             }
+            int seeded = _store["GroutingScrapProduct"].Rows.Count;
             ServiceResultEntity refused = Request("GroutingScrapProduct", "SaveScrapKm", entry);
             Assert.Equal(Constant.ServiceResultStatus.Success, refused.Status);
             Assert.Equal("模具【M01-01】已交坯；模具【M01-02】已交坯；模具【M01-03】没有注浆", refused.Message);
-            Assert.Empty(_store["GroutingScrapProduct"].Rows);
+            Assert.Equal(seeded, _store["GroutingScrapProduct"].Rows.Count);
 
             entry = PMModuleProxyNew.Service.GetFPM0103Data(4).Data;
             entry.Tables[1].Rows[1]["ScrapFlag"] = "1";
@@ -164,7 +166,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Request("GroutingScrapProduct", "SaveScrapKm", entry);
             entry.Tables[1].Rows[1]["ScrapFlag"] = "0";
             Request("GroutingScrapProduct", "SaveScrapKm", entry);
-            Assert.Equal("1", _store["GroutingScrapProduct"].Rows[0]["BackOutFlag"]);
+            Assert.Equal("1", _store.Rows("GroutingScrapProduct", "GroutingDailyDetailID", 9).Single()["BackOutFlag"]);
             Assert.Equal("0", _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", 9)["ScrapFlag"]);
         }
 

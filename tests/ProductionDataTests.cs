@@ -161,7 +161,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("False/SC002/1", loaded);
             Assert.Equal(new[] { "保存成功。" }, Ui.Messages);
             DataSet reloaded = PMModuleProxy().GetProductionDataByID(102);
-            Assert.Equal("2/3/复检", reloaded.Tables[0].Rows[0]["DefectFlagID"] + "/" + reloaded.Tables[0].Rows[0]["GoodsLevelTypeID"] + "/" + reloaded.Tables[1].Rows[0]["DefectRemarks"]);
+            Assert.Equal("2/4/复检", reloaded.Tables[0].Rows[0]["DefectFlagID"] + "/" + reloaded.Tables[0].Rows[0]["GoodsLevelTypeID"] + "/" + reloaded.Tables[1].Rows[0]["DefectRemarks"]);
             Assert.Equal(new[] { "孙丽", "吴刚" }, new[] { reloaded.Tables[2], reloaded.Tables[4] }.Select(t => (string)t.Rows.Cast<DataRow>().Single()["StaffName"]));
         }
 

@@ -45,6 +45,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             CollapseAndExpand = 131072,
             CMVF_FildToFilter = 262144,
             CMVF_ChangeCellValue = 524288,
+            CUSTOMER_MENU = 1048576,
+            GROUP = 2097152,
+            CloumnConfig = 4194304,
+            CopyAll = 8388608,
+            ConverToXml = 16777216,
         }
 
         #endregion

@@ -34,5 +34,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string TSBTN_RESETDATA = "恢复数据(&B)";
         public const string BTN_REPLACE = "替换(&R)";
         public const string BTN_CANCELBINDBARCODE = "取消绑定(&U)";
+        public const string TSBTN_AUDIT = "审核(&V)";
+        public const string BTN_VIEWAPPROVER = "查看审核(&V)";
     }
 }

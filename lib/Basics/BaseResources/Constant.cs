@@ -102,6 +102,42 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 编辑
             /// </summary>
             Edit = 1,
+
+            New = Add,
+            ADD = Add,
+            Eedit = Edit,
+            UPDATE = Edit,
+        }
+
+        /// <summary>
+        /// 产品等级类别
+        /// </summary>
+        public enum GoodsLevelType
+        {
+            /// <summary>
+            /// 合格
+            /// </summary>
+            Pass = 1,
+
+            /// <summary>
+            /// 转二级
+            /// </summary>
+            ChangeToSeconds = 2,
+
+            /// <summary>
+            /// 废品（产品报损）
+            /// </summary>
+            ScrapProduct = 3,
+
+            /// <summary>
+            /// 转三级
+            /// </summary>
+            Change = 4,
+
+            /// <summary>
+            /// 成型报损（损坯）
+            /// </summary>
+            KTC = 8,
         }
 
         /// <summary>
@@ -139,27 +175,6 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
             /// 审核状态（AuditstatusID、AuditstatusName）
             /// </summary>
             AuditStatus,
-        }
-
-        /// <summary>
-        /// 品等类别（GoodsLevelTypeID）
-        /// </summary>
-        public enum GoodsLevelType
-        {
-            /// <summary>
-            /// 合格
-            /// </summary>
-            Pass = 1,
-
-            /// <summary>
-            /// 转二级
-            /// </summary>
-            ChangeToSeconds = 2,
-
-            /// <summary>
-            /// 转三级
-            /// </summary>
-            Change = 3,
         }
 
         /// <summary>

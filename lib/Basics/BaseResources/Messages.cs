@@ -56,6 +56,16 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string MSG_CMN_W005 = "请输入{0}。";
 
         /// <summary>
+        /// 没有选择数据
+        /// </summary>
+        public const string MSG_CMN_W020 = "请选择一条数据。";
+
+        /// <summary>
+        /// 产品已不在产，报损记录不能修改
+        /// </summary>
+        public const string MSG_PM_W007 = "该产品已不在产，不能修改报损记录。";
+
+        /// <summary>
         /// 请输入（{0}为项目）
         /// </summary>
         public const string W_CMN_C_003 = "请输入{0}。";
