@@ -292,14 +292,16 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         public DataSet GetProductionDefectByProductionDataID(int productionDataID)
         {
             DataTable table = DataStore.NewTable("ProductionDefect", "DefectName | DefectPositionName | DefectProcedureName"
-                + " | DefectFine:decimal | DefectUserName | DefectUserCode | JobsName | Remarks");
+                + " | DefectFine:decimal | DefectUserName | DefectUserCode | JobsName | Remarks | DefectStaffNames");
             foreach (DataRow row in _store.Rows("ProductionDefect", "ProductionDataID", productionDataID))
             {
                 DataRow defect = _store.Find("Defect", "DefectID", row["DefectID"]);
                 DataRow user = _store.Find("User", "UserID", row["DefectUserID"]);
                 table.Rows.Add(defect?["DefectName"], _store.Find("DefectPosition", "DefectPositionID", row["DefectPositionID"])?["DefectPositionName"],
                     _store.Find("Procedure", "ProcedureID", row["DefectProcedureID"])?["ProcedureName"], defect?["DefectFine"],
-                    user?["UserName"], user?["UserCode"], _store.Find("Jobs", "JobsID", row["JobsID"])?["JobsName"], row["Remarks"]);
+                    user?["UserName"], user?["UserCode"], _store.Find("Jobs", "JobsID", row["JobsID"])?["JobsName"], row["Remarks"],
+                    string.Join(",", _store.Rows("ProductionDefectStaff", "ProductionDefectID", row["ProductionDefectID"])
+                        .Select(link => _store.Find("Staff", "StaffID", link["StaffID"])?["StaffName"])));
             }
             return new DataSet { Tables = { table } };
         }
