@@ -9,6 +9,21 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
     /// </summary>
     public class C_ToolStrip : ToolStrip
     {
+        /// <summary>
+        /// 透明的工具栏画为父控件的背景色（Mono把透明的工具栏画为黑色）
+        /// </summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            if (this.BackColor.A < 255 && this.BackgroundImage == null && this.Parent != null)
+            {
+                using (SolidBrush brush = new SolidBrush(this.Parent.BackColor))
+                {
+                    e.Graphics.FillRectangle(brush, this.ClientRectangle);
+                }
+                return;
+            }
+            base.OnPaintBackground(e);
+        }
     }
 
     /// <summary>
