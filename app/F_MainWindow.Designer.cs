@@ -21,6 +21,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiGrouting = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiKilnCar = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiInspection = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiQuery = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -29,7 +30,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiGrouting,
             this.tsmiKilnCar,
-            this.tsmiInspection});
+            this.tsmiInspection,
+            this.tsmiQuery});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1024, 25);
@@ -49,6 +51,11 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.tsmiInspection.Name = "tsmiInspection";
             this.tsmiInspection.Text = "检验(&I)";
+            // 
+            // tsmiQuery
+            // 
+            this.tsmiQuery.Name = "tsmiQuery";
+            this.tsmiQuery.Text = "查询统计(&Q)";
             // 
             // F_MainWindow
             // 
@@ -73,5 +80,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         private System.Windows.Forms.ToolStripMenuItem tsmiGrouting;
         private System.Windows.Forms.ToolStripMenuItem tsmiKilnCar;
         private System.Windows.Forms.ToolStripMenuItem tsmiInspection;
+        private System.Windows.Forms.ToolStripMenuItem tsmiQuery;
     }
 }

@@ -43,6 +43,11 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                         break;
                 }
             }
+            AddScreen(this.tsmiInspection, FormTitles.F_PM_1601, () => F_PM_1601.Instance);
+            AddScreen(this.tsmiInspection, FormTitles.F_RM_1603, () => F_PM_1603.Instance);
+            AddScreen(this.tsmiQuery, FormTitles.F_PM_1401, () => F_PM_1401.Instance);
+            AddScreen(this.tsmiQuery, FormTitles.F_PM_1501, () => F_PM_1501.Instance);
+            AddScreen(this.tsmiQuery, FormTitles.F_PM_1901, () => F_PM_1901.Instance);
             #endregion
         }
 

@@ -100,7 +100,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             else
             {
                 this.dtPGroutingDateStart.Enabled = false;
-                this.dtPGroutingDateEnd.Enabled = true;
+                this.dtPGroutingDateEnd.Enabled = false;
             }
         }
      

@@ -151,7 +151,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         {
 
             //设置窗体名称
-            this.Text = FormTitles.F_PM_1402;
+            this.Text = FormTitles.F_PM_1502;
             btnOK.Text = ButtonText.BTN_OK;
             btnCancel.Text = ButtonText.BTN_CANCEL;
             System.Data.DataTable dt = new System.Data.DataTable();

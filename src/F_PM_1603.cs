@@ -154,8 +154,8 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
 
         private void btnClearCondition_Click(object sender, EventArgs e)
         {
-            dtpSemiTestDateStart.Value = DateTime.Now;
-            dtpSemiTestDateEnd.Value = DateTime.Now;
+            dtpSemiTestDateStart.Value = DateTime.Today;
+            dtpSemiTestDateEnd.Value = DateTime.Today;
             scbUser.ClearValue();
             dropSemiTestType.SelectedValue = null;
             txtRemarks.Text = "";

@@ -31,12 +31,18 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 产品，ValueFlag有值时只查该有效标识的产品（没有标识的产品为有效）
+        /// 产品（带规格、型号和类别名），ValueFlag有值时只查该有效标识的产品（没有标识的产品为有效）
         /// </summary>
         public DataSet SerachGoods(GoodsEntity goodsEntity)
         {
-            return Copy("Goods", "GoodsID:int | GoodsCode | GoodsName | GoodsTypeID:int",
+            DataSet data = Copy("Goods", "GoodsID:int | GoodsCode | GoodsName | GoodsTypeID:int | GoodsSpecification | GoodsModel",
                 goodsEntity.ValueFlag.HasValue ? "ISNULL(ValueFlag, '1') = '" + goodsEntity.ValueFlag + "'" : "", "GoodsCode");
+            data.Tables[0].Columns.Add("GoodsTypeName");
+            foreach (DataRow row in data.Tables[0].Rows)
+            {
+                row["GoodsTypeName"] = _store.Find("GoodsType", "GoodsTypeID", row["GoodsTypeID"])?["GoodsTypeName"];
+            }
+            return data;
         }
 
         /// <summary>

@@ -29,7 +29,13 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             DesignAndView = 8,
             ExportWords1 = 16,
             ExportExcel2 = 32,
-            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2
+            All = Visible | Enabled | Export | DesignAndView | ExportWords1 | ExportExcel2,
+            ColumnHeader = 64,
+            RowHeader = 128,
+            OutPut_Excel = 256,
+            Transpose = 512,
+            AdaptiveColumnWidth = 1024,
+            AutoColumnGenerate = 2048
         }
 
         #endregion

@@ -20,5 +20,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             return AsyncRunner.Run(this, () => method());
         }
+
+        /// <summary>
+        /// 是否保存画面大小
+        /// </summary>
+        public bool IsSaveFormSize { get; set; }
     }
 }

@@ -22,5 +22,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string BTN_CANCEL = "取消";
         public const string BTN_BINDBARCODE = "绑定条码(&B)";
         public const string BTN_CLEARBARCODE = "清空条码(&C)";
+        public const string TSBTN_MORECONDITION = "更多条件(&M)";
+        public const string TSBTN_AUDIT = "审核(&V)";
     }
 }

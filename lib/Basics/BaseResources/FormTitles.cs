@@ -12,5 +12,14 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string F_PM_0104 = "选择成型线";
         public const string F_PM_0105 = "选择注浆登记";
         public const string F_PM_0202 = "选择条码";
+        public const string F_PM_1401 = "在产产品";
+        public const string F_PM_1402 = "在产产品-更多条件";
+        public const string F_PM_1501 = "产成品数据";
+        public const string F_PM_1502 = "产成品数据-更多条件";
+        public const string F_PM_1601 = "半检数据明细表";
+        public const string F_PM_1602_ADD = "半检数据（新建）";
+        public const string F_PM_1602_EDIT = "半检数据（编辑）";
+        public const string F_RM_1603 = "半检审核";
+        public const string F_PM_1901 = "成型工注浆次数统计";
     }
 }

@@ -16,6 +16,14 @@ namespace Brisalin.LANLEVO.PRD.Client.DataModels
         /// 用户实体
         /// </summary>
         public UserEntity CurrentUserEntity { get; set; }
+
+        /// <summary>
+        /// 用户ID
+        /// </summary>
+        public int UserID
+        {
+            get { return this.CurrentUserEntity.UserID; }
+        }
     }
 
     /// <summary>
