@@ -88,6 +88,41 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             ((System.ComponentModel.ISupportInitialize)this).EndInit();
         }
 
+        #region 只读
+
+        /// <summary>
+        /// 表格成为只读之前各列的只读设定
+        /// </summary>
+        private readonly HashSet<DataGridViewColumn> _readOnlyColumns = new HashSet<DataGridViewColumn>();
+
+        /// <summary>
+        /// 是否只读。与.NET相同，表格只读期间对列的只读设定不起作用，表格不再只读时各列恢复之前的设定
+        /// （Mono保留只读期间的设定）
+        /// </summary>
+        public new bool ReadOnly
+        {
+            get { return base.ReadOnly; }
+            set
+            {
+                bool wasReadOnly = base.ReadOnly;
+                if (value && !wasReadOnly)
+                {
+                    _readOnlyColumns.Clear();
+                    _readOnlyColumns.UnionWith(this.Columns.Cast<DataGridViewColumn>().Where(c => c.ReadOnly));
+                }
+                base.ReadOnly = value;
+                if (!value && wasReadOnly)
+                {
+                    foreach (DataGridViewColumn column in this.Columns)
+                    {
+                        column.ReadOnly = _readOnlyColumns.Contains(column);
+                    }
+                }
+            }
+        }
+
+        #endregion
+
         #region 新行（用户可添加行的表格）
 
         /// <summary>
@@ -115,8 +150,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         protected override void OnDataSourceChanged(EventArgs e)
         {
+            RemoveNewRow(_boundTable);
             TakeOverNewRow();
             DataTable table = this.DataSource as DataTable;
+            _boundTable = table;
             if (_userAddsRows && table != null && _clearedTables.Add(table))
             {
                 // A cleared table gets its new row back.
@@ -154,15 +191,28 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
+        /// UserAddedRow的处理中（此时写入新行的值不算用户的输入，与.NET相同）
+        /// </summary>
+        private bool _raisingUserAddedRow;
+
+        /// <summary>
         /// 在新行中输入了值时，其后加入新的新行
         /// </summary>
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             DataRowView view = e.RowIndex >= 0 && e.RowIndex < this.Rows.Count ? this.Rows[e.RowIndex].DataBoundItem as DataRowView : null;
-            if (view != null && _newRows.Remove(view.Row))
+            if (!_raisingUserAddedRow && view != null && _newRows.Remove(view.Row))
             {
                 AddNewRow();
-                UserAddedRow?.Invoke(this, new DataGridViewRowEventArgs(this.Rows[this.Rows.Count - 1]));
+                _raisingUserAddedRow = true;
+                try
+                {
+                    UserAddedRow?.Invoke(this, new DataGridViewRowEventArgs(this.Rows[this.Rows.Count - 1]));
+                }
+                finally
+                {
+                    _raisingUserAddedRow = false;
+                }
             }
             base.OnCellValueChanged(e);
         }
@@ -203,6 +253,42 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 OnUserDeletedRow(new DataGridViewRowEventArgs(row));
             }
             return true;
+        }
+
+        /// <summary>
+        /// 绑定中的表
+        /// </summary>
+        private DataTable _boundTable;
+
+        /// <summary>
+        /// 离开表格时，未输入的新行不是数据（与.NET相同，表中只有用户输入了的行），再进入时恢复
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            RemoveNewRow(_boundTable);
+            base.OnLeave(e);
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            AddNewRow();
+            base.OnEnter(e);
+        }
+
+        /// <summary>
+        /// 从表中去掉未输入的新行
+        /// </summary>
+        private void RemoveNewRow(DataTable table)
+        {
+            DataRow last = table == null || table.Rows.Count == 0 ? null : table.Rows[table.Rows.Count - 1];
+            if (last != null && _newRows.Remove(last))
+            {
+                if (this.CurrentRow != null && this.CurrentRow.DataBoundItem is DataRowView view && view.Row == last)
+                {
+                    this.CurrentCell = null;
+                }
+                table.Rows.Remove(last);
+            }
         }
 
         private void AddNewRow()

@@ -1,0 +1,129 @@
+using Brisalin.LANLEVO.PRD.Client.PMModule;
+using Brisalin.LANLEVO.PRD.Client.Shell;
+using Brisalin.LANLEVO.PRD.Stubs;
+using Brisalin.LANLEVO.PRD.WCF.DataModels;
+using Brisalin.LANLEVO.PRD.WCF.DataModels.PMModule;
+using Brisalin.LANLEVO.PRD.WCF.Proxys;
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Brisalin.LANLEVO.PRD.Tests
+{
+    /// <summary>
+    /// Queries and semi-inspection: the in-production (F_PM_1401/1402) and finished-product
+    /// (F_PM_1501/1502) queries, the semi-inspection list, entry and approval (F_PM_1601, 1602,
+    /// 1603), the grouting count per worker (F_PM_1901), and the stand-in's rules behind them.
+    /// </summary>
+    public class QueriesTests : IDisposable
+    {
+        private const string NoData = "没有符合条件的数据。";
+        private readonly DataStore _store = Ui.Start();
+        private F_MainWindow _main;
+
+        public void Dispose()
+        {
+            _main?.Close();
+        }
+
+        private Form Open(string title)
+        {
+            _main = Ui.OpenFromMenu(title);
+            return _main.MdiChildren.Single(f => f.Text == title || f.Name == "F_PM_1901");
+        }
+
+        private static void Type(object form, string box, string text)
+        {
+            Ui.Get<TextBox>(Ui.Get<Control>(form, box), "_text").Text = text;
+        }
+
+        private static string[] Column(Form form, string grid, string column)
+        {
+            return Ui.Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        [Fact]
+        public void InProductionProductsBySearchBoxesAndMoreConditions()
+        {
+            Form list = Open("在产产品");
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { "10000000006", "10000000007", "10000000008", "10000000010", "10000000011" }, Column(list, "dgvInProduction", "BarCode"));
+            Assert.Equal(new[] { "注浆", "坯检", "施釉", "装窑", "装窑" }, Column(list, "dgvInProduction", "CompleteProcedureName"));
+            Type(list, "dkproductionLineSearchBox", "PL2");
+            Type(list, "scbUser", "SC002");
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { "10000000011/PL2/L02/SC002" }, Ui.Get<DataGridView>(list, "dgvInProduction").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells["BarCode"].Value + "/" + r.Cells["ProductionLineCode"].Value + "/" + r.Cells["GroutingLineCode"].Value + "/" + r.Cells["UserCode"].Value));
+            Ui.Click(list, "btnClearCondition");
+            Type(list, "dkProcedureSearchBox", "P03");
+            Ui.Get<DateTimePicker>(list, "dtpCreateTimeStart").Value = DateTime.Today.AddDays(-2);
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { "10000000008" }, Column(list, "dgvInProduction", "BarCode"));
+
+            Ui.Answer(Ui.Ok);
+            Ui.Get<TextBox>(list, "txtBarCode").Text = "99999";
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { NoData }, Ui.Messages);
+            Assert.Empty(Column(list, "dgvInProduction", "BarCode"));
+
+            bool endPickerLeftOn = true;
+            Ui.Answer(more =>
+            {
+                Assert.Equal("在产产品-更多条件", more.Text);
+                CheckBox groutingDate = Ui.Get<CheckBox>(more, "cBoxGroutingDate");
+                groutingDate.Checked = true;
+                groutingDate.Checked = false;
+                endPickerLeftOn = Ui.Get<DateTimePicker>(more, "dtPGroutingDateEnd").Enabled;
+                groutingDate.Checked = true;
+                Ui.Get<TextBox>(more, "txtGroutingLineCode").Text = "L01";
+                Ui.Click(more, "btnOK");
+            });
+            Ui.Click(list, "tsbtnMoreCondition");
+            SearchInProductionEntity more = Ui.Get<SearchInProductionEntity>(list, "_inProductionEntity");
+            Assert.False(endPickerLeftOn);
+            Assert.Equal(new object[] { "L01", DateTime.Today, "1" }, new object[] { more.GroutingLineCode, more.GroutingDateStart, more.ProcedureModel });
+        }
+            private static void Choose(ComboBox box, string item)
+        {
+            box.SelectedIndex = Enumerable.Range(0, box.Items.Count).Single(i => box.GetItemText(box.Items[i]) == item);
+        }
+
+        [Fact]
+        public void AddsASemiInspectionWithItsDetailAndDefectsAndSeesIt()
+        {
+            Form list = Open("半检数据明细表");
+            Ui.Answer(
+                entry =>
+                {
+                    Choose(Ui.Get<ComboBox>(entry, "dropSemiTestType"), "日常半检");
+                    DataGridView details = Ui.Get<DataGridView>(entry, "dgvSemiTestDetail");
+                    Ui.Pick(details, 0, "GroutingUserID", "ZJ003");
+                    Ui.Pick(details, 0, "GoodsID", "G2001");
+                    details.CurrentCell = details.Rows[0].Cells["TestNum"];
+                    details.Rows[0].Cells["TestNum"].Value = "9";
+                    details.Rows[0].Cells["ScrapNum"].Value = "2";
+                    Ui.Raise(details, "OnLeave", EventArgs.Empty);
+                    DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefectDetail");
+                    defects.CurrentCell = defects.Rows[0].Cells["DefectNum"];
+                    defects.Rows[0].Cells["DefectNum"].Value = "2";
+                    defects.Rows[0].Cells["DefectID"].Value = 903m;
+                    defects.Rows[0].Cells["DefectPositionID"].Value = 912m;
+                    Ui.Raise(defects, "OnLeave", EventArgs.Empty);
+                    Choose(Ui.Get<ComboBox>(entry, "dropUserID"), "SC001");
+                    Ui.Click(entry, "btnSave");
+                },
+                Ui.Ok);
+            Ui.Click(list, "tsbtnAdd");
+            Assert.Equal("新建半检数据（新建）保存成功。", Ui.Messages[0]);
+            DataRow saved = _store["SemiTest"].Rows.Cast<DataRow>().Last();
+            Assert.Equal(new object[] { 4, 921, 0 }, new[] { saved["TestUserID"], saved["SemiTestType"], saved["AuditStatus"] });
+            DataGridViewRow shown = Ui.Get<DataGridView>(list, "dgvSemiTestDetail").Rows.Cast<DataGridViewRow>().Single(r => saved["SemiTestID"].Equals(r.Cells["SemiTestID"].Value));
+            Assert.Equal("ZJ003/G2001/9/2", string.Join("/", new[] { "GroutingUserID", "GoodsCode", "TestNum", "ScrapNum" }.Select(c => shown.Cells[c].Value)));
+            DataRow defect = PMModuleProxy.Service.SearchSemiTestInfo((int)saved["SemiTestID"]).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("气泡/2", defect["dictionaryvalue"] + "/" + defect["Col912"]);
+        }
+    }
+}
