@@ -27,8 +27,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void BarcodeSearchShowsOnlyBoundPiecesAndMatchesTextsInAnyCase()
         {
-            Assert.Equal(new[] { "001", "002", "004", "005", "006", "007", "008", "010", "011", "012", "013" }, BarCodes(new FPM0202_SE()));
-            Assert.Equal(new[] { "001", "002", "006", "007", "008", "012", "013" }, BarCodes(new FPM0202_SE { GoodsCode = "g10" }));
+            Assert.Equal(new[] { "001", "002", "004", "005", "006", "007", "008", "010", "011", "012", "013", "901", "902", "903" }, BarCodes(new FPM0202_SE()));
+            Assert.Equal(new[] { "001", "002", "006", "007", "008", "012", "013", "901" }, BarCodes(new FPM0202_SE { GoodsCode = "g10" }));
             DataRow changed = PMModuleProxyNew.Service.GetFPM0202SData(new FPM0202_SE { BarCode = "10000000002" }).Data.Tables[0].Rows[0];
             Assert.Equal("09000000002", changed["BarCodeRecord"]);
             Assert.Equal("SC001", changed["WorkUserCodes"]);

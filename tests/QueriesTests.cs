@@ -125,5 +125,92 @@ namespace Brisalin.LANLEVO.PRD.Tests
             DataRow defect = PMModuleProxy.Service.SearchSemiTestInfo((int)saved["SemiTestID"]).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal("气泡/2", defect["dictionaryvalue"] + "/" + defect["Col912"]);
         }
+            [Fact]
+        public void EditsASemiInspectionAndRefusesAStaleOne()
+        {
+            Form list = Open("半检数据明细表");
+            Ui.Click(list, "btnSearch");
+            Ui.Answer(entry =>
+            {
+                Ui.Get<TextBox>(entry, "txtRemarks").Text = "复检";
+                Ui.Raise(Ui.Get<DataGridView>(entry, "dgvSemiTestDetail"), "OnLeave", EventArgs.Empty);
+                Ui.Raise(Ui.Get<DataGridView>(entry, "dgvDefectDetail"), "OnLeave", EventArgs.Empty);
+                Ui.Click(entry, "btnSave");
+                entry.Close();
+            }, Ui.Ok);
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Equal("新建半检数据（编辑）保存成功。", Ui.Messages[0]);
+            DataRow edited = _store["SemiTest"].Rows.Cast<DataRow>().Last();
+            Assert.Equal(new object[] { "0", "复检", 2 }, new[] { _store.Find("SemiTest", "SemiTestID", 1)["ValueFlag"], edited["Remarks"],
+                _store.Rows("SemiTestDetail", "SemiTestID", edited["SemiTestID"]).Length });
+
+            Ui.Click(list, "btnSearch");
+            Ui.Answer(entry =>
+            {
+                PMModuleProxy.Service.UpdateSemiTestByID((int)edited["SemiTestID"], 2);
+                Ui.Click(entry, "btnSave");
+                entry.Close();
+            }, Ui.Ok);
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Equal("编辑半检的数据已被他人更改，不能保存，请重新查询。", Ui.Messages.Last());
+            Assert.Equal("1", edited["ValueFlag"]);
+        }
+
+        [Fact]
+        public void ApprovesAndRejectsSemiInspectionsAndRefusesAStaleOne()
+        {
+            Form list = Open("半检审核");
+            Ui.Click(list, "btnSearch");
+            DataGridView tests = Ui.Get<DataGridView>(list, "dgvSemiTest");
+            Assert.Equal(new[] { "未审核", "审核不通过" }, Column(list, "dgvSemiTest", "审核状态"));
+            Assert.Equal(new[] { "开裂", "变形", "" }, Column(list, "dgvSemiTestDetail", "dictionaryvalue"));
+            Ui.Answer(Ui.Yes, Ui.Ok);
+            Ui.Click(list, "tsbtnApprover");
+            Assert.Equal(new[] { "审核通过", "审核不通过" }, Column(list, "dgvSemiTest", "审核状态"));
+            Ui.Answer(box => { Ui.Messages.Add("No"); box.Controls.OfType<Button>().ElementAt(1).PerformClick(); }, Ui.Ok);
+            Ui.Click(list, "tsbtnApprover");
+            Assert.Equal(2, _store.Find("SemiTest", "SemiTestID", 1)["AuditStatus"]);
+
+            PMModuleProxy.Service.UpdateSemiTestByID(1, 1);
+            Ui.Answer(Ui.Ok);
+            Ui.Click(list, "tsbtnApprover");
+            Assert.Equal("半检数据的数据已被他人更改，不能审核，请重新查询。", Ui.Messages.Last());
+            Assert.Equal(1, _store.Find("SemiTest", "SemiTestID", 1)["AuditStatus"]);
+        }
+
+        [Fact]
+        public void FinishedProductsByTheirConditions()
+        {
+            Form list = Open("产成品数据");
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { "10000000901", "10000000902" }, Column(list, "dgvFinishedProduction", "BarCode"));
+            Type(list, "scbGoods", "G3001");
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { "10000000902/PL1/二级品/1" }, Ui.Get<DataGridView>(list, "dgvFinishedProduction").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells["BarCode"].Value + "/" + r.Cells["ProductionLineCode"].Value + "/" + r.Cells["GOODSLEVELNAME"].Value + "/" + r.Cells["IsReworked"].Value));
+            Ui.Answer(Ui.Ok, more => { Ui.Messages.Add(more.Text); Ui.Click(more, "btnOK"); });
+            Ui.Get<DateTimePicker>(list, "dtpAccountDateStart").Value = DateTime.Today.AddDays(1);
+            Ui.Click(list, "btnSearch");
+            Ui.Click(list, "tsbtnMoreCondition");
+            Assert.Equal(new[] { NoData, "产成品数据-更多条件" }, Ui.Messages);
+            Assert.Equal("0", Ui.Get<SearchFinishedProductEntity>(list, "_finishedProductionEntity").SettlementFlag);
+        }
+
+        [Fact]
+        public void GroutingCountsPerWorkerLineAndGoods()
+        {
+            Form report = Open("成型工注浆次数统计");
+            Ui.Click(report, "btnSearch");
+            Assert.Equal(new[] { "ZJ001/L01/G1001/4", "ZJ002/L02/G2001/2", "ZJ002/L02/G3001/2" }, Ui.Get<DataGridView>(report, "dgvGroutingDaily").Rows
+                .Cast<DataGridViewRow>().Select(r => string.Join("/", r.Cells.Cast<DataGridViewCell>().Where(c => c.OwningColumn.DataPropertyName != "GoodsName").Select(c => c.Value))));
+            Ui.Get<Control>(report, "txtGroutingDateStart").Text = DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd");
+            Ui.Get<TextBox>(report, "txtUserCode").Text = "ZJ003";
+            Ui.Click(report, "btnSearch");
+            Assert.Equal(new[] { "1", "1" }, Column(report, "dgvGroutingDaily", "GroutingCount"));
+            Ui.Answer(Ui.Ok);
+            Ui.Get<TextBox>(report, "txtGoodsCode").Text = "XX";
+            Ui.Click(report, "btnSearch");
+            Assert.Equal(new[] { NoData }, Ui.Messages);
+        }
     }
 }

@@ -280,14 +280,14 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         private void RemoveNewRow(DataTable table)
         {
-            DataRow last = table == null || table.Rows.Count == 0 ? null : table.Rows[table.Rows.Count - 1];
-            if (last != null && _newRows.Remove(last))
+            foreach (DataRow row in _newRows.Where(r => r.Table == table && r.RowState != DataRowState.Detached).ToList())
             {
-                if (this.CurrentRow != null && this.CurrentRow.DataBoundItem is DataRowView view && view.Row == last)
+                _newRows.Remove(row);
+                if (this.CurrentRow != null && this.CurrentRow.DataBoundItem is DataRowView view && view.Row == row)
                 {
                     this.CurrentCell = null;
                 }
-                table.Rows.Remove(last);
+                table.Rows.Remove(row);
             }
         }
 

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
@@ -24,7 +26,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public Color BackgroundColor { get; set; } = SystemColors.Window;
 
         /// <summary>
-        /// 选中项目的值，设为null时清除选择
+        /// 选中项目的值，设为null时清除选择，设为文本时按值的文本选择
         /// </summary>
         public new object SelectedValue
         {
@@ -41,6 +43,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 else
                 {
                     base.SelectedValue = value;
+                    // A value given as text (e.g. "5" for the ID 5) selects the item whose value reads the same, as in .NET.
+                    if (this.SelectedIndex < 0 || Convert.ToString(base.SelectedValue) != Convert.ToString(value))
+                    {
+                        int index = this.Items.Cast<object>().ToList().FindIndex(i => Convert.ToString(FilterItemOnProperty(i, this.ValueMember)) == Convert.ToString(value));
+                        if (index >= 0)
+                        {
+                            this.SelectedIndex = index;
+                        }
+                    }
                 }
             }
         }
