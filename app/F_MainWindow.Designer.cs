@@ -26,6 +26,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiProductionData = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiCounts = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiScrap = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiQuery = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -39,7 +40,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.tsmiPiecework,
             this.tsmiProductionData,
             this.tsmiCounts,
-            this.tsmiScrap});
+            this.tsmiScrap,
+            this.tsmiQuery});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(1024, 25);
@@ -79,10 +81,16 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             // 
             this.tsmiCounts.Name = "tsmiCounts";
             this.tsmiCounts.Text = "盘点与清理(&C)";
+            // 
             // tsmiScrap
             // 
             this.tsmiScrap.Name = "tsmiScrap";
             this.tsmiScrap.Text = "报损(&S)";
+            // 
+            // tsmiQuery
+            // 
+            this.tsmiQuery.Name = "tsmiQuery";
+            this.tsmiQuery.Text = "查询统计(&Q)";
             // 
             // F_MainWindow
             // 
@@ -112,5 +120,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         private System.Windows.Forms.ToolStripMenuItem tsmiProductionData;
         private System.Windows.Forms.ToolStripMenuItem tsmiCounts;
         private System.Windows.Forms.ToolStripMenuItem tsmiScrap;
+        private System.Windows.Forms.ToolStripMenuItem tsmiQuery;
     }
 }

@@ -36,5 +36,6 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string BTN_CANCELBINDBARCODE = "取消绑定(&U)";
         public const string TSBTN_AUDIT = "审核(&V)";
         public const string BTN_VIEWAPPROVER = "查看审核(&V)";
+        public const string TSBTN_MORECONDITION = "更多条件(&M)";
     }
 }

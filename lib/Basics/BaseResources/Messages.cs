@@ -36,11 +36,6 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string MSG_CMN_W001 = "{0}{1}失败。";
 
         /// <summary>
-        /// 数据已被他人修改
-        /// </summary>
-        public const string MSG_CMN_W012 = "数据已被其他用户修改，请重新查询后再操作。";
-
-        /// <summary>
         /// 已审批（{0}：对象）
         /// </summary>
         public const string MSG_HR_W003 = "该{0}已审批，不能操作。";
@@ -79,5 +74,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         /// 行的错误（{0}为内容）
         /// </summary>
         public const string W_CMN_S_004 = "{0}。";
+
+        /// <summary>
+        /// 数据已被他人修改（有的画面还传入数据和操作，文本不用它们）
+        /// </summary>
+        public const string MSG_CMN_W012 = "数据已被其他用户修改，请重新查询后再操作。";
+
+        /// <summary>
+        /// 审核的确认（是：通过，否：不通过，取消：不审核）
+        /// </summary>
+        public const string MSG_PM_Q002 = "审核通过请选“是”，不通过请选“否”，不审核请选“取消”。";
     }
 }

@@ -30,6 +30,14 @@ namespace Brisalin.LANLEVO.PRD.Client.DataModels
         {
             return this.SystemParameterData.Tables[tableName.ToString()].Copy();
         }
+
+        /// <summary>
+        /// 用户ID
+        /// </summary>
+        public int UserID
+        {
+            get { return this.CurrentUserEntity.UserID; }
+        }
     }
 
     /// <summary>
