@@ -52,6 +52,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         private static void TypeUser(Form form, string code)
         {
             DataGridView users = Ui.Get<DataGridView>(form, "dgvFunctionUsers");
+            Ui.Raise(users, "OnEnter", EventArgs.Empty);
             int row = users.Rows.Count - 1;
             users.CurrentCell = users.Rows[row].Cells["UserCode"];
             users.Rows[row].Cells["UserCode"].Value = code;

@@ -217,6 +217,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     F_PM_0902 inspection = (F_PM_0902)entry;
                     loaded = inspection.TableProductionData.Rows[0]["BarCode"] + "/" + inspection.UserCode + "/" + Ui.Get<TextBox>(entry, "txtBarCode").Enabled;
                     DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefect");
+                    Ui.Raise(defects, "OnEnter", EventArgs.Empty);
                     defects.CurrentCell = defects.Rows[0].Cells["DefectRemarks"];
                     defects.Rows[0].Cells["DefectRemarks"].Value = "复检确认";
                     defects.CurrentCell = defects.Rows[1].Cells["DefectRemarks"];

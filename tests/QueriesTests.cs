@@ -117,7 +117,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 },
                 Ui.Ok);
             Ui.Click(list, "tsbtnAdd");
-            Assert.Equal("新建半检数据（新建）保存成功。", Ui.Messages[0]);
+            Assert.Equal(new[] { "新建半检数据（新建）保存成功。" }, Ui.Messages);
             DataRow saved = _store["SemiTest"].Rows.Cast<DataRow>().Last();
             Assert.Equal(new object[] { 4, 921, 0 }, new[] { saved["TestUserID"], saved["SemiTestType"], saved["AuditStatus"] });
             DataGridViewRow shown = Ui.Get<DataGridView>(list, "dgvSemiTestDetail").Rows.Cast<DataGridViewRow>().Single(r => saved["SemiTestID"].Equals(r.Cells["SemiTestID"].Value));
@@ -125,7 +125,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             DataRow defect = PMModuleProxy.Service.SearchSemiTestInfo((int)saved["SemiTestID"]).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal("气泡/2", defect["dictionaryvalue"] + "/" + defect["Col912"]);
         }
-            [Fact]
+
+        [Fact]
         public void EditsASemiInspectionAndRefusesAStaleOne()
         {
             Form list = Open("半检数据明细表");
@@ -133,13 +134,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(entry =>
             {
                 Ui.Get<TextBox>(entry, "txtRemarks").Text = "复检";
-                Ui.Raise(Ui.Get<DataGridView>(entry, "dgvSemiTestDetail"), "OnLeave", EventArgs.Empty);
-                Ui.Raise(Ui.Get<DataGridView>(entry, "dgvDefectDetail"), "OnLeave", EventArgs.Empty);
                 Ui.Click(entry, "btnSave");
                 entry.Close();
             }, Ui.Ok);
             Ui.Click(list, "tsbtnEdit");
-            Assert.Equal("新建半检数据（编辑）保存成功。", Ui.Messages[0]);
+            Assert.Equal(new[] { "新建半检数据（编辑）保存成功。" }, Ui.Messages);
             DataRow edited = _store["SemiTest"].Rows.Cast<DataRow>().Last();
             Assert.Equal(new object[] { "0", "复检", 2 }, new[] { _store.Find("SemiTest", "SemiTestID", 1)["ValueFlag"], edited["Remarks"],
                 _store.Rows("SemiTestDetail", "SemiTestID", edited["SemiTestID"]).Length });

@@ -111,6 +111,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// </summary>
         public static void Tick(DataGridView grid, int row, string column)
         {
+            Raise(grid, "OnEnter", EventArgs.Empty);
             grid.CurrentCell = grid.Rows[row].Cells[column];
             Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
         }
@@ -120,6 +121,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// </summary>
         public static void Pick(DataGridView grid, int row, string column, string item)
         {
+            Raise(grid, "OnEnter", EventArgs.Empty);
             grid.CurrentCell = grid.Rows[row].Cells[column];
             grid.BeginEdit(false);
             ComboBox list = (ComboBox)grid.EditingControl;

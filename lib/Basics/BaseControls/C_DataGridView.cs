@@ -173,16 +173,20 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             _boundTable = table;
             if (_userAddsRows && table != null && _clearedTables.Add(table))
             {
-                // A cleared table gets its new row back.
+                // A cleared table gets its new row back while the user is in the grid.
                 table.TableCleared += (sender, args) =>
                 {
-                    if (this.DataSource == table)
+                    if (this.DataSource == table && this.ContainsFocus)
                     {
                         AddNewRow();
                     }
                 };
             }
-            AddNewRow();
+            // The new row comes when the user enters the grid.
+            if (this.ContainsFocus)
+            {
+                AddNewRow();
+            }
             base.OnDataSourceChanged(e);
         }
 
