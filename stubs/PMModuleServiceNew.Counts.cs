@@ -54,10 +54,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             }
             else
             {
-                object begin = Property(request, "DateBegin"), end = Property(request, "DateEnd");
-                string goodsList = Convert.ToString(Property(request, "GoodsCodeList"));
-                string goodsTypeCode = Convert.ToString(Property(request, "GoodsTypeCode"));
-                string buildings = Convert.ToString(Property(request, "BUILDINGNO")), floors = Convert.ToString(Property(request, "FLOORNO"));
+                object begin = Value(request, "DateBegin"), end = Value(request, "DateEnd");
+                string goodsList = Convert.ToString(Value(request, "GoodsCodeList"));
+                string goodsTypeCode = Convert.ToString(Value(request, "GoodsTypeCode"));
+                string buildings = Convert.ToString(Value(request, "BUILDINGNO")), floors = Convert.ToString(Value(request, "FLOORNO"));
                 id = _store.NextID("GBChecked", "GBCheckedID");
                 _store["GBChecked"].Rows.Add(id, service.NewCheckedNo("GBChecked", "GB"), name, remarks, begin, end, goodsTypeCode,
                     goodsList, buildings, floors, DateTime.Now, CurrentUserID, "1");

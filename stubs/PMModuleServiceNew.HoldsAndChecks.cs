@@ -121,12 +121,12 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             DataTable table = DataStore.NewTable("ProductSuspend", "BarCode | GoodsCode | GroutingDate:datetime | GroutingUserCode"
                 + " | GroutingMouldCode | procedurename | suspendprocedurename | Createtime:datetime | CreateUserCode | remarks"
                 + " | RevokeTime:datetime | RevokeUserCode");
-            DateTime? from = (DateTime?)Property(request, "datefrom"), end = (DateTime?)Property(request, "dateend");
+            DateTime? from = (DateTime?)Value(request, "datefrom"), end = (DateTime?)Value(request, "dateend");
             foreach (DataRow hold in _store["ProductSuspend"].Select("", "CreateTime, ProductSuspendID"))
             {
                 DateTime created = (DateTime)hold["CreateTime"];
-                if (!DataStore.Like(hold["BarCode"], (string)Property(request, "barcode"))
-                    || !DataStore.Like(hold["Remarks"], (string)Property(request, "remarks"))
+                if (!DataStore.Like(hold["BarCode"], (string)Value(request, "barcode"))
+                    || !DataStore.Like(hold["Remarks"], (string)Value(request, "remarks"))
                     || created < from || created > end)
                 {
                     continue;
@@ -157,7 +157,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         private ServiceResultEntity F_PM_3002_CheckSuspendBarcode(ClientRequestEntity request)
         {
-            string barCode = (string)Property(request, "Barcode");
+            string barCode = (string)Value(request, "Barcode");
             DataTable table = SuspendTable();
             Piece p = PieceOf(barCode);
             string message = _store.Find("InProduction", "BarCode", barCode) == null ? "条码[{0}]不在产，不能挂起。"
@@ -177,7 +177,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         private ServiceResultEntity F_PM_3002_GetSuspendProduct(ClientRequestEntity request)
         {
-            string barCode = (string)Property(request, "Barcode");
+            string barCode = (string)Value(request, "Barcode");
             DataTable table = SuspendTable();
             foreach (DataRow hold in ActiveHolds(barCode))
             {
@@ -198,7 +198,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         private ServiceResultEntity F_PM_3002_SaveSuspendProduct(ClientRequestEntity request)
         {
-            int[] procedureIDs = ((string)Property(request, "ProcedureIDS")).Split(',').Select(int.Parse).ToArray();
+            int[] procedureIDs = ((string)Value(request, "ProcedureIDS")).Split(',').Select(int.Parse).ToArray();
             DataRow[] rows = request.Data.Tables[0].Rows.Cast<DataRow>().ToArray();
             foreach (DataRow row in rows)
             {
@@ -213,7 +213,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 foreach (int procedureID in procedureIDs)
                 {
                     _store["ProductSuspend"].Rows.Add(_store.NextID("ProductSuspend", "ProductSuspendID"), row["groutingdailydetailid"],
-                        row["BarCode"], procedureID, Property(request, "Remarks"), DateTime.Now, CurrentUserID);
+                        row["BarCode"], procedureID, Value(request, "Remarks"), DateTime.Now, CurrentUserID);
                 }
             }
             _store.Data.AcceptChanges();
@@ -260,15 +260,15 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             DataTable table = DataStore.NewTable("QASpotCheck", "BarCode | GoodsCode | GroutingDate:datetime | GroutingUserCode"
                 + " | GroutingMouldCode | procedurename | checktime:datetime | CheckUserCode | remarks | currprocedurename | ddefectcode");
-            DateTime? begin = (DateTime?)Property(request, "checktimebegin"), end = (DateTime?)Property(request, "checktimeend");
+            DateTime? begin = (DateTime?)Value(request, "checktimebegin"), end = (DateTime?)Value(request, "checktimeend");
             foreach (DataRow check in _store["QASpotCheck"].Select("", "CheckTime, QASpotCheckID"))
             {
                 DateTime time = (DateTime)check["CheckTime"];
                 Piece p = PieceOf((string)check["BarCode"]);
-                if (!DataStore.Like(check["BarCode"], (string)Property(request, "barcode"))
-                    || !DataStore.Like(p.Goods?["GoodsCode"], (string)Property(request, "goodscode"))
-                    || !DataStore.Like(UserCode(check["CheckUserID"]), (string)Property(request, "usercode"))
-                    || !DataStore.Like(check["Remarks"], (string)Property(request, "remarks"))
+                if (!DataStore.Like(check["BarCode"], (string)Value(request, "barcode"))
+                    || !DataStore.Like(p.Goods?["GoodsCode"], (string)Value(request, "goodscode"))
+                    || !DataStore.Like(UserCode(check["CheckUserID"]), (string)Value(request, "usercode"))
+                    || !DataStore.Like(check["Remarks"], (string)Value(request, "remarks"))
                     || time < begin || time >= end)
                 {
                     continue;
@@ -285,7 +285,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         private ServiceResultEntity QASpotCheck_CheckQASpotCheckBarcode(ClientRequestEntity request)
         {
-            string barCode = (string)Property(request, "BarCode");
+            string barCode = (string)Value(request, "BarCode");
             DataTable table = DataStore.NewTable("QASpotCheck", "BarCode | GoodsCode | GoodsName | GroutingDate:datetime"
                 + " | GroutingUserCode | GroutingMouldCode | procedurename | ddefectcode");
             if (_store.Find("InProduction", "BarCode", barCode) == null)
@@ -306,14 +306,14 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         /// </summary>
         private ServiceResultEntity QASpotCheck_SaveQASpotCheck(ClientRequestEntity request)
         {
-            string barCode = (string)Property(request, "BarCode");
+            string barCode = (string)Value(request, "BarCode");
             DataRow piece = _store.Find("InProduction", "BarCode", barCode);
             if (piece == null)
             {
                 return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Fail, Result = -1, Message = string.Format("条码[{0}]不在产，不能抽查。", barCode) };
             }
             int id = _store.NextID("QASpotCheck", "QASpotCheckID");
-            _store["QASpotCheck"].Rows.Add(id, barCode, piece["ProcedureID"], DateTime.Now, CurrentUserID, Property(request, "Remarks"));
+            _store["QASpotCheck"].Rows.Add(id, barCode, piece["ProcedureID"], DateTime.Now, CurrentUserID, Value(request, "Remarks"));
             _store.Data.AcceptChanges();
             return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Success, Result = id };
         }
@@ -332,16 +332,6 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         #endregion
 
         #region 共通
-
-        /// <summary>
-        /// 请求的参数（文本去掉前后空白），没有时为null
-        /// </summary>
-        private static object Property(ClientRequestEntity request, string key)
-        {
-            object value;
-            request.Properties.TryGetValue(key, out value);
-            return value is string ? ((string)value).Trim() : value;
-        }
 
         /// <summary>
         /// 条码的注浆明细及其关联的数据

@@ -207,35 +207,5 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         #endregion
-
-        #region 请求的参数
-
-        /// <summary>
-        /// 参数的值，未设定时为null
-        /// </summary>
-        private static object Value(ClientRequestEntity request, string key)
-        {
-            object value;
-            return request.Properties.TryGetValue(key, out value) && value != DBNull.Value ? value : null;
-        }
-
-        /// <summary>
-        /// 参数的文本（去掉前后空白），未设定时为null
-        /// </summary>
-        private static string Text(ClientRequestEntity request, string key)
-        {
-            return Value(request, key)?.ToString().Trim();
-        }
-
-        /// <summary>
-        /// 参数的日期（"yyyy-MM-dd"等），未设定或为空时为null
-        /// </summary>
-        private static DateTime? Day(ClientRequestEntity request, string key)
-        {
-            string text = Text(request, key);
-            return string.IsNullOrEmpty(text) ? (DateTime?)null : Convert.ToDateTime(text).Date;
-        }
-
-        #endregion
     }
 }
