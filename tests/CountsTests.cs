@@ -42,13 +42,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             return _main.MdiChildren.Single(f => f.Text == title);
         }
 
-        private static void Scan(Form form, string barCode)
-        {
-            TextBox box = Ui.Get<TextBox>(form, "txtBarCode");
-            box.Text = barCode;
-            Ui.Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
-        }
-
         private static void TypeUser(Form form, string code)
         {
             DataGridView users = Ui.Get<DataGridView>(form, "dgvFunctionUsers");
@@ -93,12 +86,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             F_PM_2103 scan = Show(new F_PM_2103());
             Ui.Answer(Ui.Ok);
-            Scan(scan, "10000000008");
+            Ui.Scan(scan, "10000000008");
             Ui.Get<dkInChecked>(scan, "dkInChecked1").Text = "PD20240604001";
             Ui.Answer(Ui.Ok, Ui.Ok, Ui.Ok, Ui.Ok, Ui.Ok, Ui.Ok);
             foreach (string barCode in new[] { "10000000008", "10000000008", "10000000005", "10000000006", "10000000006", "99999999999" })
             {
-                Scan(scan, barCode);
+                Ui.Scan(scan, barCode);
             }
             Assert.Equal(new[] { "修坯盘点", "盘点单号必须选择", "产品10000000008盘点成功", "产品10000000008己被此工号盘点",
                 "产品10000000005己被其他工号盘点", "产品10000000006盘盈成功", "产品10000000006己被此工号盘盈", "产品99999999999不在在产产品" },
@@ -122,9 +115,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             F_PM_2603 scan = Show(new F_PM_2603((int)saved["GBCheckedID"], (string)saved["GBCheckedNo"]));
             Ui.Answer(Ui.Ok, Ui.Ok, Ui.Ok);
-            Scan(scan, "21100000005");
-            Scan(scan, "21100000005");
-            Scan(scan, "99999999999");
+            Ui.Scan(scan, "21100000005");
+            Ui.Scan(scan, "21100000005");
+            Ui.Scan(scan, "99999999999");
             Assert.Equal(new[] { "产品21100000005盘点成功", "产品21100000005己被此工号盘点", "产品99999999999不在在产产品" }, Ui.Messages.Skip(1));
         }
 
@@ -169,7 +162,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(Ui.Ok, Ui.Ok, Ui.Ok);
             foreach (string barCode in new[] { "21100000001", "21100000012", "21100000011" })
             {
-                Scan(cancel, barCode);
+                Ui.Scan(cancel, barCode);
                 Ui.Click(cancel, "btnSave");
             }
             Assert.NotNull(_store.Find("InProduction", "BarCode", "21100000011"));
@@ -179,7 +172,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(Ui.Ok, Ui.Ok, Ui.Ok);
             foreach (string barCode in new[] { "21100000012", "10000000002", "21100000001" })
             {
-                Scan(publicBlank, barCode);
+                Ui.Scan(publicBlank, barCode);
                 Ui.Click(publicBlank, "btnSave");
             }
             Assert.Equal("1", _store.Find("InProduction", "BarCode", "21100000001")["IsPublicBody"]);

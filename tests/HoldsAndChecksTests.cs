@@ -33,13 +33,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             return _main.MdiChildren.Single(f => f.Text == title);
         }
 
-        private static void Scan(Form form, string barCode)
-        {
-            TextBox box = Ui.Get<TextBox>(form, "txtBarCode");
-            box.Text = barCode;
-            Ui.Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
-        }
-
         private static ServiceResultEntity Request(string nameSpace, string name, DataSet data, params object[] properties)
         {
             ClientRequestEntity request = new ClientRequestEntity { NameSpace = nameSpace, Name = name, Data = data };
@@ -102,8 +95,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form list = Open("产品挂起");
             Ui.Answer(hold =>
             {
-                Scan(hold, "10000000004");
-                Scan(hold, "10000000008");
+                Ui.Scan(hold, "10000000004");
+                Ui.Scan(hold, "10000000008");
                 CkcCheckedComboBox procedures = Ui.Get<CkcCheckedComboBox>(hold, "ccbProcedure");
                 procedures.SelectedIndex = 3;
                 Ui.Raise(procedures, "OnSelectionChangeCommitted", EventArgs.Empty);
@@ -114,8 +107,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
 
             Ui.Answer(lift =>
             {
-                Scan(lift, "10000000005");
-                Scan(lift, "10000000008");
+                Ui.Scan(lift, "10000000005");
+                Ui.Scan(lift, "10000000008");
                 Ui.Click(lift, "btnSave");
             }, Ui.Ok, Ui.Ok);
             Ui.Click(list, "tsbtnRevokeSuspend");
@@ -177,8 +170,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             string info = null;
             Ui.Answer(entry =>
             {
-                Scan(entry, "10000000004");
-                Scan(entry, "10000000001");
+                Ui.Scan(entry, "10000000004");
+                Ui.Scan(entry, "10000000001");
                 info = Ui.Get<TextBox>(entry, "txtProductionInfo").Text;
                 Ui.Click(entry, "btnSave");
                 Ui.Get<TextBox>(entry, "txtRemarks").Text = "抽查合格";

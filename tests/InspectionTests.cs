@@ -152,20 +152,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             return path;
         }
 
-        private static void Leave(Form form, string box, string text)
-        {
-            TextBox textBox = Ui.Get<TextBox>(form, box);
-            textBox.Text = text;
-            Ui.Raise(textBox, "OnLeave", EventArgs.Empty);
-        }
-
-        private static void Scan(Form form, string barCode)
-        {
-            TextBox textBox = Ui.Get<TextBox>(form, "txtBarCode");
-            textBox.Text = barCode;
-            Ui.Raise(textBox, "OnKeyPress", new KeyPressEventArgs('\r'));
-        }
-
         [Fact]
         public void InspectsABarcodeWithADefectItsDutyStaffAndAPicture()
         {
@@ -174,9 +160,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(
                 entry =>
                 {
-                    Leave(entry, "txtUserCode", "ZJ001");
-                    Leave(entry, "txtUserCode", "SC002");
-                    Scan(entry, "10000000013");
+                    Ui.Leave(entry, "txtUserCode", "ZJ001");
+                    Ui.Leave(entry, "txtUserCode", "SC002");
+                    Ui.Scan(entry, "10000000013");
                     Ui.Pick(Ui.Get<DataGridView>(entry, "dgvProductionData"), 0, "DefectFlag", "缺陷");
                     DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefect");
                     Ui.Pick(defects, 0, "Column1", "裂纹");
@@ -243,8 +229,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 entry =>
                 {
                     ListView thumbnails = Ui.Get<ListView>(entry, "lvPic");
-                    Leave(entry, "txtUserCode", "SC002");
-                    Scan(entry, "10000000013");
+                    Ui.Leave(entry, "txtUserCode", "SC002");
+                    Ui.Scan(entry, "10000000013");
                     Ui.Click(entry, "btnUpload");
                     thumbnails.Items[0].Selected = true;
                     Ui.Click(entry, "btnDelete");

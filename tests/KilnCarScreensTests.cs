@@ -49,13 +49,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Get<TextBox>(form, box).Text = text;
         }
 
-        private static void Enter(Form form, string box, string text)
-        {
-            TextBox textBox = Ui.Get<TextBox>(form, box);
-            textBox.Text = text;
-            Ui.Raise(textBox, "OnKeyPress", new KeyPressEventArgs('\r'));
-        }
-
         private object Current(string barCode)
         {
             return _store.Find("InProduction", "BarCode", barCode)["ProcedureID"];
@@ -111,13 +104,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 entry =>
                 {
                     Ui.Click(entry, "btnSave");
-                    Enter(entry, "txtUserCode", "SC001");
+                    Ui.Enter(entry, "txtUserCode", "SC001");
                     Ui.Get<ComboBox>(entry, "cboKiln").SelectedValue = "K1";
                     Type(entry, "txtKilnCarCode", "C004");
                     Ui.Get<ComboBox>(entry, "cboKilnCarPosition").SelectedValue = 13;
-                    Enter(entry, "txtBarCode", "10000000005");
-                    Enter(entry, "txtBarCode", "10000000007");
-                    Enter(entry, "txtBarCode", "10000000008");
+                    Ui.Enter(entry, "txtBarCode", "10000000005");
+                    Ui.Enter(entry, "txtBarCode", "10000000007");
+                    Ui.Enter(entry, "txtBarCode", "10000000008");
                     Ui.Click(entry, "btnSave");
                 },
                 Ui.Ok,
@@ -165,7 +158,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(
                 entry =>
                 {
-                    Enter(entry, "txtUserCode", "SC001");
+                    Ui.Enter(entry, "txtUserCode", "SC001");
                     Type(entry, "txtKilnCarCode", "C001");
                     Ui.Click(entry, "btnSave");
                     Ui.Get<ComboBox>(entry, "cboKiln").SelectedValue = "K2";

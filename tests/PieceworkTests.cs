@@ -54,13 +54,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 .Select(r => r.Cells["BarCode"].Value.ToString().Substring(8)).ToArray();
         }
 
-        private static void Enter(Form form, string box, string text)
-        {
-            TextBox textBox = Ui.Get<TextBox>(form, box);
-            textBox.Text = text;
-            Ui.Raise(textBox, "OnKeyPress", new KeyPressEventArgs('\r'));
-        }
-
         private object Current(string barCode)
         {
             return _store.Find("InProduction", "BarCode", barCode)?["ProcedureID"];
@@ -96,10 +89,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(entry =>
             {
                 Ui.Click(entry, "btnSave");
-                Enter(entry, "txtUserCode", "ZJ001");
-                Enter(entry, "txtUserCode", "SC001");
-                Enter(entry, "txtBarCode", "10000000005");
-                Enter(entry, "txtBarCode", "10000000001");
+                Ui.Enter(entry, "txtUserCode", "ZJ001");
+                Ui.Enter(entry, "txtUserCode", "SC001");
+                Ui.Enter(entry, "txtBarCode", "10000000005");
+                Ui.Enter(entry, "txtBarCode", "10000000001");
                 Ui.Click(entry, "btnSave");
             }, Ui.Ok, Ui.Ok, Ui.Ok, Ui.Ok);
             Ui.Click(list, "tsbtnAdd");
@@ -111,8 +104,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Form recycling = Open("回收");
             Ui.Answer(entry =>
             {
-                Enter(entry, "txtUserCode", "SC002");
-                Enter(entry, "txtBarCode", "10000000001");
+                Ui.Enter(entry, "txtUserCode", "SC002");
+                Ui.Enter(entry, "txtBarCode", "10000000001");
                 Ui.Click(entry, "btnSave");
             }, Ui.Ok);
             Ui.Click(recycling, "tsbtnAdd");
@@ -126,12 +119,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             string info = null;
             Dialog("计件撤销", undo =>
             {
-                Enter(undo, "txtBarCode", "");
-                Enter(undo, "txtBarCode", "99999999999");
-                Enter(undo, "txtBarCode", "10000000008");
+                Ui.Enter(undo, "txtBarCode", "");
+                Ui.Enter(undo, "txtBarCode", "99999999999");
+                Ui.Enter(undo, "txtBarCode", "10000000008");
                 info = Ui.Get<TextBox>(undo, "txtProductionInfo").Text;
                 Ui.Click(undo, "btnSave");
-                Enter(undo, "txtBarCode", "10000000002");
+                Ui.Enter(undo, "txtBarCode", "10000000002");
                 Ui.Click(undo, "btnSave");
             }, 4);
 
@@ -145,10 +138,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Dialog("交坯撤销", undo =>
             {
-                Enter(undo, "txtBarCode", "");
-                Enter(undo, "txtBarCode", "10000000005");
+                Ui.Enter(undo, "txtBarCode", "");
+                Ui.Enter(undo, "txtBarCode", "10000000005");
                 Ui.Click(undo, "btnSave");
-                Enter(undo, "txtBarCode", "10000000101");
+                Ui.Enter(undo, "txtBarCode", "10000000101");
                 Ui.Click(undo, "btnSave");
             }, 3);
 
@@ -163,10 +156,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             string original = null;
             Dialog("商标", logo =>
             {
-                Enter(logo, "txtBarcode", "99999999999");
-                Enter(logo, "txtBarcode", "10000000005");
+                Ui.Enter(logo, "txtBarcode", "99999999999");
+                Ui.Enter(logo, "txtBarcode", "10000000005");
                 original = Ui.Get<TextBox>(logo, "txtOrgLogo").Text;
-                Enter(logo, "txtLogo", "LF");
+                Ui.Enter(logo, "txtLogo", "LF");
                 Ui.Click(logo, "btnSave");
             }, 2);
 
@@ -181,12 +174,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             string info = null;
             Dialog("撤销产成品交接", revoke =>
             {
-                Enter(revoke, "txtBarCode", "");
-                Enter(revoke, "txtBarCode", "10000000105");
-                Enter(revoke, "txtBarCode", "90000000102");
+                Ui.Enter(revoke, "txtBarCode", "");
+                Ui.Enter(revoke, "txtBarCode", "10000000105");
+                Ui.Enter(revoke, "txtBarCode", "90000000102");
                 info = Ui.Get<TextBox>(revoke, "txtProductionInfo").Text;
                 Ui.Click(revoke, "btnSave");
-                Enter(revoke, "txtBarCode", "10000000102");
+                Ui.Enter(revoke, "txtBarCode", "10000000102");
             }, 4);
 
             Assert.Contains("生产订单:SO240601", info);
@@ -216,8 +209,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Dialog("商标", logo =>
             {
                 Ui.Click(logo, "btnSave");
-                Enter(logo, "txtLogo", "LF");
-                Enter(logo, "txtLogo", "XX");
+                Ui.Enter(logo, "txtLogo", "LF");
+                Ui.Enter(logo, "txtLogo", "XX");
                 Assert.Equal(4, Ui.Get<ComboBox>(logo, "cmbLogo").SelectedValue);
             }, 1);
             Assert.Equal(new[] { "请先扫描条码" }, Ui.Messages);

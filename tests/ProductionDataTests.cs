@@ -48,29 +48,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
             return Ui.Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["BarCode"].Value).ToArray();
         }
 
-        private static void Leave(Form form, string text)
-        {
-            TextBox textBox = Ui.Get<TextBox>(form, "txtUserCode");
-            textBox.Text = text;
-            Ui.Raise(textBox, "OnLeave", EventArgs.Empty);
-        }
-
-        private static void Scan(Form form, string barCode)
-        {
-            TextBox textBox = Ui.Get<TextBox>(form, "txtBarCode");
-            textBox.Text = barCode;
-            Ui.Raise(textBox, "OnKeyPress", new KeyPressEventArgs('\r'));
-        }
-
         /// <summary>
         /// Scans 20000000024 (after a wrong scan of an inspected barcode), grades it second with a
         /// crack charged to the glazing and its staff member 钱进, and saves.
         /// </summary>
         private static void Correct(Form entry)
         {
-            Leave(entry, "SC002");
-            Scan(entry, "20000000020");
-            Scan(entry, "20000000024");
+            Ui.Leave(entry, "txtUserCode", "SC002");
+            Ui.Scan(entry, "20000000020");
+            Ui.Scan(entry, "20000000024");
             DataGridView products = Ui.Get<DataGridView>(entry, "dgvProductionData");
             Ui.Pick(products, products.RowCount - 1, "DefectFlag", "二级");
             Ui.Pick(products, products.RowCount - 1, "ReworkProcedureID", "施釉");
@@ -120,9 +106,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(
                 entry =>
                 {
-                    Scan(entry, "20000000025");
-                    Leave(entry, "SC002");
-                    Scan(entry, "20000000025");
+                    Ui.Scan(entry, "20000000025");
+                    Ui.Leave(entry, "txtUserCode", "SC002");
+                    Ui.Scan(entry, "20000000025");
                     DataRow row = ((F_PM_1202)entry).TableProductionData.Rows[0];
                     flags = new[] { row["GoodsCode"], row["MouldCode"], row["LogoCodeName"], row["IsPublicBody"], row["SpecialRepairflag"], row["ReFine"] };
                     Correct(entry);

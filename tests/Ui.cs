@@ -98,6 +98,34 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
+        /// Types a text into a text box of a form and presses Enter.
+        /// </summary>
+        public static void Enter(Form form, string box, string text)
+        {
+            TextBox textBox = Get<TextBox>(form, box);
+            textBox.Text = text;
+            Raise(textBox, "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>
+        /// Scans a barcode into the form's barcode box (txtBarCode).
+        /// </summary>
+        public static void Scan(Form form, string barCode)
+        {
+            Enter(form, "txtBarCode", barCode);
+        }
+
+        /// <summary>
+        /// Types a text into a text box of a form and leaves it.
+        /// </summary>
+        public static void Leave(Form form, string box, string text)
+        {
+            TextBox textBox = Get<TextBox>(form, box);
+            textBox.Text = text;
+            Raise(textBox, "OnLeave", EventArgs.Empty);
+        }
+
+        /// <summary>
         /// Double-clicks a cell of a grid: makes it current, then raises the double-click.
         /// </summary>
         public static void DoubleClick(DataGridView grid, int row, string column)
