@@ -61,9 +61,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string MSG_PM_W007 = "该产品已不在产，不能修改报损记录。";
 
         /// <summary>
-        /// 请输入（{0}为项目）
+        /// 请输入（{0}为项目），同MSG_CMN_W005
         /// </summary>
-        public const string W_CMN_C_003 = "请输入{0}。";
+        public const string W_CMN_C_003 = MSG_CMN_W005;
 
         /// <summary>
         /// 提示（{0}为内容）
@@ -71,9 +71,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string W_CMN_C_006 = "{0}。";
 
         /// <summary>
-        /// 行的错误（{0}为内容）
+        /// 行的错误（{0}为内容），同W_CMN_C_006
         /// </summary>
-        public const string W_CMN_S_004 = "{0}。";
+        public const string W_CMN_S_004 = W_CMN_C_006;
 
         /// <summary>
         /// 数据已被他人修改（有的画面还传入数据和操作，文本不用它们）
