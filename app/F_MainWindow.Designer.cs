@@ -101,6 +101,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
             this.IsMdiContainer = true;
             this.MainMenuStrip = this.mnuMain;
             this.Name = "F_MainWindow";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "生产管理";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.mnuMain.ResumeLayout(false);

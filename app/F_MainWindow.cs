@@ -15,6 +15,8 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         public F_MainWindow()
         {
             InitializeComponent();
+            // 没有窗口管理器时 Mono 不按 WindowState 最大化：占满屏幕的工作区
+            this.Bounds = Screen.PrimaryScreen.WorkingArea;
             this.Text += " - " + LogInUserInfo.CurrentUser.CurrentUserEntity.UserName;
 
             #region 菜单

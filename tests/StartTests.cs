@@ -2,6 +2,8 @@ using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.PMModule;
 using Brisalin.LANLEVO.PRD.Client.Shell;
 using Brisalin.LANLEVO.PRD.Stubs;
+using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +31,29 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 main.Close();
             }
             Assert.False(Program.SignIn(DataStore.Load(), "LZ001"));
+        }
+
+        [Fact]
+        public void ADialogShownClosedAndCollectedLeavesTheProgramRunning()
+        {
+            Ui.Start();
+            F_MainWindow main = Ui.OpenFromMenu("施釉");
+            WeakReference entry = null;
+            Ui.Answer(dialog =>
+                {
+                    entry = new WeakReference(dialog);
+                    Ui.Enter(dialog, "txtUserCode", "SC001");
+                    Ui.Scan(dialog, "10000000005");
+                    Ui.Click(dialog, "btnSave");
+                },
+                Ui.Ok);
+            Ui.Click(main.MdiChildren.Single(), "tsbtnAdd");
+            main.Close();
+            // Under Mono a message box still owned by its closed dialog lays the dialog out when collected.
+            Assert.Empty(((Form)entry.Target).OwnedForms);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(new[] { "保存成功。" }, Ui.Messages);
         }
     }
 }

@@ -30,5 +30,18 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             return AsyncRunner.Run(this, () => method());
         }
+
+        /// <summary>
+        /// 关闭时在界面线程上放开所属的窗口（其间显示的消息框）：否则 Mono 回收时在终结器线程上
+        /// 按已释放的字体重排本画面，异常结束程序
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            foreach (Form owned in this.OwnedForms)
+            {
+                owned.Owner = null;
+            }
+        }
     }
 }

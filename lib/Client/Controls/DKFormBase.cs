@@ -8,22 +8,12 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
     /// <summary>
     /// 画面基类
     /// </summary>
-    public class DKFormBase : Form
+    public class DKFormBase : FormBase
     {
         /// <summary>
         /// 画面的数据
         /// </summary>
         public DataSet DataSource { get; set; }
-
-        /// <summary>
-        /// 是否保存画面大小
-        /// </summary>
-        public bool IsSaveFormSize { get; set; }
-
-        /// <summary>
-        /// 是否显示状态栏的大小调整手柄
-        /// </summary>
-        public bool StatusSizingGrip { get; set; }
 
         /// <summary>
         /// 执行服务调用，执行中显示等待光标。异常由调用方处理。
@@ -36,7 +26,7 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         /// <summary>
         /// 执行服务调用（BaseAsyncMethod），执行中显示等待光标。异常由调用方处理。
         /// </summary>
-        protected object DoAsync(BaseAsyncMethod method)
+        protected new object DoAsync(BaseAsyncMethod method)
         {
             return AsyncRunner.Run(this, () => method());
         }
