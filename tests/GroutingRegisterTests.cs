@@ -93,12 +93,13 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 entry =>
                 {
                     Ui.Click(entry, "tsbtnAllGrouting");
-                    DataTable moulds = (DataTable)Ui.Get<DataGridView>(entry, "dgvDetail").DataSource;
                     DataGridView grid = Ui.Get<DataGridView>(entry, "dgvDetail");
-                    DataRow m0302 = moulds.Select("GroutingMouldCode = 'M03-02'")[0];
-                    Ui.Tick(grid, grid.Rows.Cast<DataGridViewRow>().Single(r => "M03-02".Equals(r.Cells["GroutingMouldCode"].Value)).Index, "GroutingFlag");
+                    int m0302 = grid.Rows.Cast<DataGridViewRow>().Single(r => "M03-02".Equals(r.Cells["GroutingMouldCode"].Value)).Index;
+                    Ui.Tick(grid, m0302, "GroutingFlag");
                     Ui.Click(entry, "btnSave");
-                    m0302["NoGroutingRreason"] = 2m;
+                    // New mode hides the bulk reasons: the unticked mould's own cell takes its reason.
+                    Ui.ClickCell(grid, m0302, "NoGroutingRreason");
+                    Ui.Choose(grid, "缺泥浆");
                     Ui.Click(entry, "btnSave");
                 },
                 Ui.Ok,

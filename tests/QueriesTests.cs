@@ -107,7 +107,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     details.Rows[0].Cells["ScrapNum"].Value = "2";
                     Ui.Raise(details, "OnLeave", EventArgs.Empty);
                     DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefectDetail");
-                    defects.CurrentCell = defects.Rows[0].Cells["DefectNum"];
+                    // A click into the new row adds no row until the user types into it.
+                    Ui.ClickCell(defects, 0, "DefectNum");
+                    Assert.Equal(1, defects.Rows.Count);
                     defects.Rows[0].Cells["DefectNum"].Value = "2";
                     defects.Rows[0].Cells["DefectID"].Value = 903m;
                     defects.Rows[0].Cells["DefectPositionID"].Value = 912m;

@@ -145,6 +145,19 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
+        /// Clicks a cell of a grid with the mouse: the grid takes the focus, then the button goes
+        /// down and up on the cell.
+        /// </summary>
+        public static void ClickCell(DataGridView grid, int row, string column)
+        {
+            Raise(grid, "OnEnter", EventArgs.Empty);
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            Raise(grid, "OnMouseDown", e);
+            Raise(grid, "OnMouseUp", e);
+        }
+
+        /// <summary>
         /// Picks an item of a list cell of a grid, as the user's choice in the cell's drop-down.
         /// </summary>
         public static void Pick(DataGridView grid, int row, string column, string item)
@@ -152,6 +165,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Raise(grid, "OnEnter", EventArgs.Empty);
             grid.CurrentCell = grid.Rows[row].Cells[column];
             grid.BeginEdit(false);
+            Choose(grid, item);
+        }
+
+        /// <summary>
+        /// Chooses an item in the drop-down of the grid's list cell that is being edited.
+        /// </summary>
+        public static void Choose(DataGridView grid, string item)
+        {
             ComboBox list = (ComboBox)grid.EditingControl;
             list.SelectedIndex = Enumerable.Range(0, list.Items.Count).Single(i => list.GetItemText(list.Items[i]) == item);
             list.GetType().GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty });

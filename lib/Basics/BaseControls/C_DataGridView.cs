@@ -89,6 +89,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         #endregion
 
+        public C_DataGridView()
+        {
+            this.HorizontalScrollBar.Scroll += (sender, e) => ScrollColumns(e.NewValue);
+        }
+
         /// <summary>
         /// 开始初始化
         /// </summary>
@@ -134,6 +139,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                     {
                         column.ReadOnly = _readOnlyColumns.Contains(column);
                     }
+                }
+                // 只读的表格没有新行
+                if (value)
+                {
+                    RemoveNewRow(_boundTable);
+                }
+                else if (this.ContainsFocus)
+                {
+                    AddNewRow();
                 }
             }
         }
@@ -200,11 +214,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 用户可添加行、未绑定或绑定DataTable的表格，由表格自己提供新行
+        /// 用户可添加行、未绑定或绑定DataTable的表格，由表格自己提供新行（只读期间没有）
         /// </summary>
         private void TakeOverNewRow()
         {
-            if (this.AllowUserToAddRows && !this.ReadOnly && (this.DataSource == null || this.DataSource is DataTable))
+            if (this.AllowUserToAddRows && (this.DataSource == null || this.DataSource is DataTable))
             {
                 _userAddsRows = true;
                 this.AllowUserToAddRows = false;
@@ -217,12 +231,13 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private bool _raisingUserAddedRow;
 
         /// <summary>
-        /// 在新行中输入了值时，其后加入新的新行
+        /// 在新行中输入了值时，其后加入新的新行（只点击进入、结束编辑时写入的空值不算输入）
         /// </summary>
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             DataRowView view = e.RowIndex >= 0 && e.RowIndex < this.Rows.Count ? this.Rows[e.RowIndex].DataBoundItem as DataRowView : null;
-            if (!_raisingUserAddedRow && view != null && _newRows.Remove(view.Row))
+            if (!_raisingUserAddedRow && view != null && e.ColumnIndex >= 0
+                && !string.IsNullOrEmpty(Convert.ToString(this[e.ColumnIndex, e.RowIndex].Value)) && _newRows.Remove(view.Row))
             {
                 AddNewRow();
                 _raisingUserAddedRow = true;
@@ -315,7 +330,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private void AddNewRow()
         {
             DataTable table = this.DataSource as DataTable;
-            if (!_userAddsRows || table == null)
+            if (!_userAddsRows || table == null || this.ReadOnly)
             {
                 return;
             }
@@ -325,6 +340,43 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 DataRow row = table.NewRow();
                 table.Rows.Add(row);
                 _newRows.Add(row);
+            }
+        }
+
+        #endregion
+
+        #region 横向滚动
+
+        /// <summary>
+        /// Mono的最左显示列（按列滚动；.NET没有）
+        /// </summary>
+        private static readonly System.Reflection.FieldInfo FirstColumnField =
+            typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        /// <summary>
+        /// 按滚动位置决定最左显示的列：只算显示的列，滚到头时最后一列完整显示
+        /// （Mono把隐藏列也算作显示的列，隐藏了几列，最后几列就滚动不到）
+        /// </summary>
+        private void ScrollColumns(int value)
+        {
+            if (FirstColumnField == null)
+            {
+                return;
+            }
+            List<DataGridViewColumn> columns = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            int view = this.ClientSize.Width - (this.RowHeadersVisible ? this.RowHeadersWidth : 0)
+                - (this.VerticalScrollBar.Visible ? this.VerticalScrollBar.Width : 0);
+            bool atEnd = value >= this.HorizontalScrollBar.Maximum - this.HorizontalScrollBar.LargeChange + 1;
+            int first = 0;
+            for (int offset = 0; first < columns.Count - 1 && columns.Skip(first).Sum(c => c.Width) > view
+                && (atEnd || offset + columns[first].Width <= value); first++)
+            {
+                offset += columns[first].Width;
+            }
+            if (columns.Count > 0)
+            {
+                FirstColumnField.SetValue(this, columns[first].DisplayIndex);
+                Invalidate();
             }
         }
 
@@ -349,13 +401,27 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 标识列的单元格不进入编辑状态，其值只由单击切换
+        /// 标识列的单元格不进入编辑状态，其值只由单击切换。只读列中解除了只读的单元格可以编辑
+        /// （与.NET相同；Mono按列的只读拒绝编辑）
         /// </summary>
         public override bool BeginEdit(bool selectAll)
         {
             if (IsFlagCell(this.CurrentCell as DataGridViewCheckBoxCell))
             {
                 return false;
+            }
+            DataGridViewColumn column = this.CurrentCell == null ? null : this.CurrentCell.OwningColumn;
+            if (column != null && column.ReadOnly && !this.CurrentCell.ReadOnly)
+            {
+                column.ReadOnly = false;
+                try
+                {
+                    return base.BeginEdit(selectAll);
+                }
+                finally
+                {
+                    column.ReadOnly = true;
+                }
             }
             return base.BeginEdit(selectAll);
         }
