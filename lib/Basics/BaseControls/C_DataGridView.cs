@@ -383,7 +383,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 复选框列的单元格换为标识单元格（设计器在加入列之后才设定列的属性）
+        /// 复选框列的单元格换为标识单元格，下拉列的单元格模板换为下拉列模板（设计器在加入列之后才设定列的属性）
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
@@ -391,6 +391,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             if (column != null && column.CellTemplate.GetType() == typeof(DataGridViewCheckBoxCell))
             {
                 column.CellTemplate = new FlagCheckBoxCell();
+            }
+            DataGridViewComboBoxColumn listColumn = e.Column as DataGridViewComboBoxColumn;
+            if (listColumn != null && listColumn.CellTemplate.GetType() == typeof(DataGridViewComboBoxCell))
+            {
+                listColumn.CellTemplate = new ListColumnTemplate { Column = listColumn };
             }
             base.OnColumnAdded(e);
         }
@@ -525,6 +530,54 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
             DataGridViewComboBoxColumn column = cell.OwningColumn as DataGridViewComboBoxColumn;
             return column != null && column.DataSource != null && !string.IsNullOrEmpty(column.ValueMember) ? (DataGridViewComboBoxCell)column.CellTemplate : null;
+        }
+
+        /// <summary>
+        /// 下拉列的单元格模板：与.NET相同，列的数据源、显示成员和值成员也设定给已有的单元格
+        /// （Mono只设定模板，其后加入的单元格带着当时的数据源，列换数据源后仍用旧的）
+        /// </summary>
+        public class ListColumnTemplate : DataGridViewComboBoxCell
+        {
+            /// <summary>
+            /// 以本单元格为模板的列（由模板复制出的单元格为null）
+            /// </summary>
+            internal DataGridViewComboBoxColumn Column;
+
+            public override object DataSource
+            {
+                get { return base.DataSource; }
+                set { base.DataSource = value; ToCells(cell => cell.DataSource = value); }
+            }
+
+            public override string DisplayMember
+            {
+                get { return base.DisplayMember; }
+                set { base.DisplayMember = value; ToCells(cell => cell.DisplayMember = value); }
+            }
+
+            public override string ValueMember
+            {
+                get { return base.ValueMember; }
+                set { base.ValueMember = value; ToCells(cell => cell.ValueMember = value); }
+            }
+
+            private void ToCells(Action<DataGridViewComboBoxCell> set)
+            {
+                DataGridView grid = this.Column == null ? null : this.Column.DataGridView;
+                if (grid == null)
+                {
+                    return;
+                }
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    DataGridViewComboBoxCell cell = row.Cells[this.Column.Index] as DataGridViewComboBoxCell;
+                    if (cell != null)
+                    {
+                        set(cell);
+                    }
+                }
+                grid.Invalidate();
+            }
         }
 
         /// <summary>
