@@ -692,6 +692,15 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             txtBarCode.Enabled = false;
             txtUserCode.Enabled = false;
             this.dgvDefect.DataSource = defects;
+            // 返工工序与进入该行时相同，按条码取得项目
+            DataGridViewComboBoxCell rework = this.dgvProductionData.Rows[0].Cells["ReworkProcedureID"] as DataGridViewComboBoxCell;
+            DataSet reworkProcedures = (DataSet)this.DoAsync(new BaseAsyncMethod(delegate()
+            {
+                return PMModuleProxy.Service.GetReworkProcedureByBarcode(_procedureID, _currentBarCode);
+            }));
+            rework.DisplayMember = "ReworkProcedureName";
+            rework.ValueMember = "ReworkProcedureID";
+            rework.DataSource = reworkProcedures.Tables[0];
             SetGridView(Convert.ToInt32(production["DefectFlagID"]));
             FilterTableRow();
             BindDefectLocation();
@@ -762,6 +771,34 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                             dutyProcedure.ValueMember = "DutyProcedureID";
 
                             dutyProcedure.DataSource = ds.Tables[0];
+                        }
+
+                        // 责任工号、工种也按该行的条码、责任工序和责任工号设定各单元格的项目
+                        DataRow tmpDefectRow = DSTable.Tables[_currentBarCode].Rows[i];
+                        if (tmpDefectRow["DutyProcedureID"].ToString() != "")
+                        {
+                            int tmpDutyProcedureID = Convert.ToInt32(tmpDefectRow["DutyProcedureID"]);
+                            DataGridViewComboBoxCell dutyCode = this.dgvDefect.Rows[i].Cells["DutyProcedureCodeLocation"] as DataGridViewComboBoxCell;
+                            DataSet ds = (DataSet)this.DoAsync(new BaseAsyncMethod(delegate()
+                            {
+                                return PMModuleProxy.Service.GetDutyProcedureCodeByBarCode(tmpBarCode, tmpDutyProcedureID);
+                            }));
+                            dutyCode.DisplayMember = "UserCode";
+                            dutyCode.ValueMember = "UserID";
+                            dutyCode.DataSource = ds.Tables[0];
+                        }
+                        if (tmpDefectRow["DutyProcedureUserID"].ToString() != "" && tmpDefectRow["ProductionDataID"].ToString() != "")
+                        {
+                            int tmpUserID = Convert.ToInt32(tmpDefectRow["DutyProcedureUserID"]);
+                            int tmpProductionDataID = Convert.ToInt32(tmpDefectRow["ProductionDataID"]);
+                            DataGridViewComboBoxCell jobs = this.dgvDefect.Rows[i].Cells["JobsLocation"] as DataGridViewComboBoxCell;
+                            DataSet ds = (DataSet)this.DoAsync(new BaseAsyncMethod(delegate()
+                            {
+                                return PMModuleProxy.Service.GetDutyJobsCodeByUser(tmpUserID, tmpProductionDataID);
+                            }));
+                            jobs.DisplayMember = "JobsName";
+                            jobs.ValueMember = "JobsID";
+                            jobs.DataSource = ds.Tables[0];
                         }
                     }
                 }

@@ -220,6 +220,23 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AReopenedInspectionShowsItsDutyProcedureWorkerAndJobByName()
+        {
+            Form list = Open("检验");
+            string[] shown = null;
+            Ui.Answer(
+                entry =>
+                {
+                    DataGridViewRow defect = Ui.Get<DataGridView>(entry, "dgvDefect").Rows[0];
+                    shown = new[] { "DutyProcedureIDLocation", "DutyProcedureCodeLocation", "JobsLocation" }.Select(c => Convert.ToString(defect.Cells[c].FormattedValue)).ToArray();
+                    entry.Close();
+                });
+            Ui.Click(list, "tsbtnEdit");
+
+            Assert.Equal(new[] { "施釉", "SC002", "施釉工" }, shown);
+        }
+
+        [Fact]
         public void DeletesPicturesDefectRowsAndProductRows()
         {
             Form list = Open("检验");
