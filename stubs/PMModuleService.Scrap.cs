@@ -59,7 +59,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 row["ProcedureName"] = done?["ProcedureName"] ?? DBNull.Value;
                 DataRow respon = _store.Rows("ResponProcedure", "ScrapProductID", scrap["ScrapProductID"]).FirstOrDefault(r => "1".Equals(r["ValueFlag"]));
                 DataRow responProcedure = respon == null ? null : _store.Find("Procedure", "ProcedureID", respon["ProcedureID"]);
-                row["ResponProcedureID"] = respon?["ResponProcedureID"] ?? DBNull.Value;
+                row["ResponProcedureID"] = respon?["ProcedureID"] ?? DBNull.Value;
                 row["ResponProcedureCode"] = responProcedure?["ProcedureCode"] ?? DBNull.Value;
                 row["ResponProcedureName"] = responProcedure?["ProcedureName"] ?? DBNull.Value;
                 DataRow user = _store.Find("User", "UserID", scrap["ResponUserID"]);

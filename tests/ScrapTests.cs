@@ -131,6 +131,25 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void ReopenedScrapShowsAndKeepsItsResponsibleProcedure()
+        {
+            Form list = Open("产品报损");
+            Select(list, "20000000002");
+            string shown = null;
+            Ui.Answer(dialog =>
+            {
+                ComboBox procedure = Ui.Get<ComboBox>(dialog, "cbResponProcedure");
+                shown = procedure.Text;
+                Ui.Raise(procedure, "OnValidating", new CancelEventArgs());
+                Ui.Get<TextBox>(dialog, "txtRemarks").Text = "釉面开裂";
+                Ui.Click(dialog, "btnSave");
+            }, Ui.Ok);
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Equal("施釉", shown);
+            Assert.Equal("施釉", Cell(list, "20000000002", "ResponProcedureName"));
+        }
+
+        [Fact]
         public void GroutingScrapIsSearchedAddedEditedApprovedAndReversed()
         {
             Form list = Open("成型报损");
