@@ -421,7 +421,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             DataTable table = DataStore.NewTable("InProduction", "Sel | BarCode | GoodsID:int | GoodsCode | GoodsName | ProductionLineID:int"
                 + " | ProductionLineName | CompleteProcedureID:int | CompleteProcedureName | SCRAPDATE:datetime | CreateTime:datetime"
-                + " | UpdateTime:datetime | UserCode | inscrapflag | GoodsLevelTypeName | GroutingLineID:int | GroutingLineCode | GMouldTypeName"
+                + " | UpdateTime:datetime | UserCode | inscrapflag | GoodsLevelName | GoodsLevelTypeName | GroutingLineID:int | GroutingLineCode | GMouldTypeName"
                 + " | GroutingMouldCode | GroutingDate:datetime | GROUTINGCOUNT:int | GROUTINGUSERCODE | GroutingDailyID:int"
                 + " | GroutingDailyDetailID:int | IsPublicBody | IsReFire | SPECIALREPAIRFLAG | IsReworkFlag");
             foreach (DataRow row in _store[tableName].Select("", "BarCode").Where(filter))
@@ -437,6 +437,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     row["ProcedureID"], _store.Find("Procedure", "ProcedureID", row["ProcedureID"])?["ProcedureName"],
                     row.Table.Columns.Contains("ScrapDate") ? row["ScrapDate"] : null, detail?["DeliverTime"], row["ProcedureTime"],
                     _store.Find("User", "UserID", last?["UserID"])?["UserCode"], tableName == "InProduction" ? "0" : "1",
+                    row.Table.Columns.Contains("GoodsLevelID") ? _store.Find("GoodsLevel", "GoodsLevelID", row["GoodsLevelID"])?["GoodsLevelName"] : null,
                     row.Table.Columns.Contains("GoodsLevelTypeID") ? _store.Find("GoodsLevelType", "GoodsLevelTypeID", row["GoodsLevelTypeID"])?["GoodsLevelTypeName"] : null,
                     line?["GroutingLineID"], line?["GroutingLineCode"], _store.Find("GMouldType", "GMouldTypeID", line?["GMouldTypeID"])?["GMouldTypeName"],
                     detail?["GroutingMouldCode"], daily?["GroutingDate"], detail?["GroutingCount"],

@@ -219,6 +219,20 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void ClearedListsShowEachRowsGrade()
+        {
+            Form trash = Open(FormTitles.F_PM_2110);
+            Ui.Click(trash, "btnSearch");
+            Assert.Equal(new[] { "成型废品", "成型废品" }, Column(Ui.Get<DataGridView>(trash, "dgvInProduction"), "GoodsLevelName"));
+
+            _main.Close();
+            Form cleared = Open(FormTitles.F_PM_2112);
+            Ui.Get<ComboBox>(cleared, "cmbDataSource").SelectedIndex = 1;
+            Ui.Click(cleared, "btnSearch");
+            Assert.Equal(new[] { "废品" }, Column(Ui.Get<DataGridView>(cleared, "dgvInProduction"), "GoodsLevelName"));
+        }
+
+        [Fact]
         public void BulkClearAndBulkRestoreMoveTheMatchingRows()
         {
             F_PM_2109 clearAll = Show(new F_PM_2109());
