@@ -21,6 +21,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             DataTable table = DataStore.NewTable("ProgressRAP", "StaffCode | StaffName | RAPTypeName | REASON | RAPDATE:datetime | RAPAMOUNT:decimal"
                 + " | REMARKS | AuditStatusName | AuditorUserName | AuditlDate:datetime | SettlementFlagName | RAPID:int | AUDITSTATUS:int | OPTIMESTAMP:datetime");
+            // 时间戳只供审核（F_PM_1106按列名）读取，不是显示的列
+            table.Columns["OPTIMESTAMP"].ColumnMapping = MappingType.Hidden;
             foreach (DataRow rap in _store["ProgressRAP"].Select("", "RAPID").Where(r =>
                 (se.ValueFlag == null || se.ValueFlag.Equals(r["ValueFlag"]))
                 && (se.StaffID == null || se.StaffID.Equals(r["StaffID"]))
