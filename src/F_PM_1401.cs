@@ -193,8 +193,8 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         //获取查询条件
         private SearchInProductionEntity CreatesearchProductionDataRequestEntity()
         {
-            // A new entity is built on every search, so no earlier filter values carry over.
-            SearchInProductionEntity entity = new SearchInProductionEntity();
+            // Starts from the more-conditions kept from F_PM_1402; the screen's own are set on it.
+            SearchInProductionEntity entity = _inProductionEntity;
 
             //产品条码
             entity.BarCode = txtBarCode.Text.Trim();

@@ -218,8 +218,8 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         /// <returns></returns>
         private SearchFinishedProductEntity CreatesearchFinishedProductionDataRequestEntity()
         {
-            // A new request entity is built from the on-screen controls on every search.
-            SearchFinishedProductEntity requestFinishedEntity = new SearchFinishedProductEntity();
+            // Starts from the more-conditions kept from F_PM_1502; the on-screen ones are set on it.
+            SearchFinishedProductEntity requestFinishedEntity = _finishedProductionEntity;
             //产品条码
             requestFinishedEntity.BarCode = txtBarCode.Text.Trim();
             //生产线

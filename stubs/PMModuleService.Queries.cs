@@ -29,7 +29,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         #region 在产产品、产成品
 
         /// <summary>
-        /// 在产产品：完成工序及其工号、注浆信息；按条码、产品、生产线、工序、成型线类型、工号、成型线和创建时间查询
+        /// 在产产品：完成工序及其工号、注浆信息，最后检验的分级；按条码、产品、生产线、工序、成型线类型、工号、成型线和创建时间，
+        /// 及更多条件（F_PM_1402）的名称、编码、分级、返工工序、工序模型类别、操作员、备注、注浆日期、更新时间、各标识和工序模型查询
         /// </summary>
         public DataSet GetInProductionData(SearchInProductionEntity entity)
         {
@@ -40,9 +41,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataRow procedure = _store.Find("Procedure", "ProcedureID", piece["ProcedureID"]);
                 DataRow done = _store.Rows("ProductionData", "BarCode", piece["BarCode"])
                     .Where(r => piece["ProcedureID"].Equals(r["ProcedureID"])).OrderBy(r => (DateTime)r["CreateTime"]).LastOrDefault();
+                DataRow inspected = CompleteRecord((string)piece["BarCode"]);
                 DataRow row = GroutingRow(table, piece["BarCode"], piece["GroutingDailyDetailID"], piece["IsPublicBody"],
                     _store.Rows("ProductionData", "BarCode", piece["BarCode"]).Any(r => 9.Equals(r["ProcedureID"])) ? "1" : "0",
-                    null, null, piece["ProcedureTime"], done?["CreateUserID"], null);
+                    inspected?["DefectFlagID"], null, piece["ProcedureTime"], done?["CreateUserID"], null);
                 DataRow user = _store.Find("User", "UserID", done == null
                     ? _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", piece["GroutingDailyDetailID"])?["UserID"] : done["UserID"]);
                 row["CompleteProcedureID"] = piece["ProcedureID"];
@@ -59,7 +61,24 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     || !IDListUtility.Contains(entity.GMouldTypeIDS, row["GMouldTypeID"])
                     || !IDListUtility.Contains(entity.UserIDS, row["UserID"])
                     || !IDListUtility.Contains(entity.GroutingLineIDS, row["GroutingLineID"])
-                    || !Between(row["CreateTime"], entity.CreateTimeStart, entity.CreateTimeEnd))
+                    || !Between(row["CreateTime"], entity.CreateTimeStart, entity.CreateTimeEnd)
+                    || !DataStore.Like(row["GroutingLineName"], entity.GroutingLineName)
+                    || !DataStore.Like(row["GroutingLineCode"], entity.GroutingLineCode)
+                    || !DataStore.Like(row["GMouldTypeName"], entity.GMouldTypeName)
+                    || !DataStore.Like(_store.Find("Procedure", "ProcedureID", inspected?["ReworkProcedureID"])?["ProcedureName"], entity.ReworkProcedureName)
+                    || !DataStore.Like(_store.Find("ProcedureModelType", "ModelType", row["ModelType"])?["ModelTypeName"], entity.ModelTypeName)
+                    || !DataStore.Like(row["GoodsLevelName"], entity.GoodsLevelName)
+                    || !DataStore.Like(row["GoodsLevelTypeName"], entity.GoodsLevelTypeName)
+                    || !DataStore.Like(row["GroutingMouldCode"], entity.GroutingMouldCode)
+                    || !DataStore.Like(row["Remarks"], entity.Remarks)
+                    || !Between(row["GroutingDate"], entity.GroutingDateStart, entity.GroutingDateEnd)
+                    || !DataStore.Like(row["UpdateUserName"], entity.UpdateUserName)
+                    || !DataStore.Like(row["CreateUserName"], entity.CreateUserName)
+                    || !Between(row["UpdateTime"], entity.UpdateTimeStart, entity.UpdateTimeEnd)
+                    || !IDListUtility.Contains(entity.IsPublicBody, row["IsPublicBody"])
+                    || !IDListUtility.Contains(entity.IsReFire, row["IsReFire"])
+                    || !IDListUtility.Contains(entity.CanManyTimes, row["CanManyTimes"])
+                    || !IDListUtility.Contains(entity.ProcedureModel, row["ProcedureModel"]))
                 {
                     table.Rows.Remove(row);
                 }
@@ -68,7 +87,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 产成品：按条码、生产线、成型线类型、产品、成型线、创建时间和账务日期查询
+        /// 产成品：按条码、生产线、成型线类型、产品、成型线、创建时间和账务日期，及更多条件（F_PM_1502）的名称、编码、分级、
+        /// 操作员、备注、注浆日期、更新时间、各标识和工资结算标识查询
         /// </summary>
         public DataSet GetFinishedProductionData(SearchFinishedProductEntity entity)
         {
@@ -87,7 +107,23 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     || !IDListUtility.Contains(entity.GoodsIDS, row["GoodsID"])
                     || !IDListUtility.Contains(entity.GroutingLineIDS, row["GroutingLineID"])
                     || !Between(row["CreateTime"], entity.CreateTimeStart, entity.CreateTimeEnd)
-                    || !Between(row["AccountDate"], entity.AccountDateStart, entity.AccountDateEnd))
+                    || !Between(row["AccountDate"], entity.AccountDateStart, entity.AccountDateEnd)
+                    || !DataStore.Like(row["GroutingLineName"], entity.GroutingLineName)
+                    || !DataStore.Like(row["GroutingLineCode"], entity.GroutingLineCode)
+                    || !DataStore.Like(row["GMouldTypeName"], entity.GMouldTypeName)
+                    || !DataStore.Like(row["GoodsCode"], entity.GoodsCode)
+                    || !DataStore.Like(row["GoodsName"], entity.GoodsName)
+                    || !DataStore.Like(row["GoodsLevelName"], entity.GoodsLevelName)
+                    || !DataStore.Like(row["GoodsLevelTypeName"], entity.GoodsLevelTypeName)
+                    || !DataStore.Like(row["GroutingMouldCode"], entity.GroutingMouldCode)
+                    || !DataStore.Like(row["Remarks"], entity.Remarks)
+                    || !Between(row["GroutingDate"], entity.GroutingDateStart, entity.GroutingDateEnd)
+                    || !DataStore.Like(row["UpdateUserName"], entity.UpdateUserName)
+                    || !DataStore.Like(row["CreateUserName"], entity.CreateUserName)
+                    || !Between(row["UpdateTime"], entity.UpdateTimeStart, entity.UpdateTimeEnd)
+                    || !IDListUtility.Contains(entity.IsPublicBody, row["IsPublicBody"])
+                    || !IDListUtility.Contains(entity.IsReFire, row["IsReFire"])
+                    || !IDListUtility.Contains(entity.SettlementFlag, row["SettlementFlag"]))
                 {
                     table.Rows.Remove(row);
                 }
@@ -124,11 +160,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 时间在起止时间之间（未指定的一端不限）
+        /// 时间在起止时间之间（未指定的一端不限，两端都未指定时没有时间也可）
         /// </summary>
         private static bool Between(object value, DateTime? begin, DateTime? end)
         {
-            return value is DateTime && (!begin.HasValue || (DateTime)value >= begin.Value) && (!end.HasValue || (DateTime)value <= end.Value);
+            return (!begin.HasValue || value is DateTime && (DateTime)value >= begin.Value) && (!end.HasValue || value is DateTime && (DateTime)value <= end.Value);
         }
 
         #endregion
