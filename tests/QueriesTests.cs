@@ -86,6 +86,24 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.False(endPickerLeftOn);
             Assert.Equal(new object[] { "L01", DateTime.Today, "1" }, new object[] { more.GroutingLineCode, more.GroutingDateStart, more.ProcedureModel });
         }
+
+        [Fact]
+        public void InProductionMoreConditionsNarrowTheSearch()
+        {
+            Form list = Open("在产产品");
+            Ui.Get<DateTimePicker>(list, "dtpCreateTimeStart").Value = Ui.Get<DateTimePicker>(list, "dtpCreateTimeEnd").Value = DateTime.Today.AddDays(-7);
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(6, Column(list, "dgvInProduction", "BarCode").Length);
+            Ui.Answer(more =>
+            {
+                Ui.Get<TextBox>(more, "txtGroutingMouldCode").Text = "M01-02";
+                Ui.Get<CheckBox>(Ui.Get<Control>(more, "statusIsReFire"), "_true").Checked = true;
+                Ui.Click(more, "btnOK");
+            });
+            Ui.Click(list, "tsbtnMoreCondition");
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { "20000000025" }, Column(list, "dgvInProduction", "BarCode"));
+        }
             private static void Choose(ComboBox box, string item)
         {
             box.SelectedIndex = Enumerable.Range(0, box.Items.Count).Single(i => box.GetItemText(box.Items[i]) == item);
@@ -193,6 +211,24 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(list, "tsbtnMoreCondition");
             Assert.Equal(new[] { NoData, "产成品数据-更多条件" }, Ui.Messages);
             Assert.Equal("0", Ui.Get<SearchFinishedProductEntity>(list, "_finishedProductionEntity").SettlementFlag);
+        }
+
+        [Fact]
+        public void FinishedProductsMoreConditionsNarrowTheSearch()
+        {
+            Form list = Open("产成品数据");
+            Ui.Get<DateTimePicker>(list, "dtpCreateTimeStart").Value = Ui.Get<DateTimePicker>(list, "dtpAccountDateStart").Value = DateTime.Today.AddDays(-1);
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(3, Column(list, "dgvFinishedProduction", "BarCode").Length);
+            Ui.Answer(more =>
+            {
+                Ui.Get<TextBox>(more, "txtGoodsCode").Text = "G3001";
+                Ui.Get<CheckBox>(Ui.Get<Control>(more, "statusIsReFire"), "_true").Checked = true;
+                Ui.Click(more, "btnOK");
+            });
+            Ui.Click(list, "tsbtnMoreCondition");
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { "10000000902" }, Column(list, "dgvFinishedProduction", "BarCode"));
         }
 
         [Fact]
