@@ -362,6 +362,31 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         /// <param name="GoodsLevelID"></param>
         private void SetGridView(int GoodsLevelID)
         {
+            // 根据品等设定品等类别并清空返工工序：合格时锁定返工工序、清空缺陷明细和缺陷人员，转二级、转三级时可选返工工序
+            DataRow[] rows = ((DataTable)DefectFlag.DataSource).Select("DefectFlagID=" + GoodsLevelID);
+            if (rows.Length == 0)
+            {
+                return;
+            }
+            DataGridViewRow row = dgvProductionData.Rows[dgvProductionData.CurrentCell.RowIndex];
+            int goodsLevelTypeID = Convert.ToInt32(rows[0]["GoodsLevelTypeID"]);
+            row.Cells[GoodsLevelTypeID.Name].Value = goodsLevelTypeID;
+            row.Cells[ReworkProcedureID.Name].Value = DBNull.Value;
+            row.Cells[ReworkProcedureCode.Name].Value = string.Empty;
+            row.Cells[ReworkProcedureName.Name].Value = string.Empty;
+            if (goodsLevelTypeID == (int)GoodsLevelType.Pass)
+            {
+                row.Cells[ReworkProcedureID.Name].ReadOnly = true;
+                if (DSTable.Tables.Contains(row.Cells[BarCode.Name].Value.ToString()))
+                {
+                    DSTable.Tables[row.Cells[BarCode.Name].Value.ToString()].Rows.Clear();
+                }
+                dgvDefectStaff.DataSource = null;
+            }
+            else if (goodsLevelTypeID == (int)GoodsLevelType.ChangeToSeconds || goodsLevelTypeID == (int)GoodsLevelType.Change)
+            {
+                row.Cells[ReworkProcedureID.Name].ReadOnly = false;
+            }
         }
 
         /// <summary>
