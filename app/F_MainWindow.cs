@@ -69,6 +69,9 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                 {
                     string correction = procedure["ProcedureName"] + "成品修改";
                     AddScreen(this.tsmiProductionData, correction, () => new F_PM_2202(procedureID, correction));
+                    AddSheets(this.tsmiProductionData, procedure["ProcedureName"] + "记录修改", "ProductionData",
+                        row => new F_PM_2202(procedureID, correction, (int)row["ProductionDataID"], false), "ProcedureID = " + procedureID,
+                        "CreateTime DESC", row => row["BarCode"] + " " + ((DateTime)row["CreateTime"]).ToString("yyyy-MM-dd HH:mm"));
                 }
             }
             AddScreen(this.tsmiGrouting, FormTitles.F_PM_2901, () => new F_PM_2901());
@@ -129,19 +132,20 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
         }
 
         /// <summary>
-        /// 在菜单中加入一个子菜单：打开菜单时列出该表的有效盘点单，每项打开该盘点单的对话框
+        /// 在菜单中加入一个子菜单：打开菜单时列出该表的有效盘点单（或按filter、sort选出的行，以text显示），每项打开该行的对话框
         /// </summary>
-        public ToolStripMenuItem AddSheets(ToolStripMenuItem menu, string title, string tableName, Func<DataRow, Form> dialog)
+        public ToolStripMenuItem AddSheets(ToolStripMenuItem menu, string title, string tableName, Func<DataRow, Form> dialog,
+            string filter = "ValueFlag = '1'", string sort = null, Func<DataRow, string> text = null)
         {
             ToolStripMenuItem item = new ToolStripMenuItem(title);
             menu.DropDownItems.Add(item);
             menu.DropDownOpening += (sender, e) =>
             {
                 item.DropDownItems.Clear();
-                foreach (DataRow row in Program.Store[tableName].Select("ValueFlag = '1'", tableName + "No"))
+                foreach (DataRow row in Program.Store[tableName].Select(filter, sort ?? tableName + "No"))
                 {
                     DataRow sheet = row;
-                    AddDialog(item, sheet[tableName + "No"] + " " + sheet[tableName == "GBChecked" ? "GBCheckName" : "InCheckedName"], () => dialog(sheet));
+                    AddDialog(item, text != null ? text(sheet) : sheet[tableName + "No"] + " " + sheet[tableName == "GBChecked" ? "GBCheckName" : "InCheckedName"], () => dialog(sheet));
                 }
             };
             return item;

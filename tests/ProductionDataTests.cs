@@ -152,7 +152,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
-        public void FinishedProductCorrectionScansFromTheMenuAndOpensARecord()
+        public void FinishedProductCorrectionScansFromTheMenu()
         {
             Form correction = Open("检验成品修改");
             Assert.IsType<F_PM_2202>(correction);
@@ -160,14 +160,55 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Correct(correction);
             Assert.Equal(new[] { "条码[20000000020]的当前工序为【检验】，不能进行此工序。", "保存成功。" }, Ui.Messages);
             AssertCorrected("20000000024");
+        }
 
+        [Fact]
+        public void FinishedProductGradeChangedToPassClearsTheDefects()
+        {
             F_PM_2202 edit = new F_PM_2202(Inspection, "成品修改", 102, false);
             edit.Show();
             Ui.Answer(Ui.Ok);
-            Assert.Equal("20000000020/缺釉", edit.TableProductionData.Rows[0]["BarCode"] + "/" + Ui.Get<DataGridView>(edit, "dgvDefect").Rows[0].Cells["DefectID"].FormattedValue);
             Ui.Pick(Ui.Get<DataGridView>(edit, "dgvProductionData"), 0, "DefectFlag", "合格");
+            Assert.Equal(0, Ui.Get<DataGridView>(edit, "dgvDefect").RowCount);
             Ui.Click(edit, "btnSave");
-            Assert.Equal("0/1", _store.Find("ProductionData", "ProductionDataID", 102)["DefectFlagID"] + "/" + _store.Rows("ProductionDefect", "ProductionDataID", 102).Length);
+            Assert.Equal("0/0", _store.Find("ProductionData", "ProductionDataID", 102)["DefectFlagID"] + "/" + _store.Rows("ProductionDefect", "ProductionDataID", 102).Length);
+        }
+
+        [Fact]
+        public void FinishedProductRecordOpensFromTheMenuIsCorrectedAndReopensWithTheChange()
+        {
+            _main = new F_MainWindow();
+            _main.Show();
+            ToolStripMenuItem data = (ToolStripMenuItem)Ui.Get<MenuStrip>(_main, "mnuMain").Items["tsmiProductionData"];
+            Ui.Raise(data, "OnDropDownShow", EventArgs.Empty);
+            ToolStripMenuItem records = data.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "检验记录修改");
+            string reopened = null;
+            Ui.Answer(
+                entry =>
+                {
+                    DataGridView products = Ui.Get<DataGridView>(entry, "dgvProductionData");
+                    Ui.Pick(products, 0, "DefectFlag", "三级");
+                    products.CurrentCell = products.Rows[0].Cells["Remarks"];
+                    products.Rows[0].Cells["Remarks"].Value = "改判";
+                    Ui.Click(entry, "tsbtnEdit");
+                    DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefect");
+                    defects.CurrentCell = defects.Rows[0].Cells["DefectRemarks"];
+                    defects.Rows[0].Cells["DefectRemarks"].Value = "复检";
+                    Ui.Click(entry, "btnSave");
+                },
+                Ui.Ok,
+                entry =>
+                {
+                    DataGridViewRow product = Ui.Get<DataGridView>(entry, "dgvProductionData").Rows[0];
+                    reopened = product.Cells["DefectFlag"].FormattedValue + "/" + product.Cells["Remarks"].Value + "/"
+                        + Ui.Get<DataGridView>(entry, "dgvDefect").Rows[0].Cells["DefectRemarks"].Value;
+                    entry.Close();
+                });
+            ToolStripItem record = records.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.StartsWith("20000000020 "));
+            record.PerformClick();
+            record.PerformClick();
+            Assert.Equal(new[] { "保存成功。" }, Ui.Messages);
+            Assert.Equal("三级/改判/复检", reopened);
         }
 
         private static WCF.Proxys.IPMModuleService PMModuleProxy()

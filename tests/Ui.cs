@@ -89,9 +89,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
-        /// Raises a protected On... event method of a control, as the user's action would.
+        /// Raises a protected On... event method of a control or menu item, as the user's action would.
         /// </summary>
-        public static void Raise(Control control, string method, object e)
+        public static void Raise(object control, string method, object e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
                 .Invoke(control, new object[] { e });
