@@ -126,8 +126,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             });
             Ui.Click(list, "tsbtnEdit");
             Assert.Equal("管理员/只读", auditor);
-            // Leaving the barcode box of the edit dialog checks the barcode again, as the form does.
-            Assert.Equal(new[] { "废弃产品保存成功。", "废弃产品保存成功。", "废弃产品审核成功。", "不是在产产品不能报损!" }, Ui.Messages);
+            Assert.Equal(new[] { "废弃产品保存成功。", "废弃产品保存成功。", "废弃产品审核成功。" }, Ui.Messages);
         }
 
         [Fact]
@@ -147,6 +146,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(list, "tsbtnEdit");
             Assert.Equal("施釉", shown);
             Assert.Equal("施釉", Cell(list, "20000000002", "ResponProcedureName"));
+            // Reopened after the save and closed: closing validates no disabled box (its barcode).
+            Ui.Answer(dialog =>
+            {
+                shown = Ui.Get<ComboBox>(dialog, "cbResponProcedure").Text;
+                Ui.Click(dialog, "btnCancel");
+            });
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Equal("施釉", shown);
+            Assert.Equal(new[] { string.Format(Basics.BaseResources.Messages.MSG_CMN_I001, "废弃产品", "保存") }, Ui.Messages);
         }
 
         [Fact]

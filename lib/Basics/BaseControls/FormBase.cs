@@ -32,6 +32,14 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
+        /// 与.NET相同，只验证可用的子控件（Mono关闭画面时验证全部子控件，不可用的也验证）
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            return ValidateChildren(ValidationConstraints.Selectable | ValidationConstraints.Enabled);
+        }
+
+        /// <summary>
         /// 关闭时在界面线程上放开所属的窗口（其间显示的消息框）：否则 Mono 回收时在终结器线程上
         /// 按已释放的字体重排本画面，异常结束程序
         /// </summary>
