@@ -367,8 +367,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             int view = this.ClientSize.Width - (this.RowHeadersVisible ? this.RowHeadersWidth : 0)
                 - (this.VerticalScrollBar.Visible ? this.VerticalScrollBar.Width : 0);
             bool atEnd = value >= this.HorizontalScrollBar.Maximum - this.HorizontalScrollBar.LargeChange + 1;
+            int total = columns.Sum(c => c.Width);
             int first = 0;
-            for (int offset = 0; first < columns.Count - 1 && columns.Skip(first).Sum(c => c.Width) > view
+            for (int offset = 0; first < columns.Count - 1 && total - offset > view
                 && (atEnd || offset + columns[first].Width <= value); first++)
             {
                 offset += columns[first].Width;

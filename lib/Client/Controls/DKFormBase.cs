@@ -1,7 +1,6 @@
 using Brisalin.LANLEVO.PRD.Basics.BaseControls;
 using System;
 using System.Data;
-using System.Windows.Forms;
 
 namespace Brisalin.LANLEVO.PRD.Client.Controls
 {
@@ -21,14 +20,6 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         protected T DoAsync<T>(Func<T> method)
         {
             return AsyncRunner.Run(this, method);
-        }
-
-        /// <summary>
-        /// 执行服务调用（BaseAsyncMethod），执行中显示等待光标。异常由调用方处理。
-        /// </summary>
-        protected new object DoAsync(BaseAsyncMethod method)
-        {
-            return AsyncRunner.Run(this, () => method());
         }
     }
 }
