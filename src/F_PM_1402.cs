@@ -173,6 +173,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             searchInProductionEntity.GroutingMouldCode = this.txtGroutingMouldCode.Text.Trim();
             searchInProductionEntity.Remarks = this.txtRemarks.Text.Trim();
             //注浆日期
+            searchInProductionEntity.GroutingDateStart = searchInProductionEntity.GroutingDateEnd = null;
             if (cBoxGroutingDate.Checked)
             {
                 string startDate = this.dtPGroutingDateStart.Value.ToString("yyyy-MM-dd") + " 0:0:0";
@@ -183,6 +184,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             searchInProductionEntity.UpdateUserName = this.txtUpdateUserName.Text.Trim();
             searchInProductionEntity.CreateUserName = this.txtCreateUserName.Text.Trim();
             //更新时间 
+            searchInProductionEntity.UpdateTimeStart = searchInProductionEntity.UpdateTimeEnd = null;
             if (cBoxUpdateTime.Checked)
             {
                 // Update-time range covers whole days: the start is the picked day at 0:0:0, and

@@ -208,6 +208,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
 
 
             //注浆日期
+            searchFinishedProductionEntity.GroutingDateStart = searchFinishedProductionEntity.GroutingDateEnd = null;
             if (cBoxGroutingDate.Checked)
             {
                 // Only the picked calendar day is kept; the time is forced to 00:00:00 here and to
@@ -228,6 +229,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             searchFinishedProductionEntity.CreateUserName = txtCreateUserName.Text.Trim();
 
             //更新时间
+            searchFinishedProductionEntity.UpdateTimeStart = searchFinishedProductionEntity.UpdateTimeEnd = null;
             if (cBoxUpdateTime.Checked)
             {
 

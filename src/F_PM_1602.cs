@@ -207,10 +207,10 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                         cloneDT.Rows.InsertAt(newRow, 0);
                         dropUserID.DataSource = cloneDT;
 
-                        // The grid column shares the same filtered table, blank entry included.
+                        // The grid column gets its own copy of the filtered table, blank entry included, so its list never moves dropUserID.
                         GroutingUserID.DisplayMember = "UserCode";
                         GroutingUserID.ValueMember = "UserID";
-                        GroutingUserID.DataSource = cloneDT;
+                        GroutingUserID.DataSource = cloneDT.Copy();
 
                     }
                 }

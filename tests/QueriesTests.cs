@@ -104,6 +104,25 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(list, "btnSearch");
             Assert.Equal(new[] { "20000000025" }, Column(list, "dgvInProduction", "BarCode"));
         }
+
+        [Fact]
+        public void InProductionGroutingDateUntickedAgainNoLongerFilters()
+        {
+            Form list = Open("在产产品");
+            Ui.Get<DateTimePicker>(list, "dtpCreateTimeStart").Value = DateTime.Today.AddDays(-60);
+            Ui.Answer(more =>
+            {
+                Ui.Get<CheckBox>(more, "cBoxGroutingDate").Checked = true;
+                Ui.Get<DateTimePicker>(more, "dtPGroutingDateStart").Value = Ui.Get<DateTimePicker>(more, "dtPGroutingDateEnd").Value = DateTime.Today.AddDays(-7);
+                Ui.Click(more, "btnOK");
+            }, more => Ui.Click(more, "btnOK"));
+            Ui.Click(list, "tsbtnMoreCondition");
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(new[] { "20000000024", "20000000025" }, Column(list, "dgvInProduction", "BarCode"));
+            Ui.Click(list, "tsbtnMoreCondition");
+            Ui.Click(list, "btnSearch");
+            Assert.Equal(23, Column(list, "dgvInProduction", "BarCode").Length);
+        }
             private static void Choose(ComboBox box, string item)
         {
             box.SelectedIndex = Enumerable.Range(0, box.Items.Count).Single(i => box.GetItemText(box.Items[i]) == item);
@@ -117,6 +136,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 entry =>
                 {
                     Choose(Ui.Get<ComboBox>(entry, "dropSemiTestType"), "日常半检");
+                    Choose(Ui.Get<ComboBox>(entry, "dropUserID"), "SC001");
                     DataGridView details = Ui.Get<DataGridView>(entry, "dgvSemiTestDetail");
                     Ui.Pick(details, 0, "GroutingUserID", "ZJ003");
                     Ui.Pick(details, 0, "GoodsID", "G2001");
@@ -132,7 +152,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     defects.Rows[0].Cells["DefectID"].Value = 903m;
                     defects.Rows[0].Cells["DefectPositionID"].Value = 912m;
                     Ui.Raise(defects, "OnLeave", EventArgs.Empty);
-                    Choose(Ui.Get<ComboBox>(entry, "dropUserID"), "SC001");
                     Ui.Click(entry, "btnSave");
                 },
                 Ui.Ok);
