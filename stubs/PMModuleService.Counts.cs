@@ -430,6 +430,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataRow daily = _store.Find("GroutingDaily", "GroutingDailyID", detail?["GroutingDailyID"]);
                 DataRow line = _store.Find("GroutingLine", "GroutingLineID", daily?["GroutingLineID"]);
                 DataRow goods = GoodsOf(row);
+                DataRow level = GoodsLevelOf(row);
                 DataRow last = _store.Rows("ProductionData", "BarCode", row["BarCode"])
                     .Where(d => d["ProcedureID"].Equals(row["ProcedureID"])).LastOrDefault();
                 table.Rows.Add("0", row["BarCode"], goods?["GoodsID"], goods?["GoodsCode"], goods?["GoodsName"], row["ProductionLineID"],
@@ -437,8 +438,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     row["ProcedureID"], _store.Find("Procedure", "ProcedureID", row["ProcedureID"])?["ProcedureName"],
                     row.Table.Columns.Contains("ScrapDate") ? row["ScrapDate"] : null, detail?["DeliverTime"], row["ProcedureTime"],
                     _store.Find("User", "UserID", last?["UserID"])?["UserCode"], tableName == "InProduction" ? "0" : "1",
-                    row.Table.Columns.Contains("GoodsLevelID") ? _store.Find("GoodsLevel", "GoodsLevelID", row["GoodsLevelID"])?["GoodsLevelName"] : null,
-                    row.Table.Columns.Contains("GoodsLevelTypeID") ? _store.Find("GoodsLevelType", "GoodsLevelTypeID", row["GoodsLevelTypeID"])?["GoodsLevelTypeName"] : null,
+                    level?["GoodsLevelName"], _store.Find("GoodsLevelType", "GoodsLevelTypeID", level?["GoodsLevelTypeID"])?["GoodsLevelTypeName"],
                     line?["GroutingLineID"], line?["GroutingLineCode"], _store.Find("GMouldType", "GMouldTypeID", line?["GMouldTypeID"])?["GMouldTypeName"],
                     detail?["GroutingMouldCode"], daily?["GroutingDate"], detail?["GroutingCount"],
                     _store.Find("User", "UserID", detail?["UserID"])?["UserCode"], daily?["GroutingDailyID"], row["GroutingDailyDetailID"],
@@ -458,6 +458,15 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         {
             DataRow detail = _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", piece["GroutingDailyDetailID"]);
             return _store.Find("Goods", "GoodsID", detail?["GoodsID"]);
+        }
+
+        /// <summary>
+        /// 产品的分级：回收站的为其报损的分级，在产的（及从在产清除的）为最后的检验的分级
+        /// </summary>
+        private DataRow GoodsLevelOf(DataRow piece)
+        {
+            return _store.Find("GoodsLevel", "GoodsLevelID", piece.Table.Columns.Contains("GoodsLevelID") && !piece.IsNull("GoodsLevelID")
+                ? piece["GoodsLevelID"] : CompleteRecord((string)piece["BarCode"])?["DefectFlagID"]);
         }
 
         /// <summary>

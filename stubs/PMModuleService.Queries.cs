@@ -44,7 +44,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataRow inspected = CompleteRecord((string)piece["BarCode"]);
                 DataRow row = GroutingRow(table, piece["BarCode"], piece["GroutingDailyDetailID"], piece["IsPublicBody"],
                     _store.Rows("ProductionData", "BarCode", piece["BarCode"]).Any(r => 9.Equals(r["ProcedureID"])) ? "1" : "0",
-                    inspected?["DefectFlagID"], null, piece["ProcedureTime"], done?["CreateUserID"], null);
+                    GoodsLevelOf(piece)?["GoodsLevelID"], null, piece["ProcedureTime"], done?["CreateUserID"], null);
                 DataRow user = _store.Find("User", "UserID", done == null
                     ? _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", piece["GroutingDailyDetailID"])?["UserID"] : done["UserID"]);
                 row["CompleteProcedureID"] = piece["ProcedureID"];

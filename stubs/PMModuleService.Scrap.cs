@@ -117,7 +117,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 在产产品（含当前工序及其类型、生产线、注浆信息）及其经过的工序的生产数据（按时间）
+        /// 在产产品（含当前工序及其类型、生产线、注浆信息）及条码经过的工序的生产数据（按时间；不再在产的也有）
         /// </summary>
         public DataSet GetInProductionAndProductionData(string barCode)
         {
@@ -150,11 +150,11 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 row["EndMode"] = piece["EndMode"];
                 row["IsReworkFlag"] = piece["IsReworkFlag"];
                 product.Rows.Add(row);
-                foreach (DataRow done in _store.Rows("ProductionData", "BarCode", barCode).OrderBy(r => (DateTime)r["CreateTime"]))
-                {
-                    DataRow doneProcedure = _store.Find("Procedure", "ProcedureID", done["ProcedureID"]);
-                    data.Rows.Add(done["ProductionDataID"], done["ProcedureID"], doneProcedure["ProcedureCode"], doneProcedure["ProcedureName"], done["UserID"]);
-                }
+            }
+            foreach (DataRow done in _store.Rows("ProductionData", "BarCode", barCode).OrderBy(r => (DateTime)r["CreateTime"]))
+            {
+                DataRow doneProcedure = _store.Find("Procedure", "ProcedureID", done["ProcedureID"]);
+                data.Rows.Add(done["ProductionDataID"], done["ProcedureID"], doneProcedure["ProcedureCode"], doneProcedure["ProcedureName"], done["UserID"]);
             }
             return new DataSet { Tables = { product, data } };
         }
@@ -293,7 +293,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 写入报损的可修改的项目、责任工序和责任员工
+        /// 写入报损的可修改的项目、责任工序（其工号即报损的责任工号）和责任员工
         /// </summary>
         private void SetScrap(DataRow scrap, ScrapProductEntity e, ResponProcedureEntity responProcedure, List<ScrapResponsibleEntity> responsibles)
         {
@@ -317,6 +317,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 row["UserID"] = responProcedure.UserID;
                 row["ValueFlag"] = responProcedure.ValueFlag.ToString();
                 responProcedureID = responProcedure.ValueFlag == 1 ? row["ResponProcedureID"] : DBNull.Value;
+                if (responProcedure.ValueFlag == 1)
+                {
+                    scrap["ResponUserID"] = responProcedure.UserID;
+                }
             }
             foreach (ScrapResponsibleEntity person in responsibles)
             {

@@ -221,12 +221,25 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void ClearedListsShowEachRowsGrade()
         {
+            // An in-production piece has the grade of its last inspection, cleared too.
+            Form live = Open(FormTitles.F_PM_2108);
+            Ui.Click(live, "btnSearch");
+            DataGridView grid = Ui.Get<DataGridView>(live, "dgvInProductionData");
+            int row = Array.IndexOf(Column(grid, "BarCode"), "20000000020");
+            Assert.Equal("二级", grid.Rows[row].Cells["GoodsLevelName"].Value);
+            Ui.Tick(grid, row, "Sel");
+            Ui.Answer(Ui.Yes, Ui.Ok);
+            Ui.Click(live, "tsbtnClearSelected");
+
+            _main.Close();
             Form trash = Open(FormTitles.F_PM_2110);
             Ui.Click(trash, "btnSearch");
             Assert.Equal(new[] { "成型废品", "成型废品" }, Column(Ui.Get<DataGridView>(trash, "dgvInProduction"), "GoodsLevelName"));
 
             _main.Close();
             Form cleared = Open(FormTitles.F_PM_2112);
+            Ui.Click(cleared, "btnSearch");
+            Assert.Equal(new[] { "二级", "" }, Column(Ui.Get<DataGridView>(cleared, "dgvInProduction"), "GoodsLevelName"));
             Ui.Get<ComboBox>(cleared, "cmbDataSource").SelectedIndex = 1;
             Ui.Click(cleared, "btnSearch");
             Assert.Equal(new[] { "废品" }, Column(Ui.Get<DataGridView>(cleared, "dgvInProduction"), "GoodsLevelName"));

@@ -158,6 +158,45 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void ChangedProcedureGivesItsWorkerAndIsShownAfterApproval()
+        {
+            Form list = Open("产品报损");
+            Ui.Answer(dialog =>
+            {
+                Scan(dialog, "10000000007");
+                Ui.Tick(Ui.Get<DataGridView>(dialog, "dgvResponsible"), 0, "UserSelected");
+                Ui.Click(dialog, "btnSave");
+            }, Ui.Ok);
+            Ui.Click(list, "tsbtnAdd");
+            Select(list, "10000000007");
+            // 施釉 was done by SC002, whose staff S001 is ticked besides the saved S003.
+            Ui.Answer(dialog =>
+            {
+                ComboBox procedure = Ui.Get<ComboBox>(dialog, "cbResponProcedure");
+                procedure.SelectedIndex = 1;
+                Ui.Raise(procedure, "OnValidating", new CancelEventArgs());
+                Ui.Tick(Ui.Get<DataGridView>(dialog, "dgvResponsible"), 0, "UserSelected");
+                Ui.Click(dialog, "btnSave");
+            }, Ui.Ok);
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Equal("SC002", Cell(list, "10000000007", "UserCode"));
+
+            Select(list, "10000000007");
+            Ui.Answer(Review(true), Ui.Ok);
+            Ui.Click(list, "tsbtnApprover");
+            Select(list, "10000000007");
+            string shown = null;
+            Ui.Answer(dialog =>
+            {
+                shown = Ui.Get<ComboBox>(dialog, "cbResponProcedure").Text + " " + string.Join(",", Ui.Get<DataGridView>(dialog, "dgvResponsible").Rows
+                    .Cast<DataGridViewRow>().Where(r => "1".Equals(r.Cells["UserSelected"].Value)).Select(r => r.Cells["StaffCode"].Value));
+                dialog.Close();
+            });
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Equal("施釉 S001,S003", shown);
+        }
+
+        [Fact]
         public void GroutingScrapIsSearchedAddedEditedApprovedAndReversed()
         {
             Form list = Open("成型报损");
