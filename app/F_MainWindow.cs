@@ -1,6 +1,7 @@
 using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 using Brisalin.LANLEVO.PRD.Client.DataModels;
 using Brisalin.LANLEVO.PRD.Client.PMModule;
+using Brisalin.LANLEVO.PRD.WCF.Proxys;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -72,7 +73,11 @@ namespace Brisalin.LANLEVO.PRD.Client.Shell
                     string correction = procedure["ProcedureName"] + "成品修改";
                     AddScreen(this.tsmiProductionData, correction, () => new F_PM_2202(procedureID, correction));
                     AddSheets(this.tsmiProductionData, procedure["ProcedureName"] + "记录修改", "ProductionData",
-                        row => new F_PM_2202(procedureID, correction, (int)row["ProductionDataID"], false), "ProcedureID = " + procedureID,
+                        // 与检验生产数据的编辑相同：条码的完成工序是此工序、此记录是其完成的生产数据、且CheckScrapProduct为-100时才可修正
+                        row => new F_PM_2202(procedureID, correction, (int)row["ProductionDataID"],
+                            PMModuleProxy.Service.GetCompleteProcedureID((string)row["BarCode"]) != procedureID
+                            || PMModuleProxy.Service.GetCompleteProductionDataID((string)row["BarCode"]) != (int)row["ProductionDataID"]
+                            || PMModuleProxy.Service.CheckScrapProduct((string)row["BarCode"]) != -100), "ProcedureID = " + procedureID,
                         "CreateTime DESC", row => row["BarCode"] + " " + ((DateTime)row["CreateTime"]).ToString("yyyy-MM-dd HH:mm"));
                 }
             }

@@ -274,18 +274,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataRow data = IsNew(product)
                     ? Record(_store.Find("InProduction", "BarCode", barCode), procedureID, Convert.ToInt32(product["UserID"]))
                     : _store.Find("ProductionData", "ProductionDataID", Id(product["ProductionDataID"]));
-                foreach (DataRow old in _store.Rows("ProductionDefect", "ProductionDataID", data["ProductionDataID"]))
-                {
-                    foreach (string table in new[] { "ProductionDefectStaff", "ProductionDefectMissedStaff", "ProductionDefectImage" })
-                    {
-                        foreach (DataRow child in _store.Rows(table, "ProductionDefectID", old["ProductionDefectID"]))
-                        {
-                            child.Delete();
-                        }
-                    }
-                    old.Delete();
-                }
-                _store.Data.AcceptChanges();
+                DataRow[] olds = _store.Rows("ProductionDefect", "ProductionDataID", data["ProductionDataID"]);
                 data["DefectFlagID"] = Id(product["DefectFlagID"]);
                 data["ReworkProcedureID"] = Id(product["ReworkProcedureID"]);
                 data["Remarks"] = product["Remarks"];
@@ -307,6 +296,16 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     row["Remarks"] = defect["DefectRemarks"];
                     _store["ProductionDefect"].Rows.Add(row);
                     string temp = "TempTable" + defect["TempCount"];
+                    // 成品修改（F_PM_2202）不送漏检员工和图片：读入的缺陷（TempCount为其在原有缺陷中的序号）留下原有的
+                    int loaded = Convert.ToInt32(defect["TempCount"]);
+                    foreach (string table in correction.Tables["MissedStaff:" + temp] == null && loaded < olds.Length
+                        ? new[] { "ProductionDefectMissedStaff", "ProductionDefectImage" } : new string[0])
+                    {
+                        foreach (DataRow child in _store.Rows(table, "ProductionDefectID", olds[loaded]["ProductionDefectID"]))
+                        {
+                            child["ProductionDefectID"] = defectID;
+                        }
+                    }
                     foreach (DataRow person in Selected(correction.Tables["Staff:" + temp]))
                     {
                         _store["ProductionDefectStaff"].Rows.Add(defectID, Id(person["StaffID"]));
@@ -322,6 +321,18 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                             image.IsNull("OrgImageByte") ? image["ImageByte"] : image["OrgImageByte"]);
                     }
                 }
+                foreach (DataRow old in olds)
+                {
+                    foreach (string table in new[] { "ProductionDefectStaff", "ProductionDefectMissedStaff", "ProductionDefectImage" })
+                    {
+                        foreach (DataRow child in _store.Rows(table, "ProductionDefectID", old["ProductionDefectID"]))
+                        {
+                            child.Delete();
+                        }
+                    }
+                    old.Delete();
+                }
+                _store.Data.AcceptChanges();
                 ids.Add(data["ProductionDataID"]);
             }
             _store.Data.AcceptChanges();

@@ -174,14 +174,23 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("0/0", _store.Find("ProductionData", "ProductionDataID", 102)["DefectFlagID"] + "/" + _store.Rows("ProductionDefect", "ProductionDataID", 102).Length);
         }
 
-        [Fact]
-        public void FinishedProductRecordOpensFromTheMenuIsCorrectedAndReopensWithTheChange()
+        /// <summary>
+        /// The item of the barcode's record under 生产数据 → 检验记录修改, as the opened menu lists it.
+        /// </summary>
+        private ToolStripItem Record(string barCode)
         {
             _main = new F_MainWindow();
             _main.Show();
             ToolStripMenuItem data = (ToolStripMenuItem)Ui.Get<MenuStrip>(_main, "mnuMain").Items["tsmiProductionData"];
             Ui.Raise(data, "OnDropDownShow", EventArgs.Empty);
-            ToolStripMenuItem records = data.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "检验记录修改");
+            return data.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "检验记录修改").DropDownItems.Cast<ToolStripItem>()
+                .Single(i => i.Text.StartsWith(barCode + " "));
+        }
+
+        [Fact]
+        public void FinishedProductRecordOpensFromTheMenuIsCorrectedAndReopensWithTheChange()
+        {
+            ToolStripItem record = Record("20000000020");
             string reopened = null;
             Ui.Answer(
                 entry =>
@@ -204,11 +213,37 @@ namespace Brisalin.LANLEVO.PRD.Tests
                         + Ui.Get<DataGridView>(entry, "dgvDefect").Rows[0].Cells["DefectRemarks"].Value;
                     entry.Close();
                 });
-            ToolStripItem record = records.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.StartsWith("20000000020 "));
             record.PerformClick();
             record.PerformClick();
             Assert.Equal(new[] { "保存成功。" }, Ui.Messages);
             Assert.Equal("三级/改判/复检", reopened);
+        }
+
+        [Fact]
+        public void ARecordThatEditOpensReadOnlyOpensReadOnlyFromTheMenu()
+        {
+            bool saveShown = true;
+            Ui.Answer(entry => { saveShown = Ui.Get<Button>(entry, "btnSave").Visible; entry.Close(); });
+            Record("10000000001").PerformClick();
+            Assert.False(saveShown);
+        }
+
+        [Fact]
+        public void ACorrectionFromTheMenuKeepsTheMissedStaffAndPicturesOfTheDefectItSendsBack()
+        {
+            _store["ProductionDefectImage"].Rows.Add(1, 101, new byte[] { 1 });
+            Ui.Answer(
+                entry =>
+                {
+                    DataGridView products = Ui.Get<DataGridView>(entry, "dgvProductionData");
+                    products.CurrentCell = products.Rows[0].Cells["Remarks"];
+                    products.Rows[0].Cells["Remarks"].Value = "改判";
+                    Ui.Click(entry, "btnSave");
+                },
+                Ui.Ok);
+            Record("20000000020").PerformClick();
+            DataSet saved = PMModuleProxy().GetProductionDataByID(102);
+            Assert.Equal("S003/1", saved.Tables[4].Rows.Cast<DataRow>().Single()["StaffCode"] + "/" + saved.Tables[3].Rows.Count);
         }
 
         private static WCF.Proxys.IPMModuleService PMModuleProxy()
