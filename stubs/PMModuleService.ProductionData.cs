@@ -331,8 +331,8 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                         }
                     }
                     old.Delete();
+                    _store.Data.AcceptChanges();
                 }
-                _store.Data.AcceptChanges();
                 ids.Add(data["ProductionDataID"]);
             }
             _store.Data.AcceptChanges();

@@ -232,6 +232,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
         public void ACorrectionFromTheMenuKeepsTheMissedStaffAndPicturesOfTheDefectItSendsBack()
         {
             _store["ProductionDefectImage"].Rows.Add(1, 101, new byte[] { 1 });
+            object[] second = _store.Find("ProductionDefect", "ProductionDefectID", 101).ItemArray;
+            second[0] = 999;
+            _store["ProductionDefect"].Rows.Add(second);
+            _store.Data.AcceptChanges();
             Ui.Answer(
                 entry =>
                 {
