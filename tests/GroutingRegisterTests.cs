@@ -115,6 +115,27 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AMouldUntickedInTheCurrentRowIsRefusedWhenSaveIsPressedAtOnce()
+        {
+            string mould = null;
+            Ui.Answer(
+                entry =>
+                {
+                    Ui.Click(entry, "tsbtnAllGrouting");
+                    DataGridView grid = Ui.Get<DataGridView>(entry, "dgvDetail");
+                    grid.Focus();
+                    Ui.Tick(grid, grid.CurrentRow.Index, "GroutingFlag");
+                    mould = (string)grid.CurrentRow.Cells["GroutingMouldCode"].Value;
+                    Ui.Press(Ui.Get<Button>(entry, "btnSave"));
+                    entry.Close();
+                },
+                Ui.Ok);
+            Ui.Click(_list, "tsbtnAdd");
+
+            Assert.Equal(new[] { "以下模具编号既没有注浆也没有未注浆原因" + Environment.NewLine + mould }, Ui.Messages);
+        }
+
+        [Fact]
         public void AddsPickedLinesWithTheirWorkerAndCount()
         {
             Ui.Answer(

@@ -193,6 +193,37 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
    
         [Fact]
+        public void TheDefectGridShowsTheLinesOfTheBarcodeClickedOn()
+        {
+            Form list = Open("检验");
+            string[] shown = new string[2];
+            Ui.Answer(entry =>
+            {
+                Ui.Leave(entry, "txtUserCode", "SC002");
+                Ui.Scan(entry, "10000000013");
+                Ui.Scan(entry, "20000000024");
+                DataGridView products = Ui.Get<DataGridView>(entry, "dgvProductionData");
+                DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefect");
+                // The barcode whose lines the grid shows (they are saved under it), and each line's own barcode and defect.
+                Func<string> lines = () => ((DataTable)defects.DataSource).TableName + ":" + string.Join(",", defects.Rows.Cast<DataGridViewRow>()
+                    .Where(r => r.Cells["Column1"].Value != DBNull.Value).Select(r => r.Cells["ProductionBarCode"].Value + "/" + r.Cells["Column1"].FormattedValue));
+                Ui.Pick(products, 0, "DefectFlag", "缺陷");
+                Ui.Pick(products, 1, "DefectFlag", "缺陷");
+                Ui.ClickCell(products, 0, "GoodsName");
+                Ui.Pick(defects, 0, "Column1", "裂纹");
+                Ui.ClickCell(products, 1, "GoodsName");
+                Ui.Pick(defects, 0, "Column1", "缺釉");
+                shown[1] = lines();
+                Ui.ClickCell(products, 0, "GoodsName");
+                shown[0] = lines();
+                entry.Close();
+            });
+            Ui.Click(list, "tsbtnAdd");
+
+            Assert.Equal(new[] { "10000000013:10000000013/裂纹", "20000000024:20000000024/缺釉" }, shown);
+        }
+
+        [Fact]
         public void EditsAScrapInspectionAndSavesTheChange()
         {
             Form list = Open("检验");

@@ -71,6 +71,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             TextBox code = Ui.Get<TextBox>(staff, "txtCode");
             code.Text = "S006";
             Ui.Raise(code, "OnLeave", EventArgs.Empty);
+            Application.DoEvents();
             Assert.Null(staff.UserID);
             Assert.Equal(new[] { "没有符合条件的数据。", "没有符合条件的数据。" }, Ui.Messages);
         }
@@ -114,6 +115,23 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Answer(Ui.Ok);
             Ui.Click(list, "tsbtnEdit");
             Assert.Equal(new[] { "请输入奖惩金额。", "进度考核奖惩保存成功。", "进度考核奖惩保存成功。", "不能进行此操作： 审批状态错误。" }, Ui.Messages);
+        }
+
+        [Fact]
+        public void AnUnknownStaffIsToldOnceAndTheEntryCanStillBeCancelled()
+        {
+            Form list = Open("进度考核奖惩");
+            Ui.Answer(entry =>
+            {
+                TextBox code = Ui.Get<TextBox>(Ui.Get<dkStaffSearchBox>(entry, "dkStaffName"), "txtCode");
+                code.Focus();
+                code.Text = "S099";
+                Ui.Press(entry);
+                Application.DoEvents();
+                Ui.Press(Ui.Get<Button>(entry, "btnCancel"));
+            }, Ui.Ok);
+            Ui.Click(list, "tsbtnAdd");
+            Assert.Equal(new[] { "没有符合条件的数据。" }, Ui.Messages);
         }
 
         [Fact]

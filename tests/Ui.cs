@@ -158,6 +158,17 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
+        /// Presses the left mouse button down and up on a control, as the window system sends them
+        /// (the control takes the focus first).
+        /// </summary>
+        public static void Press(Control control)
+        {
+            MethodInfo wndProc = control.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Message).MakeByRefType() }, null);
+            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x201, (IntPtr)1, (IntPtr)0x50005) });
+            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x202, IntPtr.Zero, (IntPtr)0x50005) });
+        }
+
+        /// <summary>
         /// Picks an item of a list cell of a grid, as the user's choice in the cell's drop-down.
         /// </summary>
         public static void Pick(DataGridView grid, int row, string column, string item)

@@ -297,10 +297,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private DataTable _boundTable;
 
         /// <summary>
-        /// 离开表格时，未输入的新行不是数据（与.NET相同，表中只有用户输入了的行），再进入时恢复
+        /// 离开表格时，当前行的修改写入表（与.NET相同；Mono要到移到别的行才写入）；
+        /// 未输入的新行不是数据（与.NET相同，表中只有用户输入了的行），再进入时恢复
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
+            (this.CurrentRow?.DataBoundItem as DataRowView)?.EndEdit();
             RemoveNewRow(_boundTable);
             base.OnLeave(e);
         }
@@ -340,6 +342,51 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 DataRow row = table.NewRow();
                 table.Rows.Add(row);
                 _newRows.Add(row);
+            }
+        }
+
+        #endregion
+
+        #region 选择变化
+
+        /// <summary>
+        /// 当前单元格移动中（Mono在RowEnter、CellEnter之前就改变选择）
+        /// </summary>
+        private bool _movingCurrentCell;
+
+        /// <summary>
+        /// 移动中改变了选择
+        /// </summary>
+        private bool _selectionChanged;
+
+        /// <summary>
+        /// 当前单元格移动中的SelectionChanged在CellEnter之后发生（与.NET相同）
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            bool moving = _movingCurrentCell;
+            _movingCurrentCell = true;
+            try
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            finally
+            {
+                _movingCurrentCell = moving;
+                if (!moving && _selectionChanged)
+                {
+                    _selectionChanged = false;
+                    OnSelectionChanged(EventArgs.Empty);
+                }
+            }
+        }
+
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            _selectionChanged = _movingCurrentCell;
+            if (!_movingCurrentCell)
+            {
+                base.OnSelectionChanged(e);
             }
         }
 

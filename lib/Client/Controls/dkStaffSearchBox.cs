@@ -120,14 +120,21 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
         }
 
         /// <summary>
-        /// 离开时，输入的员工不存在则提示
+        /// 离开时，输入的员工不存在则在焦点的移动结束之后提示（Mono在Leave中显示消息框时，
+        /// 焦点的移动和引起它的鼠标单击不能结束），窗口已关闭或正在关闭时不提示
         /// </summary>
         private void txtCode_Leave(object sender, EventArgs e)
         {
             if (txtCode.Text.Trim().Length > 0 && this.UserID == null)
             {
-                MessageBox.Show(Messages.MSG_CMN_I002, this.FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                txtCode.SelectAll();
+                BeginInvoke((Action)(() =>
+                {
+                    if (this.Visible && this.FindForm().DialogResult == DialogResult.None)
+                    {
+                        MessageBox.Show(Messages.MSG_CMN_I002, this.FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        txtCode.SelectAll();
+                    }
+                }));
             }
         }
 
