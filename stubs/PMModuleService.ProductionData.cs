@@ -298,12 +298,14 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     string temp = "TempTable" + defect["TempCount"];
                     // 成品修改（F_PM_2202）不送漏检员工和图片：读入的缺陷（TempCount为其在原有缺陷中的序号）留下原有的
                     int loaded = Convert.ToInt32(defect["TempCount"]);
-                    foreach (string table in correction.Tables["MissedStaff:" + temp] == null && loaded < olds.Length
-                        ? new[] { "ProductionDefectMissedStaff", "ProductionDefectImage" } : new string[0])
+                    if (correction.Tables["MissedStaff:" + temp] == null && loaded < olds.Length)
                     {
-                        foreach (DataRow child in _store.Rows(table, "ProductionDefectID", olds[loaded]["ProductionDefectID"]))
+                        foreach (string table in new[] { "ProductionDefectMissedStaff", "ProductionDefectImage" })
                         {
-                            child["ProductionDefectID"] = defectID;
+                            foreach (DataRow child in _store.Rows(table, "ProductionDefectID", olds[loaded]["ProductionDefectID"]))
+                            {
+                                child["ProductionDefectID"] = defectID;
+                            }
                         }
                     }
                     foreach (DataRow person in Selected(correction.Tables["Staff:" + temp]))
@@ -321,22 +323,30 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                             image.IsNull("OrgImageByte") ? image["ImageByte"] : image["OrgImageByte"]);
                     }
                 }
-                foreach (DataRow old in olds)
-                {
-                    foreach (string table in new[] { "ProductionDefectStaff", "ProductionDefectMissedStaff", "ProductionDefectImage" })
-                    {
-                        foreach (DataRow child in _store.Rows(table, "ProductionDefectID", old["ProductionDefectID"]))
-                        {
-                            child.Delete();
-                        }
-                    }
-                    old.Delete();
-                    _store.Data.AcceptChanges();
-                }
+                DeleteDefects(olds);
                 ids.Add(data["ProductionDataID"]);
             }
             _store.Data.AcceptChanges();
             return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Success, Result = string.Join(",", ids) };
+        }
+
+        /// <summary>
+        /// 删除缺陷及其责任员工、漏检员工和图片（逐个缺陷确定删除：已删除的行不能再读）
+        /// </summary>
+        private void DeleteDefects(IEnumerable<DataRow> defects)
+        {
+            foreach (DataRow old in defects)
+            {
+                foreach (string table in new[] { "ProductionDefectStaff", "ProductionDefectMissedStaff", "ProductionDefectImage" })
+                {
+                    foreach (DataRow child in _store.Rows(table, "ProductionDefectID", old["ProductionDefectID"]))
+                    {
+                        child.Delete();
+                    }
+                }
+                old.Delete();
+                _store.Data.AcceptChanges();
+            }
         }
 
         /// <summary>

@@ -387,17 +387,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 else
                 {
                     data = _store.Find("ProductionData", "ProductionDataID", productionDataID);
-                    foreach (DataRow old in _store.Rows("ProductionDefect", "ProductionDataID", productionDataID))
-                    {
-                        foreach (string table in new[] { "ProductionDefectStaff", "ProductionDefectImage" })
-                        {
-                            foreach (DataRow child in _store.Rows(table, "ProductionDefectID", old["ProductionDefectID"]))
-                            {
-                                child.Delete();
-                            }
-                        }
-                        old.Delete();
-                    }
+                    DeleteDefects(_store.Rows("ProductionDefect", "ProductionDataID", productionDataID));
                     foreach (DataRow scrap in _store.Rows("ScrapProduct", "ProductionDataID", productionDataID))
                     {
                         scrap.Delete();

@@ -251,6 +251,24 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AnInspectionWithTwoDefectsAndTheirStaffIsEditedAndSaved()
+        {
+            DataRow first = _store.Rows("ProductionDefect", "ProductionDataID", 27).First();
+            object[] second = first.ItemArray;
+            second[0] = 998;
+            _store["ProductionDefect"].Rows.Add(second);
+            _store["ProductionDefectStaff"].Rows.Add(first["ProductionDefectID"], 3);
+            _store["ProductionDefectStaff"].Rows.Add(998, 3);
+            _store.Data.AcceptChanges();
+            Form list = Open("检验");
+            Ui.Answer(entry => Ui.Click(entry, "btnSave"), Ui.Ok);
+            Ui.Click(list, "tsbtnEdit");
+
+            Assert.Equal(new[] { "保存成功。" }, Ui.Messages);
+            Assert.Equal(2, _store.Rows("ProductionDefect", "ProductionDataID", 27).Length);
+        }
+
+        [Fact]
         public void AReopenedInspectionShowsItsDutyProcedureWorkerAndJobByName()
         {
             Form list = Open("检验");
