@@ -129,9 +129,10 @@ namespace Brisalin.LANLEVO.PRD.Client.Controls
             {
                 BeginInvoke((Action)(() =>
                 {
-                    if (this.Visible && this.FindForm().DialogResult == DialogResult.None)
+                    Form form = this.FindForm();
+                    if (this.Visible && form.DialogResult == DialogResult.None)
                     {
-                        MessageBox.Show(Messages.MSG_CMN_I002, this.FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(Messages.MSG_CMN_I002, form.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         txtCode.SelectAll();
                     }
                 }));
