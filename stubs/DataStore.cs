@@ -117,28 +117,32 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 所有日期按同一天数移动，使最新的日期为今天
+        /// 所有日期按同一天数移动，使最新的日期为今天；今天的时刻不晚于现在
         /// </summary>
         private void ShiftDates()
         {
             List<DataColumn> columns = this.Data.Tables.Cast<DataTable>()
                 .SelectMany(t => t.Columns.Cast<DataColumn>())
                 .Where(c => c.DataType == typeof(DateTime)).ToList();
-            DateTime? newest = columns.SelectMany(c => c.Table.Rows.Cast<DataRow>()
-                .Where(r => !r.IsNull(c)).Select(r => (DateTime)r[c]))
-                .Select(d => (DateTime?)d.Date).Max();
-            if (!newest.HasValue)
+            List<DateTime> values = columns.SelectMany(c => c.Table.Rows.Cast<DataRow>()
+                .Where(r => !r.IsNull(c)).Select(r => (DateTime)r[c])).ToList();
+            if (values.Count == 0)
             {
                 return;
             }
-            int days = (DateTime.Today - newest.Value).Days;
+            int days = (DateTime.Today - values.Max().Date).Days;
+            // 今天的时刻按比例移到零时与现在之间（先后不变），种子数据不晚于此后记录的新数据
+            DateTime latest = values.Max().AddDays(days);
+            DateTime now = DateTime.Now;
+            double scale = latest > now ? (double)(now - DateTime.Today).Ticks / (latest - DateTime.Today).Ticks : 1;
             foreach (DataColumn column in columns)
             {
                 foreach (DataRow row in column.Table.Rows)
                 {
                     if (!row.IsNull(column))
                     {
-                        row[column] = ((DateTime)row[column]).AddDays(days);
+                        DateTime shifted = ((DateTime)row[column]).AddDays(days);
+                        row[column] = shifted < DateTime.Today ? shifted : DateTime.Today.AddTicks((long)((shifted - DateTime.Today).Ticks * scale));
                     }
                 }
             }

@@ -170,6 +170,34 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AnEmptiedCastCountIsRefused()
+        {
+            Ui.Answer(
+                entry =>
+                {
+                    Ui.Click(entry, "tsbtnGrouting");
+                    entry.Close();
+                },
+                picker =>
+                {
+                    Ui.Click(picker, "btnSearch");
+                    DataGridView lines = Ui.Get<DataGridView>(picker, "dgvGroutingLine");
+                    DataGridViewRow l02 = lines.Rows.Cast<DataGridViewRow>().Single(r => "L02".Equals(r.Cells["GroutingLineCode"].Value));
+                    Ui.Tick(lines, l02.Index, "sel");
+                    lines.Focus();
+                    lines.CurrentCell = l02.Cells["GroutingNum"];
+                    lines.BeginEdit(true);
+                    lines.EditingControl.Text = string.Empty;
+                    Ui.Press(Ui.Get<Button>(picker, "btnOK"));
+                    picker.Close();
+                },
+                Ui.Ok);
+            Ui.Click(_list, "tsbtnAdd");
+
+            Assert.Equal(new[] { "成型线【L02】没有输入注浆次数。" }, Ui.Messages);
+        }
+
+        [Fact]
         public void EditsAnEntryFromTheListAndShowsWhyAnOldOneIsLocked()
         {
             Ui.Answer(Ui.Ok);

@@ -114,6 +114,28 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void DeleteRemovesTheBarcodeWhoseRowHeaderWasClicked()
+        {
+            Form list = Open("施釉");
+            string[] left = null;
+            Ui.Answer(entry =>
+            {
+                Ui.Enter(entry, "txtUserCode", "SC001");
+                Ui.Enter(entry, "txtBarCode", "10000000005");
+                Ui.Enter(entry, "txtBarCode", "21100000001");
+                Ui.Enter(entry, "txtBarCode", "20000000004");
+                DataGridView barCodes = Ui.Get<DataGridView>(entry, "dgvBarCode");
+                Ui.ClickCell(barCodes, 0, "BarCode");
+                Ui.ClickRowHeader(barCodes, 2);
+                Ui.Click(entry, "btnDelete");
+                left = barCodes.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["BarCode"].Value).ToArray();
+                entry.Close();
+            });
+            Ui.Click(list, "tsbtnAdd");
+            Assert.Equal(new[] { "10000000005", "21100000001" }, left);
+        }
+
+        [Fact]
         public void UndoesTheLastPieceCountOfABarcode()
         {
             string info = null;

@@ -195,6 +195,28 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void EscapeAfterARefusedScrapCountStillSavesTheEdit()
+        {
+            Form list = Open("半检数据明细表");
+            Ui.Click(list, "btnSearch");
+            Ui.Answer(entry =>
+            {
+                DataGridView details = Ui.Get<DataGridView>(entry, "dgvSemiTestDetail");
+                details.Focus();
+                details.CurrentCell = details.Rows[1].Cells["ScrapNum"];
+                details.BeginEdit(true);
+                details.EditingControl.Text = "20";
+                Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Enter));
+                Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Escape));
+                Ui.Press(Ui.Get<Button>(entry, "btnSave"));
+                entry.Close();
+            }, Ui.Ok, Ui.Ok);
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Equal(new[] { "报废数不能大于总数", "新建半检数据（编辑）保存成功。" }, Ui.Messages);
+            Assert.Equal(2, _store.Rows("SemiTestDetail", "SemiTestID", _store["SemiTest"].Rows.Cast<DataRow>().Last()["SemiTestID"]).Length);
+        }
+
+        [Fact]
         public void ApprovesAndRejectsSemiInspectionsAndRefusesAStaleOne()
         {
             Form list = Open("半检审核");

@@ -158,6 +158,18 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
+        /// Clicks the row header (the grey cell at the left) of a grid's row with the mouse.
+        /// </summary>
+        public static void ClickRowHeader(DataGridView grid, int row)
+        {
+            Raise(grid, "OnEnter", EventArgs.Empty);
+            System.Drawing.Rectangle bounds = grid.GetRowDisplayRectangle(row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, grid.RowHeadersWidth / 2, bounds.Y + bounds.Height / 2, 0);
+            Raise(grid, "OnMouseDown", e);
+            Raise(grid, "OnMouseUp", e);
+        }
+
+        /// <summary>
         /// Presses the left mouse button down and up on a control, as the window system sends them
         /// (the control takes the focus first).
         /// </summary>

@@ -390,6 +390,43 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             }
         }
 
+        /// <summary>
+        /// 单击行标题选中整行时，该行成为当前行，当前单元格为其最初的显示列（与.NET相同；Mono只选中该行）
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = this.HitTest(e.X, e.Y);
+            base.OnMouseDown(e);
+            DataGridViewColumn first = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            if (hit.Type == DataGridViewHitTestType.RowHeader && first != null && hit.RowIndex != this.CurrentCellAddress.Y
+                && (this.SelectionMode == DataGridViewSelectionMode.FullRowSelect || this.SelectionMode == DataGridViewSelectionMode.RowHeaderSelect)
+                && this.Rows[hit.RowIndex].Selected)
+            {
+                // 移动当前单元格时Mono只留下当前行的选择，多选的行恢复选中
+                List<DataGridViewRow> selected = this.SelectedRows.Cast<DataGridViewRow>().ToList();
+                this.CurrentCell = this[first.Index, hit.RowIndex];
+                selected.ForEach(row => row.Selected = true);
+            }
+        }
+
+        #endregion
+
+        #region 焦点
+
+        /// <summary>
+        /// 结束或取消编辑而移除有焦点的编辑控件时，焦点回到表格（与.NET相同；Mono把焦点移到窗体的第一个控件，
+        /// 表格不发生Leave，用户进入表格时加入的新行留在表中）
+        /// </summary>
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            ContainerControl container = this.GetContainerControl() as ContainerControl;
+            if (container != null && container.ActiveControl == e.Control)
+            {
+                this.Focus();
+            }
+        }
+
         #endregion
 
         #region 横向滚动
@@ -497,7 +534,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 复选框列的单元格换为标识单元格，下拉列的单元格模板换为下拉列模板（设计器在加入列之后才设定列的属性）
+        /// 复选框列的单元格换为标识单元格，文本框列的换为可清空的文本框单元格，下拉列的单元格模板换为下拉列模板
+        /// （设计器在加入列之后才设定列的属性）
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
@@ -505,6 +543,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             if (column != null && column.CellTemplate.GetType() == typeof(DataGridViewCheckBoxCell))
             {
                 column.CellTemplate = new FlagCheckBoxCell();
+            }
+            if (e.Column is DataGridViewTextBoxColumn && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
+            {
+                e.Column.CellTemplate = new NullableTextBoxCell();
             }
             DataGridViewComboBoxColumn listColumn = e.Column as DataGridViewComboBoxColumn;
             if (listColumn != null && listColumn.CellTemplate.GetType() == typeof(DataGridViewComboBoxCell))
@@ -533,6 +575,29 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private static bool IsFlagCell(DataGridViewCheckBoxCell cell)
         {
             return cell != null && !cell.ThreeState && (cell.TrueValue != null ? !(cell.TrueValue is bool) : cell.Value is int);
+        }
+
+        #endregion
+
+        #region 数值列（清空了的单元格）
+
+        /// <summary>
+        /// 文本框单元格：绑定数值等值类型的列时，清空了的单元格写入DataSourceNullValue（DBNull）
+        /// （与.NET相同；Mono把空文本转换为数值而出错，保留原来的值）
+        /// </summary>
+        public class NullableTextBoxCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+                TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                object item = this.OwningRow == null ? null : this.OwningRow.DataBoundItem;
+                PropertyDescriptor property = item == null || this.OwningColumn == null ? null : TypeDescriptor.GetProperties(item)[this.OwningColumn.DataPropertyName];
+                if (cellStyle != null && property != null && property.PropertyType.IsValueType && Equals(formattedValue, cellStyle.NullValue))
+                {
+                    return cellStyle.DataSourceNullValue;
+                }
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
 
         #endregion
