@@ -130,9 +130,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             {
                 return;
             }
-            int days = (DateTime.Today - values.Max().Date).Days;
+            DateTime newest = values.Max();
+            int days = (DateTime.Today - newest.Date).Days;
             // 今天的时刻按比例移到零时与现在之间（先后不变），种子数据不晚于此后记录的新数据
-            DateTime latest = values.Max().AddDays(days);
+            DateTime latest = newest.AddDays(days);
             DateTime now = DateTime.Now;
             double scale = latest > now ? (double)(now - DateTime.Today).Ticks / (latest - DateTime.Today).Ticks : 1;
             foreach (DataColumn column in columns)

@@ -150,11 +150,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// </summary>
         public static void ClickCell(DataGridView grid, int row, string column)
         {
-            Raise(grid, "OnEnter", EventArgs.Empty);
             System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-            Raise(grid, "OnMouseDown", e);
-            Raise(grid, "OnMouseUp", e);
+            ClickAt(grid, cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
         }
 
         /// <summary>
@@ -162,9 +159,14 @@ namespace Brisalin.LANLEVO.PRD.Tests
         /// </summary>
         public static void ClickRowHeader(DataGridView grid, int row)
         {
-            Raise(grid, "OnEnter", EventArgs.Empty);
             System.Drawing.Rectangle bounds = grid.GetRowDisplayRectangle(row, false);
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, grid.RowHeadersWidth / 2, bounds.Y + bounds.Height / 2, 0);
+            ClickAt(grid, grid.RowHeadersWidth / 2, bounds.Y + bounds.Height / 2);
+        }
+
+        private static void ClickAt(DataGridView grid, int x, int y)
+        {
+            Raise(grid, "OnEnter", EventArgs.Empty);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
             Raise(grid, "OnMouseDown", e);
             Raise(grid, "OnMouseUp", e);
         }

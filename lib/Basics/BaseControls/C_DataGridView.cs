@@ -397,8 +397,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             HitTestInfo hit = this.HitTest(e.X, e.Y);
             base.OnMouseDown(e);
-            DataGridViewColumn first = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
-            if (hit.Type == DataGridViewHitTestType.RowHeader && first != null && hit.RowIndex != this.CurrentCellAddress.Y
+            DataGridViewColumn first = hit.Type == DataGridViewHitTestType.RowHeader ? ShownColumns().FirstOrDefault() : null;
+            if (first != null && hit.RowIndex != this.CurrentCellAddress.Y
                 && (this.SelectionMode == DataGridViewSelectionMode.FullRowSelect || this.SelectionMode == DataGridViewSelectionMode.RowHeaderSelect)
                 && this.Rows[hit.RowIndex].Selected)
             {
@@ -438,6 +438,14 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
         /// <summary>
+        /// 显示的列（按显示顺序）
+        /// </summary>
+        private IEnumerable<DataGridViewColumn> ShownColumns()
+        {
+            return this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex);
+        }
+
+        /// <summary>
         /// 按滚动位置决定最左显示的列：只算显示的列，滚到头时最后一列完整显示
         /// （Mono把隐藏列也算作显示的列，隐藏了几列，最后几列就滚动不到）
         /// </summary>
@@ -447,7 +455,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 return;
             }
-            List<DataGridViewColumn> columns = this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            List<DataGridViewColumn> columns = ShownColumns().ToList();
             int view = this.ClientSize.Width - (this.RowHeadersVisible ? this.RowHeadersWidth : 0)
                 - (this.VerticalScrollBar.Visible ? this.VerticalScrollBar.Width : 0);
             bool atEnd = value >= this.HorizontalScrollBar.Maximum - this.HorizontalScrollBar.LargeChange + 1;
