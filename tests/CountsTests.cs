@@ -122,6 +122,34 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AStaffCodeTypedIntoTheNewRowIsLookedUpAndSavedWhenTheFocusLeaves()
+        {
+            F_PM_2602 sheet = Show(new F_PM_2602());
+            Ui.Get<TextBox>(sheet, "txtInvoiceName").Text = "三号楼坯体";
+            DataGridView users = Ui.Get<DataGridView>(sheet, "dgvFunctionUsers");
+            users.Focus();
+            users.CurrentCell = users.Rows[0].Cells["UserCode"];
+            users.BeginEdit(true);
+            users.EditingControl.Text = "BZ001";
+            Ui.Answer(Ui.Ok);
+            Ui.Press(Ui.Get<Button>(sheet, "btnSave"));
+            DataRow saved = _store["GBChecked"].Select("GBCheckName = '三号楼坯体'").Single();
+            Assert.Equal(new object[] { 6 }, _store.Rows("GBCheckedUser", "GBCheckedID", saved["GBCheckedID"]).Select(r => r["UserID"]));
+        }
+
+        [Fact]
+        public void ACtrlClickInTheSingleSelectStaffGridSelectsAndDeletesOneStaff()
+        {
+            F_PM_2102 edit = Show(new F_PM_2102(1, "备注", "六月在产盘点"));
+            DataGridView users = Ui.Get<DataGridView>(edit, "dgvFunctionUsers");
+            string first = Convert.ToString(users.Rows[0].Cells["UserCode"].Value);
+            Ui.ClickRowHeader(users, 0);
+            Ui.Holding(Keys.ControlKey, () => Ui.ClickRowHeader(users, 1));
+            Ui.Raise(users, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(new[] { first, string.Empty }, Column(users, "UserCode"));
+        }
+
+        [Fact]
         public void GroutingChangeReplacesTheWorkerAndUnbindsBarcodes()
         {
             F_PM_2105 change = Show(new F_PM_2105());

@@ -169,6 +169,20 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 .Select(i => ListedRow(i)["GroutingLineCode"] + "/" + ListedRow(i)["GroutingBatchNo"] + "/" + ListedRow(i)["UserCode"] + "/" + ListedRow(i)["NoGroutingRreason"])));
         }
 
+        /// <summary>
+        /// Searches the partial-grouting picker, ticks line L02 and makes its cast count the current cell.
+        /// </summary>
+        private static DataGridView EditL02CastCount(Form picker)
+        {
+            Ui.Click(picker, "btnSearch");
+            DataGridView lines = Ui.Get<DataGridView>(picker, "dgvGroutingLine");
+            DataGridViewRow l02 = lines.Rows.Cast<DataGridViewRow>().Single(r => "L02".Equals(r.Cells["GroutingLineCode"].Value));
+            Ui.Tick(lines, l02.Index, "sel");
+            lines.Focus();
+            lines.CurrentCell = l02.Cells["GroutingNum"];
+            return lines;
+        }
+
         [Fact]
         public void AnEmptiedCastCountIsRefused()
         {
@@ -180,12 +194,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 },
                 picker =>
                 {
-                    Ui.Click(picker, "btnSearch");
-                    DataGridView lines = Ui.Get<DataGridView>(picker, "dgvGroutingLine");
-                    DataGridViewRow l02 = lines.Rows.Cast<DataGridViewRow>().Single(r => "L02".Equals(r.Cells["GroutingLineCode"].Value));
-                    Ui.Tick(lines, l02.Index, "sel");
-                    lines.Focus();
-                    lines.CurrentCell = l02.Cells["GroutingNum"];
+                    DataGridView lines = EditL02CastCount(picker);
                     lines.BeginEdit(true);
                     lines.EditingControl.Text = string.Empty;
                     Ui.Press(Ui.Get<Button>(picker, "btnOK"));
@@ -195,6 +204,37 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(_list, "tsbtnAdd");
 
             Assert.Equal(new[] { "成型线【L02】没有输入注浆次数。" }, Ui.Messages);
+        }
+
+        [Fact]
+        public void LettersOrAZeroCastCountAreRefusedAndTheCellStaysInEdit()
+        {
+            string loaded = null;
+            Ui.Answer(
+                entry =>
+                {
+                    Ui.Click(entry, "tsbtnGrouting");
+                    DataGridView details = Ui.Get<DataGridView>(entry, "dgvDetail");
+                    loaded = string.Join(" ", details.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GroutingLineCode"].Value + "/" + r.Cells["GroutingBatchNo"].Value).Distinct());
+                    entry.Close();
+                },
+                picker =>
+                {
+                    DataGridView lines = EditL02CastCount(picker);
+                    foreach (string text in new[] { "ab", "0", "2" })
+                    {
+                        lines.BeginEdit(true);
+                        lines.EditingControl.Text = text;
+                        Ui.Press(Ui.Get<Button>(picker, "btnOK"));
+                        Application.DoEvents();
+                    }
+                },
+                Ui.Ok,
+                Ui.Ok);
+            Ui.Click(_list, "tsbtnAdd");
+
+            Assert.Equal(new[] { "注浆次数输入有误。", "注浆次数输入有误。" }, Ui.Messages);
+            Assert.Equal("L02/3 L02/4", loaded);
         }
 
         [Fact]

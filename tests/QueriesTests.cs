@@ -217,6 +217,18 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void ARowHeaderClickLooksUpTheRowsDefectsOnce()
+        {
+            Form list = Open("半检数据明细表");
+            Ui.Click(list, "btnSearch");
+            DataGridView details = Ui.Get<DataGridView>(list, "dgvSemiTestDetail");
+            Ui.ClickCell(details, 0, "TestUserID");
+            Ui.Answer(Ui.Ok);
+            Ui.ClickRowHeader(details, 1);
+            Assert.Equal(new[] { NoData }, Ui.Messages);
+        }
+
+        [Fact]
         public void ApprovesAndRejectsSemiInspectionsAndRefusesAStaleOne()
         {
             Form list = Open("半检审核");

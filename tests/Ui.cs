@@ -163,6 +163,24 @@ namespace Brisalin.LANLEVO.PRD.Tests
             ClickAt(grid, grid.RowHeadersWidth / 2, bounds.Y + bounds.Height / 2);
         }
 
+        /// <summary>
+        /// Holds a modifier key (ShiftKey, ControlKey) down, as the window system records it, while the action runs.
+        /// </summary>
+        public static void Holding(Keys key, Action action)
+        {
+            object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            byte[] state = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
+            state[(int)key] |= 0x80;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                state[(int)key] &= 0x7F;
+            }
+        }
+
         private static void ClickAt(DataGridView grid, int x, int y)
         {
             Raise(grid, "OnEnter", EventArgs.Empty);

@@ -6,6 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.PRD.Basics.BaseResources;
 
 namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 {
@@ -297,14 +298,25 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private DataTable _boundTable;
 
         /// <summary>
-        /// 离开表格时，当前行的修改写入表（与.NET相同；Mono要到移到别的行才写入）；
-        /// 未输入的新行不是数据（与.NET相同，表中只有用户输入了的行），再进入时恢复
+        /// 离开表格时，编辑中的值和当前行的修改写入表（与.NET相同；Mono先去掉新行再结束编辑，新行中输入的值丢失，
+        /// 当前行的修改要到移到别的行才写入）；未输入的新行不是数据（与.NET相同，表中只有用户输入了的行），再进入时恢复
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
+            EndEdit(DataGridViewDataErrorContexts.LeaveControl);
             (this.CurrentRow?.DataBoundItem as DataRowView)?.EndEdit();
             RemoveNewRow(_boundTable);
             base.OnLeave(e);
+        }
+
+        /// <summary>
+        /// 编辑中的值不能写入时（DataError），焦点留在表格，单元格仍在编辑中（与.NET相同；Mono让焦点离开，
+        /// 其后表格的数据改变时单击表格就出错）
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            e.Cancel |= this.IsCurrentCellInEditMode;
+            base.OnValidating(e);
         }
 
         protected override void OnEnter(EventArgs e)
@@ -364,11 +376,19 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
+            return RaiseSelectionChangedAfter(() => base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick));
+        }
+
+        /// <summary>
+        /// 操作中的选择变化，在操作结束后只发生一次SelectionChanged
+        /// </summary>
+        private bool RaiseSelectionChangedAfter(Func<bool> move)
+        {
             bool moving = _movingCurrentCell;
             _movingCurrentCell = true;
             try
             {
-                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                return move();
             }
             finally
             {
@@ -391,22 +411,47 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 单击行标题选中整行时，该行成为当前行，当前单元格为其最初的显示列（与.NET相同；Mono只选中该行）
+        /// 单击行标题选中整行时，该行成为当前行，当前单元格为其最初的显示列（与.NET相同；Mono只选中该行）。
+        /// 单击中的选择变化只在最后发生一次SelectionChanged（与.NET相同；Mono在选中、移动时各发生一次）
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            HitTestInfo hit = this.HitTest(e.X, e.Y);
-            base.OnMouseDown(e);
-            DataGridViewColumn first = hit.Type == DataGridViewHitTestType.RowHeader ? ShownColumns().FirstOrDefault() : null;
-            if (first != null && hit.RowIndex != this.CurrentCellAddress.Y
-                && (this.SelectionMode == DataGridViewSelectionMode.FullRowSelect || this.SelectionMode == DataGridViewSelectionMode.RowHeaderSelect)
-                && this.Rows[hit.RowIndex].Selected)
+            RaiseSelectionChangedAfter(() =>
             {
-                // 移动当前单元格时Mono只留下当前行的选择，多选的行恢复选中
-                List<DataGridViewRow> selected = this.SelectedRows.Cast<DataGridViewRow>().ToList();
-                this.CurrentCell = this[first.Index, hit.RowIndex];
-                selected.ForEach(row => row.Selected = true);
+                HitTestInfo hit = this.HitTest(e.X, e.Y);
+                base.OnMouseDown(e);
+                bool selectsRow = this.SelectionMode == DataGridViewSelectionMode.FullRowSelect
+                    || (this.SelectionMode == DataGridViewSelectionMode.RowHeaderSelect && hit.Type == DataGridViewHitTestType.RowHeader);
+                if (selectsRow && !this.MultiSelect && (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader))
+                {
+                    // 按着Shift键单击时Mono选中一个范围，不能多选的表格选中单击的行
+                    this.Rows[hit.RowIndex].Selected = true;
+                }
+                DataGridViewColumn first = hit.Type == DataGridViewHitTestType.RowHeader ? ShownColumns().FirstOrDefault() : null;
+                if (first != null && selectsRow && hit.RowIndex != this.CurrentCellAddress.Y && this.Rows[hit.RowIndex].Selected)
+                {
+                    // 移动当前单元格时Mono只留下当前行的选择，多选的行恢复选中
+                    List<DataGridViewRow> selected = this.MultiSelect ? this.SelectedRows.Cast<DataGridViewRow>().ToList() : new List<DataGridViewRow>();
+                    this.CurrentCell = this[first.Index, hit.RowIndex];
+                    selected.ForEach(row => row.Selected = true);
+                }
+                return true;
+            });
+        }
+
+        /// <summary>
+        /// 不能多选的表格中选中一行时，其他行不再选中（与.NET相同；Mono按Ctrl、Shift键多选）
+        /// </summary>
+        protected override void SetSelectedRowCore(int rowIndex, bool selected)
+        {
+            if (selected && !this.MultiSelect)
+            {
+                foreach (DataGridViewRow row in this.SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index != rowIndex).ToList())
+                {
+                    base.SetSelectedRowCore(row.Index, false);
+                }
             }
+            base.SetSelectedRowCore(rowIndex, selected);
         }
 
         #endregion
@@ -667,19 +712,38 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 下拉列的编辑未选择项目就结束时（显示文本不能转换为值），保留原来的值
+        /// 下拉列的编辑未选择项目就结束时（显示文本不能转换为值），保留原来的值；
+        /// 其他单元格中输入了列不能接受的值时，告诉用户，单元格仍在编辑中，直到改正或按Esc键
+        /// （与.NET相同；Mono不提示）
         /// </summary>
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {
-            if (this.CurrentCell != null && e.ColumnIndex == this.CurrentCell.ColumnIndex && e.RowIndex == this.CurrentCell.RowIndex
-                && ListCell(e.ColumnIndex, e.RowIndex) != null)
+            bool current = this.CurrentCell != null && e.ColumnIndex == this.CurrentCell.ColumnIndex && e.RowIndex == this.CurrentCell.RowIndex;
+            if (current && ListCell(e.ColumnIndex, e.RowIndex) != null)
             {
                 e.ThrowException = false;
                 this.CancelEdit();
                 return;
             }
             base.OnDataError(displayErrorDialogIfNoHandler, e);
+            if (current && this.IsCurrentCellInEditMode && !_refusing)
+            {
+                // 焦点的移动中显示消息框时Mono不能结束移动，移动结束之后提示
+                _refusing = true;
+                string text = string.Format(Messages.MSG_CMN_W021, this.CurrentCell.OwningColumn.HeaderText);
+                BeginInvoke((Action)(() =>
+                {
+                    _refusing = false;
+                    MessageBox.Show(text, this.FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    this.EditingControl?.Focus();
+                }));
+            }
         }
+
+        /// <summary>
+        /// 不能接受的值的提示已在等待显示
+        /// </summary>
+        private bool _refusing;
 
         /// <summary>
         /// 下拉列开始编辑时，没有自己的项目的单元格使用列的项目（Mono中列的数据源不传给已有的单元格）

@@ -51,6 +51,11 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseResources
         public const string MSG_CMN_W005 = "请输入{0}。";
 
         /// <summary>
+        /// 输入的值不能接受（{0}：项目）
+        /// </summary>
+        public const string MSG_CMN_W021 = "{0}输入有误。";
+
+        /// <summary>
         /// 没有选择数据
         /// </summary>
         public const string MSG_CMN_W020 = "请选择一条数据。";
