@@ -299,23 +299,43 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         /// <summary>
         /// 离开表格时，编辑中的值和当前行的修改写入表（与.NET相同；Mono先去掉新行再结束编辑，新行中输入的值丢失，
-        /// 当前行的修改要到移到别的行才写入）；未输入的新行不是数据（与.NET相同，表中只有用户输入了的行），再进入时恢复
+        /// 当前行的修改要到移到别的行才写入）；未输入的新行不是数据（与.NET相同，表中只有用户输入了的行），再进入时恢复。
+        /// 编辑中的值不能写入时，单元格和它的行留在编辑中
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
-            EndEdit(DataGridViewDataErrorContexts.LeaveControl);
-            (this.CurrentRow?.DataBoundItem as DataRowView)?.EndEdit();
-            RemoveNewRow(_boundTable);
-            base.OnLeave(e);
+            _leaving = true;
+            try
+            {
+                if (EndEdit(DataGridViewDataErrorContexts.LeaveControl))
+                {
+                    (this.CurrentRow?.DataBoundItem as DataRowView)?.EndEdit();
+                    RemoveNewRow(_boundTable);
+                }
+                base.OnLeave(e);
+            }
+            finally
+            {
+                _leaving = false;
+            }
         }
 
         /// <summary>
-        /// 编辑中的值不能写入时（DataError），焦点留在表格，单元格仍在编辑中（与.NET相同；Mono让焦点离开，
+        /// 离开中（不能写入的值在验证时才提示：焦点移到不验证的控件时，如取消按钮，不提示）
+        /// </summary>
+        private bool _leaving;
+
+        /// <summary>
+        /// 编辑中的值不能写入时（DataError），告诉用户，焦点留在表格，单元格仍在编辑中（与.NET相同；Mono让焦点离开，
         /// 其后表格的数据改变时单击表格就出错）
         /// </summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            e.Cancel |= this.IsCurrentCellInEditMode;
+            if (this.IsCurrentCellInEditMode)
+            {
+                e.Cancel = true;
+                TellRefused();
+            }
             base.OnValidating(e);
         }
 
@@ -726,18 +746,29 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 return;
             }
             base.OnDataError(displayErrorDialogIfNoHandler, e);
-            if (current && this.IsCurrentCellInEditMode && !_refusing)
+            if (current && this.IsCurrentCellInEditMode && !_leaving)
             {
-                // 焦点的移动中显示消息框时Mono不能结束移动，移动结束之后提示
-                _refusing = true;
-                string text = string.Format(Messages.MSG_CMN_W021, this.CurrentCell.OwningColumn.HeaderText);
-                BeginInvoke((Action)(() =>
-                {
-                    _refusing = false;
-                    MessageBox.Show(text, this.FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    this.EditingControl?.Focus();
-                }));
+                TellRefused();
             }
+        }
+
+        /// <summary>
+        /// 告诉用户当前单元格的值不能写入（焦点的移动中显示消息框时Mono不能结束移动，移动结束之后提示），提示后回到编辑
+        /// </summary>
+        private void TellRefused()
+        {
+            if (_refusing)
+            {
+                return;
+            }
+            _refusing = true;
+            string text = string.Format(Messages.MSG_CMN_W021, this.CurrentCell.OwningColumn.HeaderText);
+            BeginInvoke((Action)(() =>
+            {
+                _refusing = false;
+                MessageBox.Show(text, this.FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.EditingControl?.Focus();
+            }));
         }
 
         /// <summary>
