@@ -480,7 +480,9 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         /// <summary>
         /// 结束或取消编辑而移除有焦点的编辑控件时，焦点回到表格（与.NET相同；Mono把焦点移到窗体的第一个控件，
-        /// 表格不发生Leave，用户进入表格时加入的新行留在表中）
+        /// 表格不发生Leave，用户进入表格时加入的新行留在表中）。
+        /// 焦点移到别的控件（如单击另一表格）而离开表格时，由该控件取得焦点（与.NET相同；Mono销毁有焦点的编辑控件后
+        /// 窗体内没有焦点，ActiveControl虽为该控件却不给它焦点，键盘不起作用）
         /// </summary>
         protected override void OnControlRemoved(ControlEventArgs e)
         {
@@ -489,6 +491,10 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             if (container != null && container.ActiveControl == e.Control)
             {
                 this.Focus();
+            }
+            else if (container != null && container.ActiveControl != null && e.Control.ContainsFocus)
+            {
+                container.ActiveControl.Focus();
             }
         }
 
