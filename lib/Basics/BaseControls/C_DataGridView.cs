@@ -262,7 +262,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             if (keyEvent.KeyCode != Keys.Delete || !this.AllowUserToDeleteRows || this.ReadOnly || this.IsCurrentCellInEditMode)
             {
-                return base.ProcessDataGridViewKey(keyEvent);
+                return ProcessMoveKey(keyEvent);
             }
             List<DataGridViewRow> rows = new List<DataGridViewRow>();
             foreach (DataGridViewRow row in this.SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).OrderByDescending(r => r.Index).ToList())
@@ -527,8 +527,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 return;
             }
             List<DataGridViewColumn> columns = ShownColumns().ToList();
-            int view = this.ClientSize.Width - (this.RowHeadersVisible ? this.RowHeadersWidth : 0)
-                - (this.VerticalScrollBar.Visible ? this.VerticalScrollBar.Width : 0);
+            int view = ViewWidth();
             bool atEnd = value >= this.HorizontalScrollBar.Maximum - this.HorizontalScrollBar.LargeChange + 1;
             int total = columns.Sum(c => c.Width);
             int first = 0;
@@ -542,6 +541,73 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 FirstColumnField.SetValue(this, columns[first].DisplayIndex);
                 Invalidate();
             }
+        }
+
+        /// <summary>
+        /// Tab键只在显示的列之间移动，行末移到下一行最初的显示列，最后的单元格返回false而让焦点移走（与.NET相同；
+        /// Mono也移到隐藏列，其后没有显示的列时当前单元格成为无）。移动当前单元格的键之后，只滚动到刚好完整显示当前列
+        /// </summary>
+        private bool ProcessMoveKey(KeyEventArgs keyEvent)
+        {
+            int first = FirstColumnField == null ? 0 : (int)FirstColumnField.GetValue(this);
+            Point current = this.CurrentCellAddress;
+            if (keyEvent.KeyCode != Keys.Tab || this.CurrentCell == null)
+            {
+                bool processed = base.ProcessDataGridViewKey(keyEvent);
+                if (this.CurrentCellAddress != current)
+                {
+                    ShowCurrentColumn(first);
+                }
+                return processed;
+            }
+            List<DataGridViewColumn> columns = ShownColumns().ToList();
+            int index = columns.IndexOf(this.CurrentCell.OwningColumn) + (keyEvent.Shift ? -1 : 1);
+            int row = current.Y + (index < 0 ? -1 : index < columns.Count ? 0 : 1);
+            if (row < 0 || row >= this.Rows.Count)
+            {
+                return false;
+            }
+            this.CurrentCell = this[columns[(index + columns.Count) % columns.Count].Index, row];
+            ShowCurrentColumn(first);
+            return true;
+        }
+
+        /// <summary>
+        /// 从原来的最左显示列起只滚动到刚好完整显示当前列，编辑控件移到当前单元格上（与.NET相同；Mono移动当前单元格时
+        /// 把隐藏列的宽度也算进滚动量而滚过头，最后一列之后留下空白，编辑控件留在滚动之前的位置）
+        /// </summary>
+        private void ShowCurrentColumn(int first)
+        {
+            DataGridViewCell cell = this.CurrentCell;
+            if (FirstColumnField == null || cell == null)
+            {
+                return;
+            }
+            List<DataGridViewColumn> columns = ShownColumns().ToList();
+            int current = columns.IndexOf(cell.OwningColumn);
+            int left = Math.Min(columns.Count(c => c.DisplayIndex < first), current);
+            while (left < current && columns.Skip(left).Take(current - left + 1).Sum(c => c.Width) > ViewWidth())
+            {
+                left++;
+            }
+            FirstColumnField.SetValue(this, columns[left].DisplayIndex);
+            ScrollBar bar = this.HorizontalScrollBar;
+            bar.Value = Math.Max(bar.Minimum, Math.Min(columns.Take(left).Sum(c => c.Width), bar.Maximum - bar.LargeChange + 1));
+            Invalidate();
+            if (this.EditingControl != null)
+            {
+                Rectangle bounds = GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+                cell.PositionEditingControl(true, true, bounds, bounds, cell.InheritedStyle, false, false, cell.OwningColumn.DisplayIndex == 0, cell.RowIndex == 0);
+            }
+        }
+
+        /// <summary>
+        /// 显示各列的宽度（去掉行标题和纵向滚动条）
+        /// </summary>
+        private int ViewWidth()
+        {
+            return this.ClientSize.Width - (this.RowHeadersVisible ? this.RowHeadersWidth : 0)
+                - (this.VerticalScrollBar.Visible ? this.VerticalScrollBar.Width : 0);
         }
 
         #endregion
