@@ -307,7 +307,8 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             _leaving = true;
             try
             {
-                if (EndEdit(DataGridViewDataErrorContexts.LeaveControl))
+                EndEdit(DataGridViewDataErrorContexts.LeaveControl);
+                if (!this.IsCurrentCellInEditMode)
                 {
                     (this.CurrentRow?.DataBoundItem as DataRowView)?.EndEdit();
                     RemoveNewRow(_boundTable);
