@@ -327,16 +327,13 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         private bool _leaving;
 
         /// <summary>
-        /// 编辑中的值不能写入时（DataError），告诉用户，焦点留在表格，单元格仍在编辑中（与.NET相同；Mono让焦点离开，
-        /// 其后表格的数据改变时单击表格就出错）
+        /// 验证时编辑中的值写入表；不能写入时（DataError）告诉用户，焦点留在表格，单元格仍在编辑中（与.NET相同；
+        /// Mono让焦点离开，其后表格的数据改变时单击表格就出错）
         /// </summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            if (this.IsCurrentCellInEditMode)
-            {
-                e.Cancel = true;
-                TellRefused();
-            }
+            EndEdit(DataGridViewDataErrorContexts.LeaveControl);
+            e.Cancel |= this.IsCurrentCellInEditMode;
             base.OnValidating(e);
         }
 
