@@ -104,6 +104,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             // txtRAPAmount
             // 
             this.txtRAPAmount.MinValue = 0;
+            this.txtRAPAmount.Number = new System.Drawing.Point(0, 2);
             this.txtRAPAmount.Location = new System.Drawing.Point(90, 145);
             this.txtRAPAmount.Name = "txtRAPAmount";
             this.txtRAPAmount.Size = new System.Drawing.Size(210, 21);

@@ -379,6 +379,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                     this.txtGroutingLine.Text = dr["GroutingLineCode"] + "";
                     this.txtMouldCode.Text = dr["GroutingMouldCode"] + "";
                     this.txtGroutingUser.Text = dr["GroutingUserCode"] + "";
+                    this.txtRemarks.Text = dr["Remarks"] + "";
                     // ScrapDate, ResponUserID and AuditStatus must not be DBNull, or the
                     // conversions throw.
                     this.dtpScrapDate.Value = Convert.ToDateTime(dr["ScrapDate"]);

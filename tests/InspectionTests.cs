@@ -224,6 +224,34 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void ADutyWorkerCellOpenedBeforeItHasAListEndsItsEditQuietly()
+        {
+            Form preKiln = Open("坯检");
+            string moved = null;
+            Ui.Answer(entry =>
+            {
+                Ui.Leave(entry, "txtUserCode", "SC001");
+                Ui.Scan(entry, "10000000008");
+                Ui.Pick(Ui.Get<DataGridView>(entry, "dgvProductionData"), 0, "DefectFlag", "缺陷");
+                DataGridView defects = Ui.Get<DataGridView>(entry, "dgvDefect");
+                Ui.Pick(defects, 0, "Column1", "缺釉");
+                Ui.ClickCell(defects, 0, "DutyProcedureCodeLocation");
+                Ui.ClickCell(defects, 0, "DutyProcedureCodeLocation");
+                // The first click ends the edit (as in a cell with its list), the second moves.
+                Ui.ClickCell(defects, 0, "DefectRemarks");
+                Ui.ClickCell(defects, 0, "DefectRemarks");
+                moved = defects.CurrentCell.OwningColumn.Name + "/" + defects.IsCurrentCellInEditMode;
+                // Escape first, so that an edit still refused cannot hold the dialog open.
+                Ui.Raise(defects, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Escape));
+                entry.Close();
+            });
+            Ui.Click(preKiln, "tsbtnAdd");
+
+            Assert.Equal("DefectRemarks/False", moved);
+            Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
         public void EditsAScrapInspectionAndSavesTheChange()
         {
             Form list = Open("检验");

@@ -217,6 +217,33 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AnEmptiedScrapCountIsTakenAsNoneAndAFractionalTotalIsRefused()
+        {
+            Form list = Open("半检数据明细表");
+            Ui.Click(list, "btnSearch");
+            Ui.Answer(entry =>
+            {
+                DataGridView details = Ui.Get<DataGridView>(entry, "dgvSemiTestDetail");
+                details.Focus();
+                foreach (Tuple<int, string, string> edit in new[] { Tuple.Create(0, "ScrapNum", ""), Tuple.Create(1, "TestNum", "1.5") })
+                {
+                    details.CurrentCell = details.Rows[edit.Item1].Cells[edit.Item2];
+                    details.BeginEdit(true);
+                    details.EditingControl.Text = edit.Item3;
+                    Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
+                    Application.DoEvents();
+                }
+                Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Escape));
+                Ui.Press(Ui.Get<Button>(entry, "btnSave"));
+                entry.Close();
+            }, Ui.Ok, Ui.Ok);
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Equal(new[] { "总数输入有误。", "新建半检数据（编辑）保存成功。" }, Ui.Messages);
+            Assert.Equal("20/0 15/0", string.Join(" ", _store.Rows("SemiTestDetail", "SemiTestID", _store["SemiTest"].Rows.Cast<DataRow>().Last()["SemiTestID"])
+                .Select(r => r["TestNum"] + "/" + r["ScrapNum"])));
+        }
+
+        [Fact]
         public void ARowHeaderClickLooksUpTheRowsDefectsOnce()
         {
             Form list = Open("半检数据明细表");
@@ -225,6 +252,18 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.ClickCell(details, 0, "TestUserID");
             Ui.Answer(Ui.Ok);
             Ui.ClickRowHeader(details, 1);
+            Assert.Equal(new[] { NoData }, Ui.Messages);
+        }
+
+        [Fact]
+        public void ADownKeyLooksUpTheRowsDefectsOnce()
+        {
+            Form list = Open("半检数据明细表");
+            Ui.Click(list, "btnSearch");
+            DataGridView details = Ui.Get<DataGridView>(list, "dgvSemiTestDetail");
+            Ui.ClickCell(details, 0, "TestUserID");
+            Ui.Answer(Ui.Ok);
+            Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Down));
             Assert.Equal(new[] { NoData }, Ui.Messages);
         }
 

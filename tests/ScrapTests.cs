@@ -197,6 +197,23 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AFineBoxTakesOnlyTheDigitsItAllows()
+        {
+            Form list = Open("产品报损");
+            Ui.Answer(dialog =>
+            {
+                Scan(dialog, "20000000001");
+                Ui.Tick(Ui.Get<DataGridView>(dialog, "dgvResponsible"), 1, "UserSelected");
+                Ui.Type(Ui.Get<TextBox>(dialog, "txtScrapFine"), "ab-2.5");
+                Ui.Click(dialog, "btnSave");
+                dialog.Close();
+            }, Ui.Ok);
+            Ui.Click(list, "tsbtnAdd");
+            Assert.Equal(new[] { "废弃产品保存成功。" }, Ui.Messages);
+            Assert.Equal(25m, Record(_store, "ScrapProduct", "20000000001")["ScrapFine"]);
+        }
+
+        [Fact]
         public void GroutingScrapIsSearchedAddedEditedApprovedAndReversed()
         {
             Form list = Open("成型报损");
@@ -238,6 +255,21 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(list, "btnSearch");
             Assert.Equal("True", Cell(list, "20000000013", "BackOutFlag"));
             Assert.Equal(new[] { "成型报损保存成功。", "成型报损保存成功。", "废弃产品审核成功。", "成型报损撤销成功。" }, Ui.Messages);
+        }
+
+        [Fact]
+        public void AGroutingScrapsEditShowsAndKeepsItsRemark()
+        {
+            Form list = Open("成型报损");
+            string shown = null;
+            Ui.Answer(dialog =>
+            {
+                shown = Ui.Get<TextBox>(dialog, "txtRemarks").Text;
+                Ui.Click(dialog, "btnSave");
+            }, Ui.Ok);
+            Ui.DoubleClick(Grid(list), Grid(list).Rows.Cast<DataGridViewRow>().Single(r => "20000000012".Equals(r.Cells["BarCode"].Value)).Index, "BarCode");
+            Assert.Equal("脱模后开裂", shown);
+            Assert.Equal("脱模后开裂", Cell(list, "20000000012", "Remarks"));
         }
 
         [Fact]

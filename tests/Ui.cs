@@ -108,6 +108,18 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
+        /// Types a text into a text box key by key, as the window system sends the characters.
+        /// </summary>
+        public static void Type(TextBox box, string text)
+        {
+            MethodInfo wndProc = box.GetType().GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Message).MakeByRefType() }, null);
+            foreach (char key in text)
+            {
+                wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+            }
+        }
+
+        /// <summary>
         /// Scans a barcode into the form's barcode box (txtBarCode).
         /// </summary>
         public static void Scan(Form form, string barCode)

@@ -202,12 +202,13 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         public decimal MinValue { get; set; } = decimal.MinValue;
 
         /// <summary>
-        /// 位数（X：整数位数，Y：小数位数；都为0时不限）
+        /// 位数（X：整数位数，0时不限；Y：小数位数）
         /// </summary>
         public Point Number { get; set; }
 
         /// <summary>
-        /// 数字列的单元格：输入的值不是数字，或超出列的位数、范围，或为列不接受的零、负数时不写入（发生DataError）
+        /// 数字列的单元格：输入的值不是数字，或超出列的位数、范围，或为列不接受的零、负数时不写入（发生DataError）；
+        /// 清空了的单元格为空
         /// </summary>
         public class DigitalCell : C_DataGridView.NullableTextBoxCell
         {
@@ -216,19 +217,12 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
             {
                 object value = base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
                 C_DGV_Column_Digital column = this.OwningColumn as C_DGV_Column_Digital;
-                if (column == null || value == null || value == System.DBNull.Value)
+                if (column == null || System.Convert.ToString(value) == string.Empty)
                 {
                     return value;
                 }
+                bool digits = C_TXT_Digital.FitsNumber(System.Convert.ToString(formattedValue), column.Number, column.MinValue);
                 decimal number = System.Convert.ToDecimal(value);
-                decimal size = System.Math.Abs(number);
-                decimal scaled = size;
-                for (int i = 0; i < column.Number.Y; i++)
-                {
-                    scaled *= 10;
-                }
-                bool digits = column.Number.IsEmpty || ((column.Number.X == 0 || decimal.Truncate(size).ToString().Length <= column.Number.X)
-                    && scaled == decimal.Truncate(scaled));
                 if (!digits || number < column.MinValue || number > column.MaxValue || (number == 0 && !column.AllowZero) || (number < 0 && !column.AllowNegative))
                 {
                     throw new System.FormatException(System.Convert.ToString(formattedValue));

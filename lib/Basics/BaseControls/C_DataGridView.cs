@@ -262,7 +262,7 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         {
             if (keyEvent.KeyCode != Keys.Delete || !this.AllowUserToDeleteRows || this.ReadOnly || this.IsCurrentCellInEditMode)
             {
-                return ProcessMoveKey(keyEvent);
+                return RaiseSelectionChangedAfter(() => ProcessMoveKey(keyEvent));
             }
             List<DataGridViewRow> rows = new List<DataGridViewRow>();
             foreach (DataGridViewRow row in this.SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).OrderByDescending(r => r.Index).ToList())
@@ -802,14 +802,14 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// 下拉列的编辑未选择项目就结束时（显示文本不能转换为值），保留原来的值；
+        /// 下拉列的编辑未选择项目就结束时（显示文本不能转换为值，还没有列表时也是），保留原来的值；
         /// 其他单元格中输入了列不能接受的值时，告诉用户，单元格仍在编辑中，直到改正或按Esc键
         /// （与.NET相同；Mono不提示）
         /// </summary>
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {
             bool current = this.CurrentCell != null && e.ColumnIndex == this.CurrentCell.ColumnIndex && e.RowIndex == this.CurrentCell.RowIndex;
-            if (current && ListCell(e.ColumnIndex, e.RowIndex) != null)
+            if (current && this.CurrentCell is DataGridViewComboBoxCell)
             {
                 e.ThrowException = false;
                 this.CancelEdit();
