@@ -128,9 +128,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Get<TextBox>(sheet, "txtInvoiceName").Text = "三号楼坯体";
             DataGridView users = Ui.Get<DataGridView>(sheet, "dgvFunctionUsers");
             users.Focus();
-            users.CurrentCell = users.Rows[0].Cells["UserCode"];
-            users.BeginEdit(true);
-            users.EditingControl.Text = "BZ001";
+            Ui.EditCell(users, 0, "UserCode", "BZ001");
             Ui.Answer(Ui.Ok);
             Ui.Press(Ui.Get<Button>(sheet, "btnSave"));
             DataRow saved = _store["GBChecked"].Select("GBCheckName = '三号楼坯体'").Single();

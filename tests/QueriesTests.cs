@@ -203,9 +203,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 DataGridView details = Ui.Get<DataGridView>(entry, "dgvSemiTestDetail");
                 details.Focus();
-                details.CurrentCell = details.Rows[1].Cells["ScrapNum"];
-                details.BeginEdit(true);
-                details.EditingControl.Text = "20";
+                Ui.EditCell(details, 1, "ScrapNum", "20");
                 Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Enter));
                 Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Escape));
                 Ui.Press(Ui.Get<Button>(entry, "btnSave"));
@@ -227,9 +225,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 details.Focus();
                 foreach (Tuple<int, string, string> edit in new[] { Tuple.Create(0, "ScrapNum", ""), Tuple.Create(1, "TestNum", "1.5") })
                 {
-                    details.CurrentCell = details.Rows[edit.Item1].Cells[edit.Item2];
-                    details.BeginEdit(true);
-                    details.EditingControl.Text = edit.Item3;
+                    Ui.EditCell(details, edit.Item1, edit.Item2, edit.Item3);
                     Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
                     Application.DoEvents();
                 }

@@ -147,6 +147,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         /// <summary>
+        /// Makes a cell of a grid current, begins its edit and puts a text into its text box, as the user types it.
+        /// </summary>
+        public static void EditCell(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+        }
+
+        /// <summary>
         /// Clicks a check box cell of a grid, as the user's click on it.
         /// </summary>
         public static void Tick(DataGridView grid, int row, string column)
