@@ -122,17 +122,20 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
-        public void AStaffCodeTypedIntoTheNewRowIsLookedUpAndSavedWhenTheFocusLeaves()
+        public void StaffCodesTypedIntoTheNewRowAreSavedBothAfterEnterAndWhenTheFocusLeaves()
         {
             F_PM_2602 sheet = Show(new F_PM_2602());
             Ui.Get<TextBox>(sheet, "txtInvoiceName").Text = "三号楼坯体";
             DataGridView users = Ui.Get<DataGridView>(sheet, "dgvFunctionUsers");
             users.Focus();
-            Ui.EditCell(users, 0, "UserCode", "BZ001");
+            Ui.EditCell(users, 0, "UserCode", "ZJ001");
+            Ui.Raise(users, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Return));
+            users.BeginEdit(true);
+            users.EditingControl.Text = "BZ001";
             Ui.Answer(Ui.Ok);
             Ui.Press(Ui.Get<Button>(sheet, "btnSave"));
             DataRow saved = _store["GBChecked"].Select("GBCheckName = '三号楼坯体'").Single();
-            Assert.Equal(new object[] { 6 }, _store.Rows("GBCheckedUser", "GBCheckedID", saved["GBCheckedID"]).Select(r => r["UserID"]));
+            Assert.Equal(new object[] { 2, 6 }, _store.Rows("GBCheckedUser", "GBCheckedID", saved["GBCheckedID"]).Select(r => r["UserID"]));
         }
 
         [Fact]

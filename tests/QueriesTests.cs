@@ -239,13 +239,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 .Select(r => r["TestNum"] + "/" + r["ScrapNum"])));
         }
 
-        [Fact]
-        public void ARowHeaderClickLooksUpTheRowsDefectsOnce()
+        /// <summary>
+        /// 半检数据明细表's list of today's details, with a cell of its first row clicked.
+        /// </summary>
+        private DataGridView SearchAndClick(string column)
         {
             Form list = Open("半检数据明细表");
             Ui.Click(list, "btnSearch");
             DataGridView details = Ui.Get<DataGridView>(list, "dgvSemiTestDetail");
-            Ui.ClickCell(details, 0, "TestUserID");
+            Ui.ClickCell(details, 0, column);
+            return details;
+        }
+
+        [Fact]
+        public void ARowHeaderClickLooksUpTheRowsDefectsOnce()
+        {
+            DataGridView details = SearchAndClick("TestUserID");
             Ui.Answer(Ui.Ok);
             Ui.ClickRowHeader(details, 1);
             Assert.Equal(new[] { NoData }, Ui.Messages);
@@ -254,13 +263,20 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void ADownKeyLooksUpTheRowsDefectsOnce()
         {
-            Form list = Open("半检数据明细表");
-            Ui.Click(list, "btnSearch");
-            DataGridView details = Ui.Get<DataGridView>(list, "dgvSemiTestDetail");
-            Ui.ClickCell(details, 0, "TestUserID");
+            DataGridView details = SearchAndClick("TestUserID");
             Ui.Answer(Ui.Ok);
             Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Down));
             Assert.Equal(new[] { NoData }, Ui.Messages);
+        }
+
+        [Fact]
+        public void EndAndHomeGoToTheLastAndFirstShownColumns()
+        {
+            DataGridView details = SearchAndClick("Testdate");
+            Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.End));
+            Assert.Equal("Feedback", details.CurrentCell?.OwningColumn.Name);
+            Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Home));
+            Assert.Equal("TestUserID", details.CurrentCell?.OwningColumn.Name);
         }
 
         [Fact]

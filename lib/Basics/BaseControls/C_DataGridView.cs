@@ -542,16 +542,32 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
         }
 
         /// <summary>
-        /// Tab键只在显示的列之间移动，行末移到下一行最初的显示列，最后的单元格返回false而让焦点移走（与.NET相同；
-        /// Mono也移到隐藏列，其后没有显示的列时当前单元格成为无）。移动当前单元格的键之后，只滚动到刚好完整显示当前列
+        /// Mono移动当前单元格的方法（按键的Shift、Ctrl决定选择）
+        /// </summary>
+        private static readonly System.Reflection.MethodInfo MoveCurrentCellMethod =
+            typeof(DataGridView).GetMethod("MoveCurrentCell", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        /// <summary>
+        /// Tab、Home、End、左右键只在显示的列之间移动：Tab在行末移到下一行最初的显示列，最后的单元格返回false而让焦点移走；
+        /// Home、End（加Ctrl时到首行、末行）移到最初、最后的显示列，左右键停在最初、最后的显示列，不能移动时也算处理了按键（与.NET相同；
+        /// Mono也移到隐藏列，其后没有显示的列时当前单元格成为无；留下的按键使当前单元格不再显示）。
+        /// 新行中按Enter时写入输入的值，移到其后加入的新行（与.NET相同；Mono先试着下移，写入值而加入新行时已不再移动）。
+        /// 移动当前单元格的键之后，只滚动到刚好完整显示当前列
         /// </summary>
         private bool ProcessMoveKey(KeyEventArgs keyEvent)
         {
             int first = FirstColumnField == null ? 0 : (int)FirstColumnField.GetValue(this);
             Point current = this.CurrentCellAddress;
-            if (keyEvent.KeyCode != Keys.Tab || this.CurrentCell == null)
+            Keys key = keyEvent.KeyCode;
+            if (this.CurrentCell == null || MoveCurrentCellMethod == null
+                || (key != Keys.Tab && key != Keys.Home && key != Keys.End && key != Keys.Left && key != Keys.Right))
             {
+                bool lastRow = current.Y == this.Rows.Count - 1;
                 bool processed = base.ProcessDataGridViewKey(keyEvent);
+                if (key == Keys.Return && lastRow && this.CurrentCellAddress == current && current.Y < this.Rows.Count - 1 && !this.IsCurrentCellInEditMode)
+                {
+                    ProcessDownKey(keyEvent.KeyData);
+                }
                 if (this.CurrentCellAddress != current)
                 {
                     ShowCurrentColumn(first);
@@ -559,13 +575,22 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 return processed;
             }
             List<DataGridViewColumn> columns = ShownColumns().ToList();
-            int index = columns.IndexOf(this.CurrentCell.OwningColumn) + (keyEvent.Shift ? -1 : 1);
-            int row = current.Y + (index < 0 ? -1 : index < columns.Count ? 0 : 1);
-            if (row < 0 || row >= this.Rows.Count)
+            int now = columns.IndexOf(this.CurrentCell.OwningColumn);
+            int last = columns.Count - 1;
+            int index = key == Keys.Home || (key == Keys.Left && keyEvent.Control) ? 0
+                : key == Keys.End || (key == Keys.Right && keyEvent.Control) ? last
+                : key == Keys.Left || (key == Keys.Tab && keyEvent.Shift) ? now - 1 : now + 1;
+            int row = current.Y + (key != Keys.Tab ? 0 : index < 0 ? -1 : index <= last ? 0 : 1);
+            if (keyEvent.Control && (key == Keys.Home || key == Keys.End))
             {
-                return false;
+                row = key == Keys.Home ? 0 : this.Rows.Count - 1;
             }
-            this.CurrentCell = this[columns[(index + columns.Count) % columns.Count].Index, row];
+            if (row < 0 || row >= this.Rows.Count || (key != Keys.Tab && (index < 0 || index > last || (index == now && row == current.Y))))
+            {
+                return key != Keys.Tab;
+            }
+            bool tab = key == Keys.Tab;
+            MoveCurrentCellMethod.Invoke(this, new object[] { columns[(index + columns.Count) % columns.Count].Index, row, true, !tab && keyEvent.Control, !tab && keyEvent.Shift, true });
             ShowCurrentColumn(first);
             return true;
         }
