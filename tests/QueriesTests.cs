@@ -270,6 +270,17 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
+        public void AClickAfterAMessageGivesTheGridTheKeyboard()
+        {
+            DataGridView details = SearchAndClick("TestUserID");
+            Ui.Answer(Ui.Ok);
+            Ui.ClickCell(details, 1, "TestUserID");
+            Ui.Press(details);
+            Assert.Equal(new[] { NoData }, Ui.Messages);
+            Assert.True(details.Focused);
+        }
+
+        [Fact]
         public void EndAndHomeGoToTheLastAndFirstShownColumns()
         {
             DataGridView details = SearchAndClick("Testdate");

@@ -430,10 +430,15 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
 
         /// <summary>
         /// 单击行标题选中整行时，该行成为当前行，当前单元格为其最初的显示列（与.NET相同；Mono只选中该行）。
-        /// 单击中的选择变化只在最后发生一次SelectionChanged（与.NET相同；Mono在选中、移动时各发生一次）
+        /// 单击中的选择变化只在最后发生一次SelectionChanged（与.NET相同；Mono在选中、移动时各发生一次）。
+        /// 单击而成为ActiveControl的表格取得焦点（与.NET相同；没有窗口管理器时Mono在对话框关闭后不把焦点还给窗体，其后单击也不给表格焦点，键盘不起作用）
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            if (!this.ContainsFocus && (this.GetContainerControl() as ContainerControl)?.ActiveControl == this)
+            {
+                this.Focus();
+            }
             RaiseSelectionChangedAfter(() =>
             {
                 HitTestInfo hit = this.HitTest(e.X, e.Y);
