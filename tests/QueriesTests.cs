@@ -194,8 +194,10 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("1", edited["ValueFlag"]);
         }
 
-        [Fact]
-        public void EscapeAfterARefusedScrapCountStillSavesTheEdit()
+        /// <summary>
+        /// 半检数据明细表 → 查询 → 编辑: the edits typed into the details grid, then Escape and 保存, its two messages answered.
+        /// </summary>
+        private void EditDetails(Action<DataGridView> edit)
         {
             Form list = Open("半检数据明细表");
             Ui.Click(list, "btnSearch");
@@ -203,13 +205,22 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 DataGridView details = Ui.Get<DataGridView>(entry, "dgvSemiTestDetail");
                 details.Focus();
-                Ui.EditCell(details, 1, "ScrapNum", "20");
-                Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Enter));
+                edit(details);
                 Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Escape));
                 Ui.Press(Ui.Get<Button>(entry, "btnSave"));
                 entry.Close();
             }, Ui.Ok, Ui.Ok);
             Ui.Click(list, "tsbtnEdit");
+        }
+
+        [Fact]
+        public void EscapeAfterARefusedScrapCountStillSavesTheEdit()
+        {
+            EditDetails(details =>
+            {
+                Ui.EditCell(details, 1, "ScrapNum", "20");
+                Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Enter));
+            });
             Assert.Equal(new[] { "报废数不能大于总数", "新建半检数据（编辑）保存成功。" }, Ui.Messages);
             Assert.Equal(2, _store.Rows("SemiTestDetail", "SemiTestID", _store["SemiTest"].Rows.Cast<DataRow>().Last()["SemiTestID"]).Length);
         }
@@ -217,23 +228,15 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void AnEmptiedScrapCountIsTakenAsNoneAndAFractionalTotalIsRefused()
         {
-            Form list = Open("半检数据明细表");
-            Ui.Click(list, "btnSearch");
-            Ui.Answer(entry =>
+            EditDetails(details =>
             {
-                DataGridView details = Ui.Get<DataGridView>(entry, "dgvSemiTestDetail");
-                details.Focus();
                 foreach (Tuple<int, string, string> edit in new[] { Tuple.Create(0, "ScrapNum", ""), Tuple.Create(1, "TestNum", "1.5") })
                 {
                     Ui.EditCell(details, edit.Item1, edit.Item2, edit.Item3);
                     Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
                     Application.DoEvents();
                 }
-                Ui.Raise(details, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Escape));
-                Ui.Press(Ui.Get<Button>(entry, "btnSave"));
-                entry.Close();
-            }, Ui.Ok, Ui.Ok);
-            Ui.Click(list, "tsbtnEdit");
+            });
             Assert.Equal(new[] { "总数输入有误。", "新建半检数据（编辑）保存成功。" }, Ui.Messages);
             Assert.Equal("20/0 15/0", string.Join(" ", _store.Rows("SemiTestDetail", "SemiTestID", _store["SemiTest"].Rows.Cast<DataRow>().Last()["SemiTestID"])
                 .Select(r => r["TestNum"] + "/" + r["ScrapNum"])));

@@ -580,21 +580,19 @@ namespace Brisalin.LANLEVO.PRD.Basics.BaseControls
                 return processed;
             }
             List<DataGridViewColumn> columns = ShownColumns().ToList();
+            bool tab = key == Keys.Tab;
             int now = columns.IndexOf(this.CurrentCell.OwningColumn);
             int last = columns.Count - 1;
             int index = key == Keys.Home || (key == Keys.Left && keyEvent.Control) ? 0
                 : key == Keys.End || (key == Keys.Right && keyEvent.Control) ? last
-                : key == Keys.Left || (key == Keys.Tab && keyEvent.Shift) ? now - 1 : now + 1;
-            int row = current.Y + (key != Keys.Tab ? 0 : index < 0 ? -1 : index <= last ? 0 : 1);
-            if (keyEvent.Control && (key == Keys.Home || key == Keys.End))
+                : key == Keys.Left || (tab && keyEvent.Shift) ? now - 1 : now + 1;
+            int row = tab ? current.Y + (index < 0 ? -1 : index <= last ? 0 : 1)
+                : keyEvent.Control && key == Keys.Home ? 0
+                : keyEvent.Control && key == Keys.End ? this.Rows.Count - 1 : current.Y;
+            if (row < 0 || row >= this.Rows.Count || (!tab && (index < 0 || index > last || (index == now && row == current.Y))))
             {
-                row = key == Keys.Home ? 0 : this.Rows.Count - 1;
+                return !tab;
             }
-            if (row < 0 || row >= this.Rows.Count || (key != Keys.Tab && (index < 0 || index > last || (index == now && row == current.Y))))
-            {
-                return key != Keys.Tab;
-            }
-            bool tab = key == Keys.Tab;
             MoveCurrentCellMethod.Invoke(this, new object[] { columns[(index + columns.Count) % columns.Count].Index, row, true, !tab && keyEvent.Control, !tab && keyEvent.Shift, true });
             ShowCurrentColumn(first);
             return true;
