@@ -37,7 +37,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 开模报损的保存：勾选的明细报损（须已注浆、未交坯、未损坯，不能的列在Message中），
+        /// 开模报损的保存：各明细写入备注；勾选的明细报损（须已注浆、未交坯、未损坯，不能的列在Message中），
         /// 已报损的更新原因，取消勾选的撤销其开模报损
         /// </summary>
         private ServiceResultEntity GroutingScrapProduct_SaveScrapKm(ClientRequestEntity request)
@@ -52,6 +52,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 }
                 DataRow scrap = KmScrap(detail);
                 bool ticked = "1".Equals(Convert.ToString(row["ScrapFlag"]));
+                detail["Remarks"] = row["Remarks"];
                 if ("1".Equals(detail["ScrapFlag"]))
                 {
                     if (scrap != null && ticked)
@@ -60,10 +61,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     }
                     else if (scrap != null)
                     {
-                        scrap["BackOutFlag"] = "1";
-                        scrap["BackOutTime"] = DateTime.Now;
-                        scrap["BackOutUserID"] = CurrentUserID;
-                        detail["ScrapFlag"] = "0";
+                        BackOutKmScrap(detail, scrap);
                     }
                     continue;
                 }
@@ -77,26 +75,45 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     refused.Add(string.Format("模具【{0}】{1}", detail["GroutingMouldCode"], reason));
                     continue;
                 }
-                DataRow added = _store["GroutingScrapProduct"].NewRow();
-                added["ScrapProductID"] = _store.NextID("GroutingScrapProduct", "ScrapProductID");
-                added["GroutingDailyDetailID"] = detail["GroutingDailyDetailID"];
-                added["GroutingDailyID"] = detail["GroutingDailyID"];
-                added["BarCode"] = detail["BarCode"];
-                added["GoodsID"] = detail["GoodsID"];
-                added["ScrapType"] = "0";
-                added["ScrapDate"] = DateTime.Now;
-                added["ScrapRreasonID"] = row["SReasonID"];
-                added["AuditStatus"] = 1;
-                added["BackOutFlag"] = "0";
-                added["Remarks"] = row["Remarks"];
-                added["CreateTime"] = DateTime.Now;
-                added["CreateUserID"] = CurrentUserID;
-                added["ValueFlag"] = "1";
-                _store["GroutingScrapProduct"].Rows.Add(added);
-                detail["ScrapFlag"] = "1";
+                AddKmScrap(detail, row["SReasonID"], row["Remarks"]);
             }
             _store.Data.AcceptChanges();
             return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Success, Result = 1, Message = string.Join("；", refused) };
+        }
+
+        /// <summary>
+        /// 注浆明细的开模报损（原因可为空），明细记为损坯
+        /// </summary>
+        private void AddKmScrap(DataRow detail, object reasonID, object remarks)
+        {
+            DataRow added = _store["GroutingScrapProduct"].NewRow();
+            added["ScrapProductID"] = _store.NextID("GroutingScrapProduct", "ScrapProductID");
+            added["GroutingDailyDetailID"] = detail["GroutingDailyDetailID"];
+            added["GroutingDailyID"] = detail["GroutingDailyID"];
+            added["BarCode"] = detail["BarCode"];
+            added["GoodsID"] = detail["GoodsID"];
+            added["ScrapType"] = "0";
+            added["ScrapDate"] = DateTime.Now;
+            added["ScrapRreasonID"] = reasonID;
+            added["AuditStatus"] = 1;
+            added["BackOutFlag"] = "0";
+            added["Remarks"] = remarks;
+            added["CreateTime"] = DateTime.Now;
+            added["CreateUserID"] = CurrentUserID;
+            added["ValueFlag"] = "1";
+            _store["GroutingScrapProduct"].Rows.Add(added);
+            detail["ScrapFlag"] = "1";
+        }
+
+        /// <summary>
+        /// 撤销开模报损，注浆明细不再是损坯
+        /// </summary>
+        private void BackOutKmScrap(DataRow detail, DataRow scrap)
+        {
+            scrap["BackOutFlag"] = "1";
+            scrap["BackOutTime"] = DateTime.Now;
+            scrap["BackOutUserID"] = CurrentUserID;
+            detail["ScrapFlag"] = "0";
         }
 
         #endregion

@@ -423,7 +423,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 绑定条码的保存：写入各明细的条码、损坯标识和商标，新绑定的条码进入在产
+        /// 绑定条码的保存：写入各明细的条码、损坯标识（标为损坯时记开模报损，取消时撤销）、商标和备注，新绑定的条码进入在产
         /// </summary>
         public ServiceResultEntity SetFPM0103Data(DataSet data)
         {
@@ -448,6 +448,10 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 bool changed = barCode != oldBarCode || !Same(row["ScrapFlag"], detail["ScrapFlag"]) || !Same(row["LogoID"], detail["LogoID"]);
                 if (!changed)
                 {
+                    if (!Same(row["Remarks"], detail["Remarks"]))
+                    {
+                        changes.Add(new KeyValuePair<DataRow, DataRow>(detail, row));
+                    }
                     continue;
                 }
                 if ("1".Equals(detail["DeliverFlag"]))
@@ -484,8 +488,19 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                     detail["BarCode"] = barCode;
                     _store["InProduction"].Rows.Add(barCode, detail["GroutingDailyDetailID"], procedureID, DateTime.Now, "0");
                 }
-                detail["ScrapFlag"] = "1".Equals(row["ScrapFlag"].ToString()) ? "1" : "0";
+                bool scrapped = "1".Equals(row["ScrapFlag"].ToString());
+                DataRow kmScrap = KmScrap(detail);
+                if (scrapped && !"1".Equals(detail["ScrapFlag"]))
+                {
+                    AddKmScrap(detail, DBNull.Value, row["Remarks"]);
+                }
+                else if (!scrapped && kmScrap != null)
+                {
+                    BackOutKmScrap(detail, kmScrap);
+                }
+                detail["ScrapFlag"] = scrapped ? "1" : "0";
                 detail["LogoID"] = row["LogoID"];
+                detail["Remarks"] = row["Remarks"];
             }
             _store.Data.AcceptChanges();
             return Result();

@@ -281,6 +281,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Ui.Click(binding, "tsbtnGrouting");
                     DataGridView details = Ui.Get<DataGridView>(binding, "dgvDetail");
                     Ui.Click(binding, "btnBindBarCode");
+                    Ui.EditCell(details, 0, "Remarks", "b1");
                     Ui.Tick(details, details.Rows.Cast<DataGridViewRow>().Single(r => "M02-02".Equals(r.Cells["GroutingMouldCode"].Value)).Index, "ScrapFlag");
                     Ui.Get<TextBox>(binding, "txtBarCodeStart").Text = "10000000020";
                     Ui.Click(binding, "btnBindBarCode");
@@ -306,6 +307,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal(new[] { 15, 16 }, Listed());
             Assert.Equal("10000000020", ListedRow(0)["BarCode"]);
             Assert.Equal("乐丰(LF)", ListedRow(0)["LogoNameCode"]);
+            Assert.Equal("b1", ListedRow(0)["Remarks"]);
             Assert.Equal("1", ListedRow(1)["ScrapFlag"]);
             Assert.Equal(DBNull.Value, ListedRow(1)["BarCode"]);
         }

@@ -66,14 +66,18 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void MouldOpeningScrapNeedsAReasonIsSavedAndShownAgain()
         {
+            DataSet marked = PMModuleProxyNew.Service.GetFPM0103Data(4).Data;
+            marked.Tables[1].Rows[0]["ScrapFlag"] = "1";
+            PMModuleProxyNew.Service.SetFPM0103Data(marked);
             Form scrap = Open("开模报损");
             PickEntry(scrap);
             DataGridView grid = Ui.Get<DataGridView>(scrap, "dgvDetail");
             Assert.Equal("L01(3)", Ui.Get<TextBox>(scrap, "txtGrouting").Text);
+            Ui.EditCell(grid, 0, "Remarks", "x1");
             Ui.Tick(grid, 1, "ScrapFlag");
             int seeded = _store["GroutingScrapProduct"].Rows.Count;
             Ui.Click(scrap, "btnSave");
-            Assert.Equal("报损原因为空。", grid.Rows[1].ErrorText);
+            Assert.Equal("报损原因为空。", grid.Rows[0].ErrorText);
             Assert.Equal(seeded, _store["GroutingScrapProduct"].Rows.Count);
 
             Ui.Click(scrap, "btnBindBarCode");
@@ -85,8 +89,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("1", _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", 9)["ScrapFlag"]);
 
             PickEntry(scrap);
-            Assert.Equal(new object[] { "0", DBNull.Value, "1", 1 }, new[] { grid.Rows[0].Cells["ScrapFlag"].Value,
-                grid.Rows[0].Cells["SReasonID"].Value, grid.Rows[1].Cells["ScrapFlag"].Value, grid.Rows[1].Cells["SReasonID"].Value });
+            Assert.Equal(new object[] { "1", 1, "x1", "1", 1 }, new[] { grid.Rows[0].Cells["ScrapFlag"].Value, grid.Rows[0].Cells["SReasonID"].Value,
+                grid.Rows[0].Cells["Remarks"].Value, grid.Rows[1].Cells["ScrapFlag"].Value, grid.Rows[1].Cells["SReasonID"].Value });
         }
 
         [Fact]
@@ -161,6 +165,11 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Request("GroutingScrapProduct", "SaveScrapKm", entry);
             Assert.Equal("1", _store.Rows("GroutingScrapProduct", "GroutingDailyDetailID", 9).Single()["BackOutFlag"]);
             Assert.Equal("0", _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", 9)["ScrapFlag"]);
+
+            entry = PMModuleProxyNew.Service.GetFPM0103Data(102).Data;
+            entry.Tables[1].Select("GroutingDailyDetailID = 112")[0]["SReasonID"] = 3;
+            Request("GroutingScrapProduct", "SaveScrapKm", entry);
+            Assert.Single(_store.Rows("GroutingScrapProduct", "GroutingDailyDetailID", 112));
         }
 
         [Fact]
