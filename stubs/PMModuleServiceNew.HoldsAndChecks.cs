@@ -37,8 +37,19 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 开模报损的保存：各明细写入备注；勾选的明细报损（须已注浆、未交坯、未损坯，不能的列在Message中），
-        /// 已报损的更新原因，取消勾选的撤销其开模报损
+        /// 注浆明细有未撤销的报损（开模报损以外为成型报损）或审核通过的产品报损
+        /// </summary>
+        private bool ScrappedElsewhere(DataRow detail)
+        {
+            object id = detail["GroutingDailyDetailID"];
+            return _store.Rows("GroutingScrapProduct", "GroutingDailyDetailID", id).Any(r => "1".Equals(r["ValueFlag"]) && !"1".Equals(r["BackOutFlag"]))
+                || _store.Rows("ScrapProduct", "GroutingDailyDetailID", id).Any(r => "1".Equals(r["ValueFlag"]) && 1.Equals(r["AuditStatus"]));
+        }
+
+        /// <summary>
+        /// 开模报损的保存：各明细写入备注；有开模报损的，勾选时更新原因，取消勾选时撤销；
+        /// 其他勾选的明细报损（须已注浆、未交坯、未在别处报损），取消勾选的损坯不再是损坯（须未交坯、未在别处报损）；
+        /// 不能的列在Message中。已是损坯且仍勾选、但不能报损的不变
         /// </summary>
         private ServiceResultEntity GroutingScrapProduct_SaveScrapKm(ClientRequestEntity request)
         {
@@ -53,36 +64,44 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 DataRow scrap = KmScrap(detail);
                 bool ticked = "1".Equals(Convert.ToString(row["ScrapFlag"]));
                 detail["Remarks"] = row["Remarks"];
-                if ("1".Equals(detail["ScrapFlag"]))
+                if (scrap != null && ticked)
                 {
-                    if (scrap != null && ticked)
-                    {
-                        scrap["ScrapRreasonID"] = row["SReasonID"];
-                    }
-                    else if (scrap != null)
-                    {
-                        BackOutKmScrap(detail, scrap);
-                    }
+                    scrap["ScrapRreasonID"] = row["SReasonID"];
                     continue;
                 }
-                if (!ticked)
+                if (scrap != null)
+                {
+                    BackOutKmScrap(detail, scrap);
+                    continue;
+                }
+                bool marked = "1".Equals(detail["ScrapFlag"]);
+                string reason = marked && ScrappedElsewhere(detail) ? "已报损" : !"1".Equals(detail["GroutingFlag"]) ? "没有注浆"
+                    : "1".Equals(detail["DeliverFlag"]) ? "已交坯" : null;
+                // 未勾选的非损坯，和仍勾选但不能报损的损坯不变
+                if (ticked ? marked && reason != null : !marked)
                 {
                     continue;
                 }
-                string reason = !"1".Equals(detail["GroutingFlag"]) ? "没有注浆" : "1".Equals(detail["DeliverFlag"]) ? "已交坯" : null;
                 if (reason != null)
                 {
                     refused.Add(string.Format("模具【{0}】{1}", detail["GroutingMouldCode"], reason));
                     continue;
                 }
-                AddKmScrap(detail, row["SReasonID"], row["Remarks"]);
+                if (ticked)
+                {
+                    AddKmScrap(detail, row["SReasonID"], row["Remarks"]);
+                }
+                else
+                {
+                    detail["ScrapFlag"] = "0";
+                }
             }
             _store.Data.AcceptChanges();
             return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Success, Result = 1, Message = string.Join("；", refused) };
         }
 
         /// <summary>
-        /// 注浆明细的开模报损（原因可为空），明细记为损坯
+        /// 注浆明细的开模报损，责任工号为其成型工号，责任员工为该工号下的员工；明细记为损坯
         /// </summary>
         private void AddKmScrap(DataRow detail, object reasonID, object remarks)
         {
@@ -95,6 +114,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             added["ScrapType"] = "0";
             added["ScrapDate"] = DateTime.Now;
             added["ScrapRreasonID"] = reasonID;
+            added["ResponUserID"] = detail["UserID"];
             added["AuditStatus"] = 1;
             added["BackOutFlag"] = "0";
             added["Remarks"] = remarks;
@@ -102,6 +122,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             added["CreateUserID"] = CurrentUserID;
             added["ValueFlag"] = "1";
             _store["GroutingScrapProduct"].Rows.Add(added);
+            AddResponsibles(added, new HRModuleService(_store).SearchHrStaffInfo((int)detail["UserID"]).Tables[0]);
             detail["ScrapFlag"] = "1";
         }
 

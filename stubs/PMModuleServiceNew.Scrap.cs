@@ -149,13 +149,21 @@ namespace Brisalin.LANLEVO.PRD.Stubs
             scrap["Remarks"] = Text(request, "Remarks");
             scrap["AuditStatus"] = Convert.ToInt32(Value(request, "AuditStatus") ?? 0);
             scrap["OPTimeStamp"] = DateTime.Now;
-            foreach (DataRow person in request.Data.Tables[0].Rows)
+            AddResponsibles(scrap, request.Data.Tables[0]);
+            _store.Data.AcceptChanges();
+            return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Success, Result = (int)scrap["ScrapProductID"] };
+        }
+
+        /// <summary>
+        /// 成型报损的责任员工（员工表的格式）
+        /// </summary>
+        private void AddResponsibles(DataRow scrap, DataTable staff)
+        {
+            foreach (DataRow person in staff.Rows)
             {
                 _store["GroutingScrapResponsible"].Rows.Add(_store.NextID("GroutingScrapResponsible", "ResponsibleID"), scrap["ScrapProductID"],
                     Convert.ToInt32(person["StaffID"]), Convert.ToInt32(person["UJobsId"]), Convert.ToInt32(person["Jobs"]), Convert.ToInt32(person["StaffStatus"]), "1");
             }
-            _store.Data.AcceptChanges();
-            return new ServiceResultEntity { Status = Constant.ServiceResultStatus.Success, Result = (int)scrap["ScrapProductID"] };
         }
 
         /// <summary>

@@ -423,7 +423,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
         }
 
         /// <summary>
-        /// 绑定条码的保存：写入各明细的条码、损坯标识（标为损坯时记开模报损，取消时撤销）、商标和备注，新绑定的条码进入在产
+        /// 绑定条码的保存：写入各明细的条码、损坯标识（取消时撤销开模报损）、商标和备注，新绑定的条码进入在产
         /// </summary>
         public ServiceResultEntity SetFPM0103Data(DataSet data)
         {
@@ -490,11 +490,7 @@ namespace Brisalin.LANLEVO.PRD.Stubs
                 }
                 bool scrapped = "1".Equals(row["ScrapFlag"].ToString());
                 DataRow kmScrap = KmScrap(detail);
-                if (scrapped && !"1".Equals(detail["ScrapFlag"]))
-                {
-                    AddKmScrap(detail, DBNull.Value, row["Remarks"]);
-                }
-                else if (!scrapped && kmScrap != null)
+                if (!scrapped && kmScrap != null)
                 {
                     BackOutKmScrap(detail, kmScrap);
                 }

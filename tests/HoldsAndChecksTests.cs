@@ -66,6 +66,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void MouldOpeningScrapNeedsAReasonIsSavedAndShownAgain()
         {
+            int seeded = _store["GroutingScrapProduct"].Rows.Count;
             DataSet marked = PMModuleProxyNew.Service.GetFPM0103Data(4).Data;
             marked.Tables[1].Rows[0]["ScrapFlag"] = "1";
             PMModuleProxyNew.Service.SetFPM0103Data(marked);
@@ -75,7 +76,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("L01(3)", Ui.Get<TextBox>(scrap, "txtGrouting").Text);
             Ui.EditCell(grid, 0, "Remarks", "x1");
             Ui.Tick(grid, 1, "ScrapFlag");
-            int seeded = _store["GroutingScrapProduct"].Rows.Count;
             Ui.Click(scrap, "btnSave");
             Assert.Equal("报损原因为空。", grid.Rows[0].ErrorText);
             Assert.Equal(seeded, _store["GroutingScrapProduct"].Rows.Count);
@@ -167,9 +167,16 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("0", _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", 9)["ScrapFlag"]);
 
             entry = PMModuleProxyNew.Service.GetFPM0103Data(102).Data;
-            entry.Tables[1].Select("GroutingDailyDetailID = 112")[0]["SReasonID"] = 3;
+            DataRow scrappedElsewhere = entry.Tables[1].Select("GroutingDailyDetailID = 112")[0];
+            scrappedElsewhere["SReasonID"] = 3;
             Request("GroutingScrapProduct", "SaveScrapKm", entry);
             Assert.Single(_store.Rows("GroutingScrapProduct", "GroutingDailyDetailID", 112));
+            scrappedElsewhere["ScrapFlag"] = "0";
+            Assert.Equal("模具【M01-02】已报损", Request("GroutingScrapProduct", "SaveScrapKm", entry).Message);
+            Assert.Equal("1", _store.Find("GroutingDailyDetail", "GroutingDailyDetailID", 112)["ScrapFlag"]);
+            entry = PMModuleProxyNew.Service.GetFPM0103Data(101).Data;
+            entry.Tables[1].Select("GroutingDailyDetailID = 103")[0]["ScrapFlag"] = "0";
+            Assert.Equal("模具【M03-01】已报损", Request("GroutingScrapProduct", "SaveScrapKm", entry).Message);
         }
 
         [Fact]

@@ -258,18 +258,26 @@ namespace Brisalin.LANLEVO.PRD.Tests
         }
 
         [Fact]
-        public void AGroutingScrapsEditShowsAndKeepsItsRemark()
+        public void AMouldOpeningScrapsEditShowsItsReasonWorkerAndRemarkAndKeepsThem()
         {
+            DataSet entry = PMModuleProxyNew.Service.GetFPM0103Data(4).Data;
+            entry.Tables[1].Rows[0]["ScrapFlag"] = "1";
+            entry.Tables[1].Rows[0]["SReasonID"] = 2;
+            entry.Tables[1].Rows[0]["Remarks"] = "脱模后开裂";
+            PMModuleProxyNew.Service.HandleRequest(new ClientRequestEntity { NameSpace = "GroutingScrapProduct", Name = "SaveScrapKm", Data = entry });
             Form list = Open("成型报损");
             string shown = null;
             Ui.Answer(dialog =>
             {
-                shown = Ui.Get<TextBox>(dialog, "txtRemarks").Text;
+                ComboBox reason = Ui.Get<ComboBox>(dialog, "cboRreason");
+                shown = string.Join("/", Ui.Get<TextBox>(dialog, "txtRemarks").Text, reason.Text, Ui.Get<Control>(dialog, "scbUser").Text,
+                    Ui.Get<DataGridView>(dialog, "dgvResponsible").Rows.Count);
+                reason.SelectedValue = 1;
                 Ui.Click(dialog, "btnSave");
             }, Ui.Ok);
-            Ui.DoubleClick(Grid(list), Grid(list).Rows.Cast<DataGridViewRow>().Single(r => "20000000012".Equals(r.Cells["BarCode"].Value)).Index, "BarCode");
-            Assert.Equal("脱模后开裂", shown);
-            Assert.Equal("脱模后开裂", Cell(list, "20000000012", "Remarks"));
+            Ui.DoubleClick(Grid(list), Grid(list).Rows.Cast<DataGridViewRow>().Single(r => "10000000008".Equals(r.Cells["BarCode"].Value)).Index, "BarCode");
+            Assert.Equal("脱模后开裂/开模开裂/张伟/1", shown);
+            Assert.Equal("脱模后开裂/开模变形", Cell(list, "10000000008", "Remarks") + "/" + Cell(list, "10000000008", "ScrapReason"));
         }
 
         [Fact]
