@@ -172,10 +172,11 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
 
                     // 成型工号数据
                     _groutinguser = DataSource.Tables[1];
-                    // Hides every worker until a line is selected. The per-line filter is set in
-                    // the SelectionChanged handler.
+                    // Hides every worker; the SelectionChanged handler, run here for the current
+                    // line, sets the per-line filter.
                     _groutinguser.DefaultView.RowFilter = "1=0";
                     dgvGroutingUser.DataSource = _groutinguser;
+                    dgvGroutingLine_SelectionChanged(null, null);
                 }
                 if (result.Status == Constant.ServiceResultStatus.Warning)
                 {

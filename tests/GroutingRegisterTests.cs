@@ -138,6 +138,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         [Fact]
         public void AddsPickedLinesWithTheirWorkerAndCount()
         {
+            string workersAfterSearch = null;
             Ui.Answer(
                 entry =>
                 {
@@ -148,6 +149,8 @@ namespace Brisalin.LANLEVO.PRD.Tests
                 {
                     Ui.Click(picker, "btnOK");
                     Ui.Click(picker, "btnSearch");
+                    DataGridView users = Ui.Get<DataGridView>(picker, "dgvGroutingUser");
+                    workersAfterSearch = string.Join(" ", users.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GUUserCode"].Value));
                     DataGridView lines = Ui.Get<DataGridView>(picker, "dgvGroutingLine");
                     DataGridViewRow l01 = lines.Rows.Cast<DataGridViewRow>().Single(r => "L01".Equals(r.Cells["GroutingLineCode"].Value));
                     Ui.Tick(lines, l01.Index, "sel");
@@ -155,7 +158,6 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Ui.Pick(lines, 2, "NoGroutingRreason", "模具维修");
                     lines.CurrentCell = l01.Cells["GroutingLineCode"];
                     Ui.Click(picker, "btnOK");
-                    DataGridView users = Ui.Get<DataGridView>(picker, "dgvGroutingUser");
                     Ui.DoubleClick(users, users.Rows.Cast<DataGridViewRow>().Single(r => "ZJ002".Equals(r.Cells["GUUserCode"].Value)).Index, "GUUserCode");
                     Ui.Click(picker, "btnOK");
                 },
@@ -165,6 +167,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(_list, "tsbtnAdd");
 
             Assert.Equal(new[] { "没有选择任何数据。", "成型线【L01】没有选择成型工号。", "保存成功。" }, Ui.Messages);
+            Assert.Equal("ZJ001 ZJ002", workersAfterSearch);
             Assert.Equal("L01/3/ZJ002/ L01/3/ZJ002/ L01/4/ZJ002/ L01/4/ZJ002/ L03/1/ZJ003/模具维修 L03/1/ZJ003/模具维修", string.Join(" ", Enumerable.Range(0, _grid.Rows.Count)
                 .Select(i => ListedRow(i)["GroutingLineCode"] + "/" + ListedRow(i)["GroutingBatchNo"] + "/" + ListedRow(i)["UserCode"] + "/" + ListedRow(i)["NoGroutingRreason"])));
         }
