@@ -330,7 +330,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                 if (chkScrapDate.Checked)
                 {
                     para.ScrapDataStart = System.DateTime.Parse(this.dtpScrapDate.Value.ToString("yyyy-MM-dd") + " 0:0:0");
-                    para.ScrapDataEnd = System.DateTime.Parse(this.dtpScrapDateEnd.Value.ToString("yyyy-MM-dd") + " 0:0:0");
+                    para.ScrapDataEnd = System.DateTime.Parse(this.dtpScrapDateEnd.Value.ToString("yyyy-MM-dd") + " 23:59:59");
                 }
                 // This depends on BindGoodsType having filled the combo. The value is one of 8, 7,
                 // 3, 13 or 14.
