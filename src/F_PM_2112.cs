@@ -411,7 +411,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                 if (chkScrapDate.Checked)
                 {
                     searchEntity.ScrapDataStart = DateTime.Parse(dtpScrapDate.Value.ToString("yyyy-MM-dd") + " 0:0:0");
-                    searchEntity.ScrapDataEnd = DateTime.Parse(dtpScrapDateEnd.Value.ToString("yyyy-MM-dd") + " 0:0:0");
+                    searchEntity.ScrapDataEnd = DateTime.Parse(dtpScrapDateEnd.Value.ToString("yyyy-MM-dd") + " 23:59:59");
                 }
                 if (chkDeletedate.Checked)
                 {
