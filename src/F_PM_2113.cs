@@ -82,7 +82,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                 else
                 {
                     se.ScrapDataStart = DateTime.Parse(this.dtpScrapDateStart.Value.ToString("yyyy-MM-dd") + " 0:0:0");
-                    se.ScrapDataEnd = DateTime.Parse(this.dtpScrapDateEnd.Value.ToString("yyyy-MM-dd") + " 0:0:0");
+                    se.ScrapDataEnd = DateTime.Parse(this.dtpScrapDateEnd.Value.ToString("yyyy-MM-dd") + " 23:59:59");
                     
                 }
                 // Sends the same 0/1 source value, so the service knows which date pair applies.
