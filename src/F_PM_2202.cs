@@ -676,10 +676,9 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                     }
                 }
 
-                // This block sits outside the null and row-count check above. When the lookup
-                // returns no data set or no rows, the indexer on Tables[0].Rows[0] throws here,
-                // and the catch below rethrows it to the caller.
-                if (DSTable.Tables.IndexOf(dsProductionDataByID.Tables[0].Rows[0]["BarCode"].ToString()) == -1)
+                // This block sits outside the null and row-count check above, so it repeats that
+                // check before reading Tables[0].Rows[0].
+                if (dsProductionDataByID != null && dsProductionDataByID.Tables[0].Rows.Count > 0 && DSTable.Tables.IndexOf(dsProductionDataByID.Tables[0].Rows[0]["BarCode"].ToString()) == -1)
                 {
                     //创建表
                     var dt = new DataTable(dsProductionDataByID.Tables[0].Rows[0]["BarCode"].ToString());
