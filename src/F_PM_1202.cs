@@ -839,7 +839,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
 
                 // 缺陷信息
                 // 界面显示参数集合表
-                if (this.DSTable.Tables.IndexOf(dsProductionDataByID.Tables[0].Rows[0]["BarCode"].ToString()) == -1)
+                if (dsProductionDataByID != null && dsProductionDataByID.Tables[0].Rows.Count > 0 && this.DSTable.Tables.IndexOf(dsProductionDataByID.Tables[0].Rows[0]["BarCode"].ToString()) == -1)
                 {
                     DataTable dt = new DataTable(dsProductionDataByID.Tables[0].Rows[0]["BarCode"].ToString());
                     dt.Columns.Add("BarCode");

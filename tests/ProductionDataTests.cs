@@ -250,6 +250,20 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Assert.Equal("S003/1", saved.Tables[4].Rows.Cast<DataRow>().Single()["StaffCode"] + "/" + saved.Tables[3].Rows.Count);
         }
 
+        [Fact]
+        public void ARecordUndoneAfterItWasListedOpensEmptyWithNoError()
+        {
+            Form list = Open("检验生产数据");
+            DataGridView grid = Ui.Get<DataGridView>(list, "dgvProduction");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => "20000000021".Equals(r.Cells["BarCode"].Value)).Cells["GoodsCode"];
+            Assert.Equal(1, (int)PMModuleProxy().AddChancelBarCode("20000000021").Result);
+            int shown = -1;
+            Ui.Answer(entry => { shown = Ui.Get<DataGridView>(entry, "dgvProductionData").RowCount; entry.Close(); });
+            Ui.Click(list, "tsbtnEdit");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(0, shown);
+        }
+
         private static WCF.Proxys.IPMModuleService PMModuleProxy()
         {
             return WCF.Proxys.PMModuleProxy.Service;
