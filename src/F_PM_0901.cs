@@ -102,10 +102,10 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         {
             try
             {
+                tsbtnAdd.Visible = true;
                 FormPermissionManager.FormPermissionControl(this.Name, this,
                      LogInUserInfo.CurrentUser.CurrentUserEntity.UserRightData,
                      LogInUserInfo.CurrentUser.CurrentUserEntity.FunctionData);
-                tsbtnAdd.Visible = true;
                 // Only the designer columns, bound through DataPropertyName, are shown. Other
                 // result columns are not added to the grid.
                 dgvProduction.AutoGenerateColumns = false;

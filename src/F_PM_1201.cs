@@ -106,11 +106,11 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         {
             try
             {
+                //权限控件
+                this.tsbtnAdd.Visible = true;
                 //设定窗体权限
                 FormPermissionManager.FormPermissionControl(this.Name, this, LogInUserInfo.CurrentUser.CurrentUserEntity.UserRightData,
                     LogInUserInfo.CurrentUser.CurrentUserEntity.FunctionData);
-                //权限控件
-                this.tsbtnAdd.Visible = true;
 
                 // Only the designer columns appear. They bind to result fields through
                 // DataPropertyName, so a renamed field shows as an empty column.

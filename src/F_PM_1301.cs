@@ -322,10 +322,10 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         {
             try
             {
-                // Permissions are applied first. The next line then shows the Add button whatever
-                // the permission check decided.
-                FormPermissionManager.FormPermissionControl(this.Name, this, LogInUserInfo.CurrentUser.CurrentUserEntity.UserRightData, LogInUserInfo.CurrentUser.CurrentUserEntity.FunctionData);
+                // The Add button is shown first; the permission check then hides it from a user
+                // without the right.
                 this.tsbtnAdd.Visible = true;
+                FormPermissionManager.FormPermissionControl(this.Name, this, LogInUserInfo.CurrentUser.CurrentUserEntity.UserRightData, LogInUserInfo.CurrentUser.CurrentUserEntity.FunctionData);
                 // Only the designer columns are bound, by DataPropertyName. Columns the query
                 // returns beyond these are not shown.
                 this.dgvProduction.AutoGenerateColumns = false;

@@ -30,6 +30,12 @@ namespace Brisalin.LANLEVO.PRD.Tests
             {
                 main.Close();
             }
+            foreach (string title in new[] { "检验", "坯检", "检验生产数据" })
+            {
+                main = Ui.OpenFromMenu(title);
+                Assert.False(Ui.Get<ToolStripButton>(main.MdiChildren.Single(), "tsbtnAdd").Visible);
+                main.Close();
+            }
             Assert.False(Program.SignIn(DataStore.Load(), "LZ001"));
         }
 
