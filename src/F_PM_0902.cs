@@ -850,8 +850,8 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
         }
 
         /// <summary>
-        /// Only the clicked row gets discarde 1 and every other row of the barcode gets 0, so at
-        /// most one scrap row exists per barcode.
+        /// The clicked row gets the check box's value and every other row of the barcode gets 0, so
+        /// at most one scrap row exists per barcode.
         /// </summary>
         private void SetCheckBoxSelected(int checkValue, int rowIndex)
         {
@@ -861,7 +861,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
             {
                 if (i == rowIndex)
                 {
-                    tmpDt.Rows[i]["discarde"] = 1;
+                    tmpDt.Rows[i]["discarde"] = checkValue;
                 }
                 else
                 {
@@ -1141,7 +1141,7 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                 {
                     // The placeholder new row has no TempCount, so the staff and picture panes are
                     // cleared instead.
-                    if (dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells["TempCount"].Value.ToString() != string.Empty)
+                    if (Convert.ToString(dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells["TempCount"].Value) != string.Empty)
                     {
                         int tempID = Convert.ToInt32(dgvDefect.Rows[dgvDefect.CurrentCell.RowIndex].Cells["TempCount"].Value.ToString());
 

@@ -157,6 +157,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
         {
             Form list = Open("检验");
             string picture = Picture("defect");
+            object unticked = null;
             Ui.Answer(
                 entry =>
                 {
@@ -168,6 +169,9 @@ namespace Brisalin.LANLEVO.PRD.Tests
                     Ui.Pick(defects, 0, "Column1", "裂纹");
                     Ui.Pick(defects, 0, "DefectLocationColumn", "边缘");
                     Ui.Pick(defects, 0, "DutyProcedureIDLocation", "施釉");
+                    Ui.Tick(defects, 0, "chkdiscarde");
+                    Ui.Tick(defects, 0, "chkdiscarde");
+                    unticked = defects.Rows[0].Cells["chkdiscarde"].Value;
                     Ui.Tick(defects, 0, "chkdiscarde");
                     DataGridView staff = Ui.Get<DataGridView>(entry, "dgvDefectStaff");
                     Ui.Tick(staff, staff.Rows.Cast<DataGridViewRow>().Single(r => "钱进".Equals(r.Cells["StaffName"].Value)).Index, "chkSelected");
@@ -181,6 +185,7 @@ namespace Brisalin.LANLEVO.PRD.Tests
             Ui.Click(list, "tsbtnAdd");
 
             Assert.Equal(new[] { "工号[ZJ001]不能进行此工序。", "保存成功。" }, Ui.Messages);
+            Assert.Equal("0", unticked);
             DataGridView grid = Ui.Get<DataGridView>(list, "dgvProduction");
             Assert.Equal(new[] { "10000000001", "10000000013" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["BarCode"].Value));
             grid.CurrentCell = grid.Rows[1].Cells["GoodsCode"];
