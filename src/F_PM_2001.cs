@@ -184,11 +184,11 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
 
                 ClientRequestEntity cre = CreatesearchProductionDataRequestEntity();
                 ServiceResultEntity serviceResultEntity = (ServiceResultEntity)DoAsync(new AsyncMethod(() => { return PMModuleProxyNew.Service.HandleRequest(cre); }));
+                btnSearch.Enabled = true;
+                btnClearCondition.Enabled = true;
                 if (serviceResultEntity == null) return;
 
                 DataSet ds = serviceResultEntity.Data;
-                btnSearch.Enabled = true;
-                btnClearCondition.Enabled = true;
                 if (ds != null)
                 {
                     DataSource = ds;

@@ -163,10 +163,10 @@ namespace Brisalin.LANLEVO.PRD.Client.PMModule
                 }) as ServiceResultEntity;
                 // The service result arrives as object; the as-cast gives null when it is not a
                 // ServiceResultEntity.
-                if (resultEntity == null) return;
-                DataSet result = resultEntity.Data;
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
+                if (resultEntity == null) return;
+                DataSet result = resultEntity.Data;
 
                 if (result != null)
                 {
